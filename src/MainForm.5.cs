@@ -1,0 +1,812 @@
+namespace PritaLix
+{
+    using Shell32;
+    using System;
+    using System.Diagnostics;
+    using System.Drawing;
+    using System.Drawing.PieChart;
+    using System.Globalization;
+    using System.IO;
+    using System.Reflection;
+    using System.Windows.Forms;
+
+    public partial class MainForm : Form
+    {
+        private void SaveSettings(object sender, EventArgs e)
+        {
+            // Validation may create folders or reset the cache-size field. Nothing is saved unless
+            // it passes.
+            if (!this.ValidateInputs2())
+            {
+                return;
+            }
+            try
+            {
+                bool enabled = false;
+                // This must be read before AppSettings.Update. It is true only when no auto-queue
+                // time and no auto-queue folder were saved before, so the timer is started below
+                // only the first time the option is turned on.
+                if (this.VerboseLogCheckBox.Checked && (this.AppSettings.GetAutoQTime() == "") && (this.AppSettings.GetAutoQDir() == ""))
+                {
+                    enabled = true;
+                }
+                if (this.AppSettings.GetLang() != this.ThemeComboBox.Text)
+                {
+                    MessageBox.Show(GetString("setMsgBoxText1"), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                // The window layout is saved as "Top,Left,Width,Height", for example
+                // "100,200,800,600".
+                string str = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
+                // Eleven column widths, comma separated. Whatever reads this back must use the
+                // same column order.
+                string str2 = this.NameColumn.Width + "," + this.DurationColumn.Width + "," + this.TypeColumn.Width + "," + this.ErrorColumn.Width + "," + this.CodecColumn.Width + "," + this.CountColumn.Width + "," + this.StatusColumn.Width + "," + this.ProgressColumn.Width + "," + this.PathColumn.Width + "," + this.DateColumn.Width + "," + this.FormatColumn.Width;
+                this.AppSettings.Update(this.ProxyTextBox.Text, this.LogLevelComboBox.Text, this.SearchTextBox.Text, this.ShowHiddenCheckBox.Checked, this.VerboseLogCheckBox.Checked, this.CacheSizeTextBox.Text, this.LogPathTextBox.Text, this.TempFolderTextBox.Text, str, str2, this.ThemeComboBox.Text, this.LanguageComboBox.Text);
+                Settings.Save(Application.StartupPath, this.AppSettings);
+                this.HistoryCountLabel.Text = this.ProxyTextBox.Text;
+                this.TotalTimeLabel.Text = this.SearchTextBox.Text;
+                this.ResolutionComboBox.Text = this.AppSettings.GetDefaultProfile();
+                this.ChannelMixComboBox.Text = this.AppSettings.GetDefaultProfile();
+                if (this.AppSettings.GetAutoQTime() != "")
+                {
+                    // Converts minutes to milliseconds, so 5 becomes 300000. A non-numeric saved
+                    // value throws here and is reported by the catch below.
+                    this.UpdateTimer.Interval = (int.Parse(this.AppSettings.GetAutoQTime()) * 60) * 0x3e8;
+                }
+                if (enabled)
+                {
+                    this.UpdateTimer.Start();
+                }
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(GetString("setMsgBoxText2") + exception, "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            // This runs even when the save above failed, because validation has already passed at
+            // this point.
+            if (this.RunAtStartupCheckBox.Checked)
+            {
+                StartupRegistryChecker class2 = new StartupRegistryChecker();
+                string str3 = "";
+                str3 = "TiVo";
+                class2.Register("Zalnetra" + str3 + "Converter", Application.StartupPath + @"\PritaLix.exe -t");
+            }
+            else
+            {
+                StartupRegistryChecker class3 = new StartupRegistryChecker();
+                string str4 = "";
+                str4 = "TiVo";
+                class3.Unregister("Zalnetra" + str4 + "Converter");
+            }
+        }
+
+        private void BrowseDownloadFolder(object sender, EventArgs e)
+        {
+            ShellClass class2 = new ShellClass();
+            // BrowseForFolder returns null when the dialog is cancelled, and in that case the
+            // field keeps its old value.
+            Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
+            if (folder != null)
+            {
+                this.ProxyTextBox.Text = folder.Self.Path;
+            }
+        }
+
+        private void BrowseSourceFolder(object sender, EventArgs e)
+        {
+            ShellClass class2 = new ShellClass();
+            Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
+            if (folder != null)
+            {
+                this.SearchTextBox.Text = folder.Self.Path;
+            }
+        }
+
+        private void ClearOutputName(object sender, EventArgs e)
+        {
+            this.LogTextBox.Text = "";
+        }
+
+        /// <summary>
+        /// Keeps the text box, the label and the stored setting in step. The device list and the
+        /// disk-usage view read the folder path from the label.
+        /// </summary>
+        public void ApplyFolderPath(string path)
+        {
+            this.SearchTextBox.Text = path;
+            this.TotalTimeLabel.Text = this.SearchTextBox.Text;
+            this.AppSettings.SetPspDir(path);
+        }
+
+        /// <summary>
+        /// Checks the settings before they are saved. It creates the download folder if it is
+        /// missing. When the verbose-log box is checked, the cache size must parse as an integer
+        /// and the log folder must exist or be creatable.
+        /// </summary>
+        private bool ValidateInputs2()
+        {
+            if (!Directory.Exists(this.ProxyTextBox.Text))
+            {
+                try
+                {
+                    Directory.CreateDirectory(this.ProxyTextBox.Text);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(GetString("setMsgBoxText3"), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return false;
+                }
+            }
+            try
+            {
+                if (this.VerboseLogCheckBox.Checked)
+                {
+                    int.Parse(this.CacheSizeTextBox.Text);
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(GetString("setMsgBoxText6"), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                // Restores the last saved auto-queue time. If none was saved, the option is
+                // unchecked so the invalid state cannot be saved.
+                this.CacheSizeTextBox.Text = this.AppSettings.GetAutoQTime();
+                if (this.CacheSizeTextBox.Text == "")
+                {
+                    this.VerboseLogCheckBox.Checked = false;
+                }
+                return false;
+            }
+            if (!Directory.Exists(this.LogPathTextBox.Text) && this.VerboseLogCheckBox.Checked)
+            {
+                try
+                {
+                    Directory.CreateDirectory(this.LogPathTextBox.Text);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(GetString("setMsgBoxText7"), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// "PC" lists the computer folder and the other known string lists the device folder. Any
+        /// other value does nothing.
+        /// </summary>
+        public void RefreshDeviceFiles(int listIndex, string device)
+        {
+            if (device == "PC")
+            {
+                this.PopulateFileList(listIndex, this.HistoryCountLabel.Text);
+            }
+            if (device == "PSP")
+            {
+                this.PopulateFileList(listIndex, this.TotalTimeLabel.Text);
+            }
+        }
+
+        /// <summary>
+        /// List 0 is the computer list and list 1 is the device list; any other index returns
+        /// without clearing either one. The list is cleared before the folder check, so a missing
+        /// folder leaves it empty.
+        /// </summary>
+        private void PopulateFileList(int listIndex, string folder)
+        {
+            string[] strArray = new string[4];
+            if (listIndex == 0)
+            {
+                this.ErrorListView.Items.Clear();
+            }
+            else if (listIndex == 1)
+            {
+                this.HistoryListView.Items.Clear();
+            }
+            else
+            {
+                return;
+            }
+            if (!Directory.Exists(folder))
+            {
+                if (listIndex == 0)
+                {
+                    MessageBox.Show(GetString("copyMsgText1") + folder + GetString("copyMsgText2"));
+                }
+                if (listIndex == 1)
+                {
+                    MessageBox.Show(GetString("copyMsgBoxText1"), GetString("copyMsgBoxTitle1"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                return;
+            }
+            try
+            {
+                string[] files = Directory.GetFiles(folder);
+                string str = "";
+                long num = 0L;
+                foreach (string str2 in files)
+                {
+                    str = str2;
+                    // The match is on the last three letters after lowercasing, so upper-case
+                    // extensions are listed too.
+                    if (str.ToLower().EndsWith("mp4") || str.ToLower().EndsWith("mpg") || str.ToLower().EndsWith("m4v"))
+                    {
+                        FileInfo info = new FileInfo(str);
+                        num = info.Length;
+                        DateTime creationTime = info.CreationTime;
+                        strArray[0] = this.GetFileName(str);
+                        strArray[1] = this.FormatFileSize(num);
+                        // Marks the row whose name matches the file the engine is currently
+                        // converting, but only while work is queued or errors are pending.
+                        if ((this.hasQueuedItems || (this.errorCount != 0)) && ((this.Engine != null) && (strArray[0] == this.Engine.GetCurrentFileName())))
+                        {
+                            strArray[2] = "TRANSCODING";
+                        }
+                        else
+                        {
+                            strArray[2] = "";
+                        }
+                        // Outside daylight saving time one hour is added, so a file created at
+                        // 10:00 in winter is shown as 11:00.
+                        if (!TimeZone.CurrentTimeZone.IsDaylightSavingTime(creationTime))
+                        {
+                            strArray[3] = this.FormatDateTime(creationTime.AddHours(1.0));
+                        }
+                        else
+                        {
+                            strArray[3] = this.FormatDateTime(creationTime);
+                        }
+                        ListViewItem item = new ListViewItem(strArray, 0);
+                        if (listIndex == 0)
+                        {
+                            this.ErrorListView.Items.Add(item);
+                        }
+                        if (listIndex == 1)
+                        {
+                            this.HistoryListView.Items.Add(item);
+                        }
+                    }
+                }
+            }
+            catch (IOException exception)
+            {
+                MessageBox.Show(GetString("copyMsgBoxText2") + "\n" + exception);
+            }
+            catch (UnauthorizedAccessException exception2)
+            {
+                MessageBox.Show(GetString("copyMsgBoxText3") + "\n" + exception2);
+            }
+            catch (Exception exception3)
+            {
+                MessageBox.Show(GetString("copyMsgBoxText4") + ": " + exception3);
+            }
+        }
+
+        private string GetFileName(string path)
+        {
+            // Returns the text after the last backslash. A path with no backslash is returned
+            // whole.
+            string[] strArray = path.Split(new char[] { '\\' });
+            int index = strArray.Length - 1;
+            return strArray[index];
+        }
+
+        private string FormatDateTime(DateTime value)
+        {
+            string str = "";
+            return (str + value.ToShortDateString().ToString() + " " + value.ToShortTimeString().ToString());
+        }
+
+        private string FormatFileSize(long size)
+        {
+            string str = "";
+            NumberFormatInfo formatter = new NumberFormatInfo();
+            long num = 0L;
+            long num2 = 0L;
+            // Sizes below 1024 bytes show "0 MB" when zero and "1 MB" otherwise, so a small file
+            // never shows as empty.
+            if (size < 0x400L)
+            {
+                if (size == 0L)
+                {
+                    return "0 MB";
+                }
+                return "1 MB";
+            }
+            num = size / 0x400L;
+            str = num.ToString("n", formatter);
+            str = str.Replace(".00", "");
+            // Integer division by 1024 twice truncates. 5,242,880 bytes gives 5 MB, while
+            // 1,048,575 bytes gives 1023 KB and then "0 MB".
+            num2 = num / 0x400L;
+            // A fresh NumberFormatInfo uses "." for decimals and "," for groups, so 2048 formats
+            // as "2,048.00" and then becomes "2,048".
+            str = num2.ToString("n", formatter);
+            str = str.Replace(".00", "");
+            return (str + " MB");
+        }
+
+        private void UpdateDiskUsage()
+        {
+            if (Directory.Exists(this.TotalTimeLabel.Text))
+            {
+                // The root is the first two characters of the device path, so "E:\Video" gives
+                // "E:". GetDiskFreeSpaceEx fills in the free bytes available to the caller, the
+                // total bytes and the total free bytes, in that order.
+                string rootPathName = this.TotalTimeLabel.Text.Substring(0, 2);
+                ulong num = 0L;
+                ulong num2 = 0L;
+                ulong num3 = 0L;
+                GetDiskFreeSpaceEx(rootPathName, out num, out num2, out num3);
+                this.ProfileNotesLabel.Text = GetString("msTitle3") + ": " + this.FormatFileSize((long) num);
+                this.ProfileTagsLabel.Text = GetString("msTitle4") + ": " + this.FormatFileSize((long) num2);
+                long size = this.GetDirectorySize(this.TotalTimeLabel.Text);
+                this.ProfileAuthorLabel.Text = GetString("msTitle1") + ": " + this.FormatFileSize(size);
+                // Space on the drive not taken by free space or by this folder: total minus free
+                // minus folder size. For a 1000-byte drive with 400 free and a 250-byte folder
+                // this is 350.
+                long num5 = ((long) (num2 - num)) - size;
+                this.ProfileDateLabel.Text = GetString("msTitle2") + ": " + this.FormatFileSize(num5);
+                // The three percentages are free, folder and other, and they sum to 100. With the
+                // numbers above they are 40, 25 and 35. Values, Colors and ToolTips are matched by
+                // index, so all three arrays must keep this same order.
+                decimal num6 = ((((decimal) num2) - ((decimal) size)) - ((decimal) num5)) / ((decimal) num2) * new decimal(100);
+                decimal num7 = (((decimal) size) / ((decimal) num2)) * new decimal(100);
+                decimal num8 = (((decimal) num5) / ((decimal) num2)) * new decimal(100);
+                this.SizePieChart.Values = new decimal[] { num6, num7, num8 };
+                this.SizePieChart.Colors = new Color[] { Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue };
+                this.SizePieChart.SliceRelativeDisplacements = new float[] { 0.05f, 0.2f, 0.05f };
+                this.SizePieChart.ToolTips = new string[] { GetString("msTitle3"), GetString("msTitle1"), GetString("msTitle2") };
+                this.SizePieChart.LeftMargin = 1f;
+                this.SizePieChart.RightMargin = 1f;
+                this.SizePieChart.TopMargin = 10f;
+                this.SizePieChart.BottomMargin = 1f;
+                this.SizePieChart.SliceRelativeHeight = 0.25f;
+                this.SizePieChart.InitialAngle = -90f;
+                this.SizePieChart.ShadowStyle = ShadowStyle.GradualShadow;
+                this.SizePieChart.EdgeLineWidth = 1f;
+            }
+        }
+
+        /// <summary>
+        /// Sums file sizes recursively through all subfolders. Any access error while walking the
+        /// tree is passed to the caller.
+        /// </summary>
+        private long GetDirectorySize(string path)
+        {
+            long num = 0L;
+            DirectoryInfo info = new DirectoryInfo(path);
+            foreach (FileInfo info2 in info.GetFiles())
+            {
+                num += info2.Length;
+            }
+            foreach (DirectoryInfo info3 in info.GetDirectories())
+            {
+                num += this.GetDirectorySize(info3.FullName);
+            }
+            return num;
+        }
+
+        /// <summary>
+        /// Mode 0 copies, 1 moves and 2 deletes; any other value does nothing. Source and target
+        /// entries are added in pairs, so index i of one list matches index i of the other.
+        /// </summary>
+        private void CopyOrMoveSelected(int mode, ListView listView, string sourceDir, string targetDir)
+        {
+            if ((mode >= 0) && (mode <= 2))
+            {
+                ConversionJob2 job = new ConversionJob2();
+                System.Collections.ArrayList list = new System.Collections.ArrayList();
+                System.Collections.ArrayList list2 = new System.Collections.ArrayList();
+                int index = 0;
+                while (index < listView.SelectedItems.Count)
+                {
+                    list.Add(sourceDir + @"\" + listView.SelectedItems[index].Text);
+                    if (mode <= 1)
+                    {
+                        list2.Add(targetDir + @"\" + listView.SelectedItems[index].Text);
+                    }
+                    // The companion thumbnail is found by replacing the last four characters, so
+                    // "clip.mp4" gives "clip.THM". It is copied, moved or deleted together with
+                    // the video.
+                    string str = listView.SelectedItems[index].Text.Substring(0, listView.SelectedItems[index].Text.Length - 4) + ".THM";
+                    if (File.Exists(sourceDir + @"\" + str))
+                    {
+                        list.Add(sourceDir + @"\" + str);
+                        if (mode <= 1)
+                        {
+                            list2.Add(targetDir + @"\" + str);
+                        }
+                    }
+                    index++;
+                }
+                string[] array = new string[list.Count];
+                string[] strArray = new string[list2.Count];
+                list.CopyTo(array, 0);
+                list2.CopyTo(strArray, 0);
+                if (mode == 0)
+                {
+                    job.Operation = ConversionJob2.ConversionMode.Copy;
+                }
+                if (mode == 1)
+                {
+                    job.Operation = ConversionJob2.ConversionMode.Move;
+                }
+                if (mode == 2)
+                {
+                    job.Operation = ConversionJob2.ConversionMode.Delete;
+                }
+                // The handle makes the window the owner of any dialogs the job shows.
+                job.OwnerHandle = base.Handle;
+                job.SourceFiles = array;
+                if (mode <= 1)
+                {
+                    job.TargetFiles = strArray;
+                }
+                bool flag = job.Execute();
+                string text = "";
+                if (mode == 0)
+                {
+                    text = this.GetString("copyMsgText3");
+                }
+                if (mode == 1)
+                {
+                    text = this.GetString("copyMsgText4");
+                }
+                if (mode == 2)
+                {
+                    text = this.GetString("copyMsgText5");
+                }
+                if (!flag)
+                {
+                    MessageBox.Show(text, "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Renames a video and its thumbnail inside one folder. The folder is joined directly to
+        /// the names, so it must already end with a path separator.
+        /// </summary>
+        private void CopySingleFile(string folder, string sourceName, string targetName)
+        {
+            ConversionJob2 job = new ConversionJob2();
+            string[] sourceFiles;
+            string[] targetFiles;
+            if (File.Exists(folder + sourceName.Substring(0, sourceName.Length - 4) + ".THM"))
+            {
+                sourceFiles = new string[2];
+                targetFiles = new string[2];
+            }
+            else
+            {
+                sourceFiles = new string[1];
+                targetFiles = new string[1];
+            }
+            sourceFiles[0] = folder + sourceName;
+            targetFiles[0] = folder + targetName;
+            if (sourceFiles.Length == 2)
+            {
+                sourceFiles[1] = folder + sourceName.Substring(0, sourceName.Length - 4) + ".THM";
+                targetFiles[1] = folder + targetName.Substring(0, targetName.Length - 4) + ".THM";
+            }
+            job.Operation = ConversionJob2.ConversionMode.Move;
+            job.OwnerHandle = base.Handle;
+            job.SourceFiles = sourceFiles;
+            job.TargetFiles = targetFiles;
+            bool flag = job.Execute();
+            string text = this.GetString("copyMsgText4");
+            if (!flag)
+            {
+                MessageBox.Show(text, "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        private void OnPcListSelectionChanged(object sender, EventArgs e)
+        {
+            if (this.ErrorListView.SelectedItems.Count != 0)
+            {
+                if (this.ErrorListView.SelectedItems.Count > 0)
+                {
+                    // Clearing the other list means only one list has a selection at a time, which
+                    // the delete handler relies on.
+                    this.HistoryListView.SelectedItems.Clear();
+                }
+                this.NewProfileButton.Enabled = true;
+                this.ResetProfileButton.Enabled = true;
+                this.DeleteProfileButton.Enabled = true;
+                this.ImportProfileButton.Enabled = true;
+                this.SaveProfileButton.Enabled = false;
+                this.ExportProfileButton.Enabled = false;
+                this.StatsFilterTextBox.Text = this.ErrorListView.SelectedItems[0].Text;
+                FileInfo info = new FileInfo(this.HistoryCountLabel.Text + @"\" + this.ErrorListView.SelectedItems[0].Text);
+                this.EndDatePicker.Value = info.CreationTime;
+                this.StartDatePicker.Value = info.CreationTime;
+                this.EndDateLabel.Text = this.GetString("copyText4") + ": " + this.FormatFileSize(info.Length);
+            }
+        }
+
+        private void OnPspListSelectionChanged(object sender, EventArgs e)
+        {
+            if (this.HistoryListView.SelectedItems.Count != 0)
+            {
+                if (this.HistoryListView.SelectedItems.Count > 0)
+                {
+                    this.ErrorListView.SelectedItems.Clear();
+                }
+                this.NewProfileButton.Enabled = false;
+                this.ResetProfileButton.Enabled = true;
+                this.DeleteProfileButton.Enabled = false;
+                this.ImportProfileButton.Enabled = false;
+                this.SaveProfileButton.Enabled = true;
+                this.ExportProfileButton.Enabled = true;
+                this.StatsFilterTextBox.Text = this.HistoryListView.SelectedItems[0].Text;
+                FileInfo info = new FileInfo(this.TotalTimeLabel.Text + @"\" + this.HistoryListView.SelectedItems[0].Text);
+                this.EndDatePicker.Value = info.CreationTime;
+                this.StartDatePicker.Value = info.CreationTime;
+                this.EndDateLabel.Text = this.GetString("copyText4") + ": " + this.FormatFileSize(info.Length);
+            }
+        }
+
+        private void OnRefreshPcClick(object sender, EventArgs e)
+        {
+            this.PopulateFileList(0, this.HistoryCountLabel.Text);
+        }
+
+        private void OnRefreshPspClick(object sender, EventArgs e)
+        {
+            this.PopulateFileList(1, this.TotalTimeLabel.Text);
+            this.UpdateDiskUsage();
+        }
+
+        private void OnOpenFileClick(object sender, EventArgs e)
+        {
+            // Opens only a single selection, using the associated program with the computer folder
+            // as the working directory. Failures to start are ignored.
+            if (this.ErrorListView.SelectedItems.Count != 1)
+            {
+                this.NewProfileButton.Enabled = false;
+            }
+            else
+            {
+                Process process = new Process();
+                process.StartInfo.FileName = this.ErrorListView.SelectedItems[0].Text;
+                process.StartInfo.WorkingDirectory = this.HistoryCountLabel.Text;
+                try
+                {
+                    process.Start();
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
+        private void OnDeleteClick(object sender, EventArgs e)
+        {
+            // Deletes only when exactly one of the two lists has a selection. Deleting from the
+            // device also refreshes the space figures.
+            if ((this.HistoryListView.SelectedItems.Count == 0) && (this.ErrorListView.SelectedItems.Count != 0))
+            {
+                this.CopyOrMoveSelected(2, this.ErrorListView, this.HistoryCountLabel.Text, "");
+                this.PopulateFileList(0, this.HistoryCountLabel.Text);
+            }
+            else if ((this.HistoryListView.SelectedItems.Count != 0) && (this.ErrorListView.SelectedItems.Count == 0))
+            {
+                this.CopyOrMoveSelected(2, this.HistoryListView, this.TotalTimeLabel.Text, "");
+                this.PopulateFileList(1, this.TotalTimeLabel.Text);
+                this.UpdateDiskUsage();
+            }
+            // Turns all file buttons off because the selection no longer exists after the delete.
+            this.SetButtonsEnabled(false);
+        }
+
+        private void OnCopyToPspClick(object sender, EventArgs e)
+        {
+            this.CopyOrMoveSelected(0, this.ErrorListView, this.HistoryCountLabel.Text, this.TotalTimeLabel.Text);
+            this.PopulateFileList(1, this.TotalTimeLabel.Text);
+            this.UpdateDiskUsage();
+        }
+
+        private void OnMoveToPspClick(object sender, EventArgs e)
+        {
+            this.CopyOrMoveSelected(1, this.ErrorListView, this.HistoryCountLabel.Text, this.TotalTimeLabel.Text);
+            this.PopulateFileList(0, this.HistoryCountLabel.Text);
+            this.PopulateFileList(1, this.TotalTimeLabel.Text);
+            this.UpdateDiskUsage();
+            this.SetButtonsEnabled(false);
+        }
+
+        private void OnCopyToPcClick(object sender, EventArgs e)
+        {
+            this.CopyOrMoveSelected(0, this.HistoryListView, this.TotalTimeLabel.Text, this.HistoryCountLabel.Text);
+            this.PopulateFileList(0, this.HistoryCountLabel.Text);
+        }
+
+        private void OnMoveToPcClick(object sender, EventArgs e)
+        {
+            this.CopyOrMoveSelected(1, this.HistoryListView, this.TotalTimeLabel.Text, this.HistoryCountLabel.Text);
+            this.PopulateFileList(0, this.HistoryCountLabel.Text);
+            this.PopulateFileList(1, this.TotalTimeLabel.Text);
+            this.UpdateDiskUsage();
+            this.SetButtonsEnabled(false);
+        }
+
+        /// <summary>
+        /// Turns all six file buttons on or off together, for use after a selection is cleared.
+        /// </summary>
+        public void SetButtonsEnabled(bool enabled)
+        {
+            this.NewProfileButton.Enabled = enabled;
+            this.ResetProfileButton.Enabled = enabled;
+            this.DeleteProfileButton.Enabled = enabled;
+            this.ImportProfileButton.Enabled = enabled;
+            this.SaveProfileButton.Enabled = enabled;
+            this.ExportProfileButton.Enabled = enabled;
+        }
+
+        private void OnPcListMouseDown(object sender, MouseEventArgs e)
+        {
+            this.isConverting = true;
+        }
+
+        private void OnPcListMouseMove(object sender, MouseEventArgs e)
+        {
+            if (this.isConverting && (e.Button != MouseButtons.Right))
+            {
+                this.HistoryListView.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
+            }
+        }
+
+        private void OnPcListDragDrop(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetData(DataFormats.Text).ToString() == "PC")
+            {
+                this.CopyOrMoveSelected(0, this.ErrorListView, this.HistoryCountLabel.Text, this.TotalTimeLabel.Text);
+                this.PopulateFileList(1, this.TotalTimeLabel.Text);
+                this.UpdateDiskUsage();
+            }
+            // Both drag flags are cleared on any drop, so a later mouse move needs a fresh
+            // mouse-down before it starts a drag.
+            this.isConverting = false;
+            this.isClosing = false;
+        }
+
+        /// <summary>
+        /// Any text payload is accepted, and only as a copy, even though the drag offers move as
+        /// well.
+        /// </summary>
+        private void OnPcListDragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.Text))
+            {
+                e.Effect = DragDropEffects.Copy;
+            }
+            else
+            {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void OnPspListMouseDown(object sender, MouseEventArgs e)
+        {
+            this.isClosing = true;
+        }
+
+        private void OnPspListMouseMove(object sender, MouseEventArgs e)
+        {
+            if (this.isClosing && (e.Button != MouseButtons.Right))
+            {
+                this.HistoryListView.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);
+            }
+        }
+
+        private void OnPspListDragDrop(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetData(DataFormats.Text).ToString() == "PSP")
+            {
+                this.CopyOrMoveSelected(0, this.HistoryListView, this.TotalTimeLabel.Text, this.HistoryCountLabel.Text);
+                this.PopulateFileList(0, this.HistoryCountLabel.Text);
+            }
+            this.isConverting = false;
+            this.isClosing = false;
+        }
+
+        private void OnPspListDragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.Text))
+            {
+                e.Effect = DragDropEffects.Copy;
+            }
+            else
+            {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void OnTrayIconDoubleClick(object sender, EventArgs e)
+        {
+            // The tray icon is hidden before the window is shown again, so the icon and the window
+            // are not both visible.
+            this.TrayIcon.Visible = false;
+            base.Show();
+            base.WindowState = FormWindowState.Normal;
+        }
+
+        private void OnRestoreMenuClick(object sender, EventArgs e)
+        {
+            this.TrayIcon.Visible = false;
+            base.Show();
+            base.WindowState = FormWindowState.Normal;
+        }
+
+        private void OnExitMenuClick(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        /// <summary>
+        /// The progress timer stops on every call. The window hides to the tray only when
+        /// startMinimized is set.
+        /// </summary>
+        private void OnMinimizeToTray(object sender, EventArgs e)
+        {
+            this.ProgressTimer.Stop();
+            if (this.startMinimized)
+            {
+                this.TrayIcon.Visible = true;
+                base.Hide();
+            }
+        }
+
+        public void SetTrayText(string text)
+        {
+            this.TrayIcon.Text = text;
+        }
+
+        private void OnWebsiteLinkClick(object sender, EventArgs e)
+        {
+            Process.Start("http://www.vendor.example/en-us/Converter/xcast.html");
+        }
+
+        private void OnDonateLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Process.Start("http://www.vendor.example/en-us/Converter/donate.html");
+        }
+
+        private void OnAutoSaveCheckedChanged(object sender, EventArgs e)
+        {
+            this.LogPathTextBox.Enabled = this.VerboseLogCheckBox.Checked;
+            this.ClearCacheButton.Enabled = this.VerboseLogCheckBox.Checked;
+            this.CacheSizeTextBox.Enabled = this.VerboseLogCheckBox.Checked;
+            // The timer is touched only when one of the two fields has text. When no auto-queue
+            // time is saved, the interval comes from the cache-size field in minutes, so 2 becomes
+            // 120000 ms.
+            if (this.CacheSizeTextBox.Text != "" || this.LogPathTextBox.Text != "")
+            {
+                if (this.VerboseLogCheckBox.Checked)
+                {
+                    if (this.AppSettings.GetAutoQTime() == "")
+                    {
+                        this.UpdateTimer.Interval = (int.Parse(this.CacheSizeTextBox.Text) * 60) * 0x3e8;
+                    }
+                    this.UpdateTimer.Start();
+                }
+                else
+                {
+                    this.UpdateTimer.Stop();
+                }
+            }
+        }
+
+        private void OnBrowseAutoSaveFolderClick(object sender, EventArgs e)
+        {
+            ShellClass class2 = new ShellClass();
+            Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
+            if (folder != null)
+            {
+                this.LogPathTextBox.Text = folder.Self.Path;
+            }
+        }
+    }
+}
