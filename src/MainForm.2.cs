@@ -644,6 +644,7 @@ namespace PritaLix
 			this.BitrateComboBox.Name = "cmbCurPriority";
 			this.BitrateComboBox.Size = new System.Drawing.Size(64, 21);
 			this.BitrateComboBox.TabIndex = 42;
+			this.BitrateComboBox.SelectedIndexChanged += new System.EventHandler(this.OnSubmitInputClick);
 			// 
 			// WidthTextBox
 			// 

@@ -5,7 +5,7 @@ using System.Collections;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
-using VideoraUI.Controls.ListViewEx;
+using ZalnetraUI.Controls.ListViewEx;
 namespace PritaLix {
 	public partial class MainForm: Form {
 
@@ -98,15 +98,15 @@ namespace PritaLix {
 				if (VerboseLogCheckBox.Checked) {
 					UpdateTimer.Start();
 				}
-                TempFolderTextBox.Text = AppSettings.GetVideoRaDir();
+                TempFolderTextBox.Text = AppSettings.GetZalneTraDir();
 				UpdateAutoQueueState();
 				
 				StartupRegistryChecker startupChecker = new StartupRegistryChecker();
 				string device = "";
 				device = "TiVo";
-				// Run-at-startup is read from whether the value named "VideoraTiVoConverter"
-				// exists, not from its contents.
-				if (startupChecker.GetValue("Videora" + device + "Converter") ==null) {
+				// Run-at-startup is read from whether the value named "ZalnetraTiVoConverter",
+				// which SaveSettings writes, exists, not from its contents.
+				if (startupChecker.GetValue("Zalnetra" + device + "Converter") ==null) {
 					RunAtStartupCheckBox.Checked = false;
 				} else {
 					RunAtStartupCheckBox.Checked = true;
@@ -427,7 +427,7 @@ namespace PritaLix {
 			string[] files = dialog.FileNames;
 			if (files.Length == 1) {
 				string script;
-				string profileScript = Profiles.GetProfile(LogLevelComboBox.Text).GetScriptPath();
+				string profileScript = Profiles.GetProfile(LogLevelComboBox.Text).GetAvsFile();
 				OutputPathBuilder scriptBuilder;
 				OutputPathBuilder profileBuilder;
 
@@ -485,7 +485,7 @@ namespace PritaLix {
 				string firstScript;
 				OutputPathBuilder firstBuilder, firstProfileBuilder;
 				// Add Shows to Transcoding
-				firstScript = Profiles.GetProfile(LogLevelComboBox.Text).GetScriptPath();
+				firstScript = Profiles.GetProfile(LogLevelComboBox.Text).GetAvsFile();
 				if (ResultGrid.Find(GetFileExtension(files[0])) != null) {
 					string scriptPath = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(files[0])).GetScriptFile();
 
@@ -507,7 +507,7 @@ namespace PritaLix {
 				firstQueued++;
 			}
 			for (int index=firstQueued; index < files.Length; index++) {
-				string profileScript = Profiles.GetProfile(LogLevelComboBox.Text).GetScriptPath();
+				string profileScript = Profiles.GetProfile(LogLevelComboBox.Text).GetAvsFile();
 				
 				if (ResultGrid.Find(GetFileExtension(files[index])) != null) {
 
@@ -588,7 +588,7 @@ namespace PritaLix {
 				return;
 			}
 			if (BrowseButton.Text == GetString("convertButton6")) {
-				string profileScript = Profiles.GetProfile(ResolutionComboBox.Text).GetScriptPath();
+				string profileScript = Profiles.GetProfile(ResolutionComboBox.Text).GetAvsFile();
 				
 				if (ResultGrid.Find(GetFileExtension(FormatLabel.Text)) != null) {
 					string scriptPath = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(FormatLabel.Text)).GetScriptFile();

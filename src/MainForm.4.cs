@@ -45,7 +45,7 @@ namespace PritaLix {
 				hasQueuedItems = false;
 				OutputGroup.Text = GetString("convertGroup3");
 				OutputPathTextBox.Text = "";
-				ResolutionComboBox.Text = AppSettings.db();
+				ResolutionComboBox.Text = AppSettings.GetDefaultProfile();
 				BrowseButton.Text = GetString("convertButton5");
 				OutputGroup.Enabled = false;
 			}
@@ -91,7 +91,7 @@ namespace PritaLix {
 				// setup.
 				if (errorCount == 1) {
 					Engine.b113f33a4c53bdb8(
-						Profiles.ag(Engine.bs())
+						Profiles.GetProfile(Engine.bs())
 					);
 				}
 
@@ -120,7 +120,7 @@ namespace PritaLix {
 			Statistics.Priority = LanguageComboBox.Text;
 			Statistics.ErrorReceived += new ConverterEventHandler(OnJobOutput);
 			Statistics.OutputReceived += new ConverterEventHandler(OnJobOutput);
-			Statistics.so += new System.EventHandler(OnJobCompleted);
+			Statistics.Finished += new System.EventHandler(OnJobCompleted);
 			Statistics.Stopped += new System.EventHandler(OnJobAborted);
 			Statistics.Start();
 		}
@@ -169,7 +169,7 @@ namespace PritaLix {
 
 			ConversionProgressBar.Value = 0;
 			if (ShowHiddenCheckBox.Checked) {
-				ConvertFile(Engine.bp());
+				ConvertFile(Engine.GetCurrentFileName());
 			}
 
 			if (hasQueuedItems) {
@@ -201,7 +201,7 @@ namespace PritaLix {
 				return;
 			}
 
-			Profile profile = Profiles.ag(profileName);
+			Profile profile = Profiles.GetProfile(profileName);
 			CopyrightTextBox.Text = profile.getName();
 			CropComboBox.Text = profile.GetMode();
 			if (CropComboBox.Text.EndsWith("FQ-VBR")) {
@@ -326,7 +326,7 @@ namespace PritaLix {
 			}
 
 			if (Profiles.al() == 2) {
-				Profile profile = Profiles.ag(LicenseComboBox.SelectedItem);
+				Profile profile = Profiles.GetProfile(LicenseComboBox.SelectedItem);
 				// The selected name leaves the list before RefreshProfileLists rebuilds all lists
 				// from Profiles.
 				LicenseComboBox.Items.Remove(LicenseComboBox.SelectedItem);
@@ -348,17 +348,17 @@ namespace PritaLix {
 
 		private void RefreshProfileLists() {
 			LicenseComboBox.Items.Clear();
-			FillProfileList(LicenseComboBox, Profiles.b8ffc90bea47d7f4());
+			FillProfileList(LicenseComboBox, Profiles.GetProfiles());
 			LogLevelComboBox.Items.Clear();
-			FillProfileList(LogLevelComboBox, Profiles.b8ffc90bea47d7f4());
+			FillProfileList(LogLevelComboBox, Profiles.GetProfiles());
 			// LicenseComboBox keeps no text here. Callers set it after refreshing.
-			LogLevelComboBox.Text = AppSettings.db();
+			LogLevelComboBox.Text = AppSettings.GetDefaultProfile();
 			ResolutionComboBox.Items.Clear();
-			FillProfileList(ResolutionComboBox, Profiles.b8ffc90bea47d7f4());
-			ResolutionComboBox.Text = AppSettings.db();
+			FillProfileList(ResolutionComboBox, Profiles.GetProfiles());
+			ResolutionComboBox.Text = AppSettings.GetDefaultProfile();
 			ChannelMixComboBox.Items.Clear();
-			FillProfileList(ChannelMixComboBox, Profiles.b8ffc90bea47d7f4());
-			ChannelMixComboBox.Text = AppSettings.db();
+			FillProfileList(ChannelMixComboBox, Profiles.GetProfiles());
+			ChannelMixComboBox.Text = AppSettings.GetDefaultProfile();
 		}
 
 		private void OnQualityScrolled(object sender, System.EventArgs e) {

@@ -284,9 +284,9 @@ namespace PritaLix
 
         private string GetFileName(string path)
         {
-            // Returns the text after the last backslash. A path with no backslash is returned
+            // Returns the text after the last backslash or slash. A path with neither is returned
             // whole.
-            string[] strArray = path.Split(new char[] { '\\' });
+            string[] strArray = path.Split(new char[] { '\\', '/' });
             int index = strArray.Length - 1;
             return strArray[index];
         }

@@ -1,11 +1,11 @@
 using System;
 using System.Resources;
-using PieChart;
+using System.Drawing.PieChart;
 using System.IO;
 using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
-using VideoraUI.Controls;
+using ZalnetraUI.Controls;
 
 
 namespace PritaLix
@@ -39,10 +39,10 @@ namespace PritaLix
 			sourceList.CopyTo(sourcePaths, 0);
 			destinationList.CopyTo(destinationPaths, 0);
 
-			job.Mode = ConversionJob2.ConversionMode.Copy;
+			job.Operation = ConversionJob2.ConversionMode.Copy;
 			job.OwnerHandle = this.Handle;
-			job.SourcePaths = sourcePaths;
-			job.DestinationPaths = destinationPaths;
+			job.SourceFiles = sourcePaths;
+			job.TargetFiles = destinationPaths;
 
 			bool succeeded = job.Execute();
 			if ( succeeded == false )

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
-using VideoraUI.Controls;
-using PieChart;
+using ZalnetraUI.Controls;
+using System.Drawing.PieChart;
 
 namespace PritaLix
 {

@@ -2,8 +2,8 @@ using System.Drawing.PieChart;
 using System.Windows.Forms;
 using System.Collections;
 using System.ComponentModel;
-using VideoraUI.Controls.ListViewEx;
-using VideoraUI;
+using ZalnetraUI.Controls.ListViewEx;
+using ZalnetraUI;
 
 namespace PritaLix
 {

@@ -6,7 +6,7 @@ namespace PritaLix
 	///<summary>
 	/// Profile class
 	///</summary>
-	public class Profile : ListViewEx.SingleField
+	public class Profile : ZalnetraUI.Controls.ListViewEx.SingleField
 	{
 		/// <summary>
 		/// These attribute names are the stored layout of a profile; renaming one makes older files

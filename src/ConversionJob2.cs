@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+
+namespace PritaLix
+{
+	///<summary>
+	/// ConversionJob2 class: copies, moves or deletes files, such as videos and their thumbnails
+	/// between the PC folder and the TiVo folder.
+	///</summary>
+	public class ConversionJob2
+	{
+		public enum ConversionMode
+		{
+			Copy,
+			Move,
+			Delete
+		}
+
+		public ConversionMode Operation;
+		/// <summary>
+		/// The window that owns the operation.
+		/// </summary>
+		public IntPtr OwnerHandle;
+		/// <summary>
+		/// Paired by index with TargetFiles, which Delete does not use.
+		/// </summary>
+		public string[] SourceFiles;
+		public string[] TargetFiles;
+
+		/// <summary>
+		/// Goes on past a file that fails, and returns false if any did. A copy or move replaces a
+		/// target of the same name.
+		/// </summary>
+		public bool Execute()
+		{
+			bool succeeded = true;
+			for (int index = 0; index < SourceFiles.Length; index++)
+			{
+				try
+				{
+					if (Operation == ConversionMode.Copy)
+						File.Copy(SourceFiles[index], TargetFiles[index], true);
+					if (Operation == ConversionMode.Move)
+					{
+						if (File.Exists(TargetFiles[index]) && File.Exists(SourceFiles[index]))
+							File.Delete(TargetFiles[index]);
+						File.Move(SourceFiles[index], TargetFiles[index]);
+					}
+					if (Operation == ConversionMode.Delete)
+						File.Delete(SourceFiles[index]);
+				}
+				catch (Exception)
+				{
+					succeeded = false;
+				}
+			}
+			return succeeded;
+		}
+	}
+}
