@@ -197,7 +197,9 @@ namespace PritaLix
             ConversionMap.Add("transTitle4", language.Find("transTitle4").GetText());
             ConversionMap.Add("transTitle5", language.Find("transTitle5").GetText());
             ConversionMap.Add("transTitle6", language.Find("transTitle6").GetText());
-            ConversionMap.Add("transTitle7", language.Find("transTitle6").GetText());
+            ConversionMap.Add("transTitle7", language.Find("transTitle7").GetText());
+            ConversionMap.Add("transTitle8", language.Find("transTitle8").GetText());
+            ConversionMap.Add("transTitle9", language.Find("transTitle9").GetText());
             ConversionMap.Add("transError1", language.Find("transError1").GetText());
             ConversionMap.Add("transError2", language.Find("transError2").GetText());
             ConversionMap.Add("transError3", language.Find("transError3").GetText());
