@@ -37,9 +37,9 @@ namespace PritaLix
                 // The window layout is saved as "Top,Left,Width,Height", for example
                 // "100,200,800,600".
                 string str = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
-                // Eleven column widths, comma separated. Whatever reads this back must use the
-                // same column order.
-                string str2 = this.NameColumn.Width + "," + this.DurationColumn.Width + "," + this.TypeColumn.Width + "," + this.ErrorColumn.Width + "," + this.CodecColumn.Width + "," + this.CountColumn.Width + "," + this.StatusColumn.Width + "," + this.ProgressColumn.Width + "," + this.PathColumn.Width + "," + this.DateColumn.Width + "," + this.FormatColumn.Width;
+                // Twelve column widths and the menu width, comma separated, in the order that
+                // OnFormLoad reads back and OnFormClosing writes.
+                string str2 = this.NameColumn.Width + "," + this.SizeColumn.Width + "," + this.DurationColumn.Width + "," + this.TypeColumn.Width + "," + this.ErrorColumn.Width + "," + this.CodecColumn.Width + "," + this.CountColumn.Width + "," + this.StatusColumn.Width + "," + this.ProgressColumn.Width + "," + this.PathColumn.Width + "," + this.DateColumn.Width + "," + this.FormatColumn.Width + "," + this.StatusPanel.Width;
                 this.AppSettings.Update(this.ProxyTextBox.Text, this.LogLevelComboBox.Text, this.SearchTextBox.Text, this.ShowHiddenCheckBox.Checked, this.VerboseLogCheckBox.Checked, this.CacheSizeTextBox.Text, this.LogPathTextBox.Text, this.TempFolderTextBox.Text, str, str2, this.ThemeComboBox.Text, this.LanguageComboBox.Text);
                 Settings.Save(Application.StartupPath, this.AppSettings);
                 this.HistoryCountLabel.Text = this.ProxyTextBox.Text;

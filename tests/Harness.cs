@@ -41,6 +41,14 @@ static class Harness
 		if (setup != null)
 			setup(settings);
 		Settings.Save(Dir, settings);
+		return Load();
+	}
+
+	/// <summary>
+	/// Loads the form from the files as they stand.
+	/// </summary>
+	public static MainForm Load()
+	{
 		MainForm form = new MainForm();
 		form.Show();
 		Application.DoEvents();

@@ -1,0 +1,82 @@
+using System.IO;
+using System.Windows.Forms;
+using PritaLix;
+using Xunit;
+
+public class ProfileTests
+{
+	[Fact]
+	public void ANewProfileReachesTheListsAndTheFile()
+	{
+		MainForm form = Harness.Open();
+		ComboBox editor = Harness.Get<ComboBox>(form, "LicenseComboBox");
+		editor.SelectedItem = "TiVo - Fixed Quality (FQ-VBR)";
+		Harness.Click(form, "OnProfileCleared");
+		Harness.Get<TextBox>(form, "CopyrightTextBox").Text = "Mine";
+		Harness.Click(form, "OnSaveProfileClick");
+		Assert.Contains("Mine", editor.Items.Cast());
+		Assert.Contains("Mine", Harness.Get<ComboBox>(form, "LogLevelComboBox").Items.Cast());
+		Assert.Equal("TiVo - Standard (CBR)", Harness.Get<ComboBox>(form, "LogLevelComboBox").Text);
+		form.Close();
+		Profile saved = ProfileList.Load(Harness.Dir, "TiVo_Profiles.xml").GetProfile("Mine");
+		Assert.Equal("MPEG-2 > FQ-VBR", saved.GetMode());
+		Assert.Equal(4, saved.GetQScale());
+		Assert.Equal(256, saved.GetVolume());
+	}
+
+	[Fact]
+	public void TheSelectedProfileIsRenamedAndChangedInPlace()
+	{
+		MainForm form = Harness.Open();
+		ComboBox editor = Harness.Get<ComboBox>(form, "LicenseComboBox");
+		editor.SelectedItem = "TiVo - Standard (CBR)";
+		Harness.Get<TextBox>(form, "CopyrightTextBox").Text = "Renamed";
+		Harness.Get<ComboBox>(form, "WatermarkPositionComboBox").Text = "2048 kbps";
+		Harness.Click(form, "OnSaveProfileClick");
+		Assert.Equal(4, editor.Items.Count);
+		Assert.DoesNotContain("TiVo - Standard (CBR)", editor.Items.Cast());
+		ProfileList profiles = Harness.Get<ProfileList>(form, "Profiles");
+		Assert.Equal(2048, profiles.GetProfile("Renamed").GetVBitrate());
+		Assert.Null(profiles.GetProfile("TiVo - Standard (CBR)"));
+		form.Dispose();
+	}
+
+	[Fact]
+	public void ProfilesAreDeletedButNeverTheLast()
+	{
+		MainForm form = Harness.Open();
+		ComboBox editor = Harness.Get<ComboBox>(form, "LicenseComboBox");
+		using (Dialogs boxes = new Dialogs(DialogResult.Yes))
+		{
+			while (editor.Items.Count > 1)
+			{
+				editor.SelectedIndex = 0;
+				Harness.Click(form, "OnDeleteProfileClick");
+			}
+			Harness.Click(form, "OnDeleteProfileClick");
+			Assert.Equal("There must be at least 1 profile at all times.", boxes.Texts[boxes.Texts.Count - 1]);
+		}
+		Assert.Single(Harness.Get<ProfileList>(form, "Profiles").GetProfiles());
+		Assert.Single(Harness.Get<ComboBox>(form, "ChannelMixComboBox").Items);
+		form.Dispose();
+	}
+
+	[Fact]
+	public void LoadGivesNullForAMissingOrBrokenFile()
+	{
+		Directory.CreateDirectory(Harness.Work);
+		File.WriteAllText(Path.Combine(Harness.Work, "broken.xml"), "<profiles><Profile name=");
+		Assert.Null(ProfileList.Load(Harness.Work, "missing.xml"));
+		Assert.Null(ProfileList.Load(Harness.Work, "broken.xml"));
+		Assert.Null(TwoDList.Load(Harness.Work, "missing.xml"));
+		Assert.Null(TwoDList.Load(Harness.Work, "broken.xml"));
+	}
+}
+
+static class ItemsExtensions
+{
+	public static System.Collections.Generic.IEnumerable<object> Cast(this ComboBox.ObjectCollection items)
+	{
+		return System.Linq.Enumerable.Cast<object>(items);
+	}
+}
