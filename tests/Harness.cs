@@ -110,17 +110,30 @@ static class Harness
 		return path;
 	}
 
+	/// <summary>
+	/// Runs a program to its end and returns what it wrote to standard output.
+	/// </summary>
 	public static string Run(string program, string arguments)
 	{
 		ProcessStartInfo info = new ProcessStartInfo(program, arguments);
 		info.UseShellExecute = false;
 		info.RedirectStandardOutput = true;
+		info.RedirectStandardError = true;
 		using (Process process = Process.Start(info))
 		{
+			process.BeginErrorReadLine();
 			string output = process.StandardOutput.ReadToEnd();
 			process.WaitForExit();
 			return output;
 		}
+	}
+
+	/// <summary>
+	/// The codecs of a file's streams, as ffprobe names them.
+	/// </summary>
+	public static string Codecs(string path)
+	{
+		return Run("ffprobe", "-v error -show_entries stream=codec_name -of default=nw=1:nk=1 \"" + path + "\"").Replace("\n", " ").Trim();
 	}
 }
 
