@@ -143,9 +143,11 @@ namespace PritaLix
 
 								ListViewItem.ListViewSubItem titleItem = new ListViewItem.ListViewSubItem( item, title );
 								ListViewItem.ListViewSubItem profileItem = new ListViewItem.ListViewSubItem( item, LogLevelComboBox.Text );
+								ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem( item, this.PriorityComboBox.Text );
 
 								item.SubItems.Add( titleItem );
 								item.SubItems.Add( profileItem );
+								item.SubItems.Add( deviceItem );
 								FileListView.Items.Add( item );
 
 								hasQueuedItems = true;

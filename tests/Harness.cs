@@ -138,7 +138,7 @@ static class Harness
 }
 
 /// <summary>
-/// Answers every message box that opens while it lives, and keeps their texts.
+/// Answers every message box or dialog that opens while it lives, and keeps the message texts.
 /// </summary>
 class Dialogs : IDisposable
 {
@@ -152,9 +152,10 @@ class Dialogs : IDisposable
 		{
 			foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
 			{
-				if (box.GetType().Name != "MessageBoxForm")
+				if (box is MainForm || !box.Modal)
 					continue;
-				Texts.Add(Harness.Get<string>(box, "msgbox_text"));
+				if (box.GetType().Name == "MessageBoxForm")
+					Texts.Add(Harness.Get<string>(box, "msgbox_text"));
 				box.DialogResult = answer;
 			}
 		};

@@ -1,0 +1,103 @@
+using System.IO;
+using System.Windows.Forms;
+using PritaLix;
+using Xunit;
+
+public class TranscodeTests
+{
+	static string Pc(string name)
+	{
+		return Path.Combine(Harness.Work, "PC", name);
+	}
+
+	internal static bool Idle(MainForm form)
+	{
+		return Harness.Get<int>(form, "errorCount") == 0 && !Harness.Get<bool>(form, "hasQueuedItems");
+	}
+
+	[Fact]
+	public void AClipIsConvertedAndOneAddedMeanwhileIsQueuedThenConverted()
+	{
+		MainForm form = Harness.Open();
+		string first = Harness.Clip(Path.Combine(Harness.Work, "in", "first.avi"), 2);
+		string second = Harness.Clip(Path.Combine(Harness.Work, "in", "second.avi"), 1);
+		Harness.Call(form, "StartTranscoding", first, "TiVo - Standard (CBR)", "TiVo");
+		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
+		// Transcode New Video: the file and its title, then Start.
+		using (new Dialogs(DialogResult.Cancel))
+			Harness.Click(form, "OnAddSingleFileClick");
+		Harness.Get<Label>(form, "FormatLabel").Text = second;
+		Harness.Get<TextBox>(form, "OutputPathTextBox").Text = "second";
+		Harness.Click(form, "OnConvertButtonClick");
+		Assert.Single(Harness.Get<ListView>(form, "FileListView").Items);
+		Harness.WaitFor(() => File.Exists(Pc("second.mpg")) && Idle(form));
+		Assert.Equal("mpeg2video mp2", Harness.Codecs(Pc("first.mpg")));
+		Assert.Equal("mpeg2video mp2", Harness.Codecs(Pc("second.mpg")));
+		Assert.Equal("Transcode Complete", form.GetOutputFolder());
+		Assert.Equal("PritaLix - No Jobs Queued", Harness.Get<NotifyIcon>(form, "TrayIcon").Text);
+		Assert.Equal(2, Harness.Get<ListView>(form, "ErrorListView").Items.Count);
+		form.Dispose();
+	}
+
+	[Fact]
+	public void ATwoPassJobRunsPassOneThenTwoAndAFailedPassEndsIt()
+	{
+		MainForm form = Harness.Open();
+		Harness.Get<CheckBox>(form, "AutoScrollCheckBox").Checked = true;
+		string clip = Harness.Clip(Path.Combine(Harness.Work, "in", "clip.avi"), 1);
+		Harness.Call(form, "StartTranscoding", clip, "TiVo - Average (A-VBR)", "TiVo");
+		Harness.WaitFor(() => Idle(form));
+		string log = Harness.Get<RichTextBox>(form, "LogTextBox").Text;
+		Assert.True(log.IndexOf("-pass 1 ") < log.IndexOf("-pass 2 "));
+		Assert.Equal("Transcode Complete", form.GetOutputFolder());
+		Assert.True(File.Exists(Pc("clip.mpg")));
+		Assert.Empty(Directory.GetFiles(Path.Combine(Harness.Dir, "temp"), "clip-*"));
+
+		Harness.Get<RichTextBox>(form, "LogTextBox").Text = "";
+		Harness.Call(form, "StartTranscoding", Path.Combine(Harness.Work, "in", "gone.avi"), "TiVo - Average (A-VBR)", "TiVo");
+		Harness.WaitFor(() => Idle(form));
+		Assert.Equal("Transcode Failed", form.GetOutputFolder());
+		Assert.DoesNotContain("-pass 2 ", Harness.Get<RichTextBox>(form, "LogTextBox").Text);
+		form.Dispose();
+	}
+
+	[Fact]
+	public void AnAbortLeavesNoPartialFile()
+	{
+		MainForm form = Harness.Open();
+		string clip = Harness.Clip(Path.Combine(Harness.Work, "in", "long.avi"), 120);
+		Harness.Call(form, "StartTranscoding", clip, "TiVo - Standard (CBR)", "TiVo");
+		Harness.WaitFor(() => Harness.Get<Label>(form, "DurationLabel").Text != "");
+		Assert.True(File.Exists(Pc("long.mpg")));
+		using (new Dialogs(DialogResult.Yes))
+		{
+			Harness.Click(form, "ConfirmCancel");
+			Harness.WaitFor(() => Idle(form));
+		}
+		Assert.Equal("Transcode Canceled", form.GetOutputFolder());
+		Assert.False(File.Exists(Pc("long.mpg")));
+		form.Dispose();
+	}
+
+	[Fact]
+	public void AutoQueueStartsAFreshVideoWhenIdleAndQueuesItWhenBusy()
+	{
+		MainForm form = Harness.Open(settings => settings.SetAutoQTime("1"));
+		string watch = Path.Combine(Harness.Work, "watch");
+		Harness.Get<TextBox>(form, "LogPathTextBox").Text = watch;
+		Harness.Get<TextBox>(form, "CacheSizeTextBox").Text = "1";
+		Harness.Call(form, "StartTranscoding", Harness.Clip(Path.Combine(Harness.Work, "in", "busy.avi"), 1), "TiVo - Standard (CBR)", "TiVo");
+		Harness.Clip(Path.Combine(watch, "queued.avi"), 1);
+		Harness.Call(form, "OnAutoQueueTick", form, System.EventArgs.Empty);
+		Assert.Single(Harness.Get<ListView>(form, "FileListView").Items);
+		Harness.WaitFor(() => File.Exists(Pc("queued.mpg")) && Idle(form));
+
+		File.Delete(Path.Combine(watch, "queued.avi"));
+		Harness.Clip(Path.Combine(watch, "started.avi"), 1);
+		Harness.Call(form, "OnAutoQueueTick", form, System.EventArgs.Empty);
+		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
+		Assert.Empty(Harness.Get<ListView>(form, "FileListView").Items);
+		Harness.WaitFor(() => File.Exists(Pc("started.mpg")) && Idle(form));
+		form.Dispose();
+	}
+}
