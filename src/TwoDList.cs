@@ -35,12 +35,13 @@ namespace PritaLix
 			}
 		}
 
-		private string dir;
 		private Hashtable rows = new Hashtable();
 
+		/// <summary>
+		/// An empty list for the folder dir.
+		/// </summary>
 		public TwoDList(string dir)
 		{
-			this.dir = dir;
 		}
 
 		#region Funzioni

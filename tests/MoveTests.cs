@@ -18,13 +18,22 @@ public class MoveTests
 		Harness.Get<ListView>(form, list).Items[0].Selected = true;
 	}
 
+	/// <summary>
+	/// Opens the Move section with a video and its thumbnail in folder.
+	/// </summary>
+	static MainForm OpenWith(string folder, string video)
+	{
+		MainForm form = Harness.Open();
+		File.WriteAllText(Path.Combine(Harness.Work, folder, video), "video");
+		File.WriteAllText(Path.Combine(Harness.Work, folder, Path.ChangeExtension(video, "THM")), "thumbnail");
+		Harness.Call(form, "ShowTab", 1);
+		return form;
+	}
+
 	[Fact]
 	public void VideosGoBetweenThePcAndTheTiVoWithTheirThumbnails()
 	{
-		MainForm form = Harness.Open();
-		File.WriteAllText(Path.Combine(Harness.Work, "PC", "show.mpg"), "video");
-		File.WriteAllText(Path.Combine(Harness.Work, "PC", "show.THM"), "thumbnail");
-		Harness.Call(form, "ShowTab", 1);
+		MainForm form = OpenWith("PC", "show.mpg");
 		string[] both = { "show.THM", "show.mpg" };
 
 		Select(form, "ErrorListView");
@@ -56,10 +65,7 @@ public class MoveTests
 	[Fact]
 	public void ATitleChangeRenamesTheVideoAndItsThumbnail()
 	{
-		MainForm form = Harness.Open();
-		File.WriteAllText(Path.Combine(Harness.Work, "TiVo", "show.mp4"), "video");
-		File.WriteAllText(Path.Combine(Harness.Work, "TiVo", "show.THM"), "thumbnail");
-		Harness.Call(form, "ShowTab", 1);
+		MainForm form = OpenWith("TiVo", "show.mp4");
 		Select(form, "HistoryListView");
 		Harness.Get<TextBox>(form, "StatsFilterTextBox").Text = "M4V10001.MP4";
 		using (new Dialogs(DialogResult.OK))
@@ -71,9 +77,7 @@ public class MoveTests
 	[Fact]
 	public void AFailedCopyIsReported()
 	{
-		MainForm form = Harness.Open();
-		File.WriteAllText(Path.Combine(Harness.Work, "PC", "show.mpg"), "video");
-		Harness.Call(form, "ShowTab", 1);
+		MainForm form = OpenWith("PC", "show.mpg");
 		Harness.Get<Label>(form, "TotalTimeLabel").Text = Path.Combine(Harness.Work, "gone");
 		Select(form, "ErrorListView");
 		using (Dialogs boxes = new Dialogs(DialogResult.OK))
