@@ -21,6 +21,8 @@ public class TranscodeTests
 		MainForm form = Harness.Open();
 		string first = Harness.Clip(Path.Combine(Harness.Work, "in", "first.avi"), 2);
 		string second = Harness.Clip(Path.Combine(Harness.Work, "in", "second.avi"), 1);
+		// Copy each result to the TiVo folder when it is done.
+		Harness.Get<CheckBox>(form, "ShowHiddenCheckBox").Checked = true;
 		Harness.Call(form, "StartTranscoding", first, "TiVo - Standard (CBR)", "TiVo");
 		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
 		// Transcode New Video: the file and its title, then Start.
@@ -36,6 +38,8 @@ public class TranscodeTests
 		Assert.Equal("Transcode Complete", form.GetOutputFolder());
 		Assert.Equal("PritaLix - No Jobs Queued", Harness.Get<NotifyIcon>(form, "TrayIcon").Text);
 		Assert.Equal(2, Harness.Get<ListView>(form, "ErrorListView").Items.Count);
+		Assert.True(File.Exists(Path.Combine(Harness.Work, "TiVo", "first.mpg")));
+		Assert.True(File.Exists(Path.Combine(Harness.Work, "TiVo", "second.mpg")));
 		form.Dispose();
 	}
 
@@ -62,13 +66,17 @@ public class TranscodeTests
 	}
 
 	[Fact]
-	public void AnAbortLeavesNoPartialFile()
+	public void ThePriorityBoxReachesTheEncoderAndAnAbortLeavesNoPartialFile()
 	{
 		MainForm form = Harness.Open();
 		string clip = Harness.Clip(Path.Combine(Harness.Work, "in", "long.avi"), 120);
 		Harness.Call(form, "StartTranscoding", clip, "TiVo - Standard (CBR)", "TiVo");
 		Harness.WaitFor(() => Harness.Get<Label>(form, "DurationLabel").Text != "");
 		Assert.True(File.Exists(Pc("long.mpg")));
+		// The current-priority box reaches the running encoder.
+		Harness.Get<ComboBox>(form, "BitrateComboBox").SelectedItem = "BelowNormal";
+		ProcessRunner runner = Harness.Get<ProcessRunner>(form, "Statistics");
+		Assert.Equal(System.Diagnostics.ProcessPriorityClass.BelowNormal, Harness.Get<System.Diagnostics.Process>(runner, "process").PriorityClass);
 		using (new Dialogs(DialogResult.Yes))
 		{
 			Harness.Click(form, "ConfirmCancel");
