@@ -42,7 +42,7 @@ namespace PritaLix
 				Profile[] loaded = (Profile[])Serializer().Deserialize(textReader);
 				textReader.Close();
 				foreach (Profile profile in loaded)
-					list.b6b2e92b9af9d7a2(profile);
+					list.profiles[profile.getName()] = profile;
 			}
 			catch (System.Exception)
 			{
