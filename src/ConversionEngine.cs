@@ -208,13 +208,17 @@ namespace PritaLix
 		}
 
 		/// <summary>
-		/// At the end of the job: Transcode Complete unless it failed, no jobs in the tray, and the
-		/// PC list refreshed.
+		/// At the end of the job: Transcode Complete unless it failed or wrote no output, with the
+		/// status fields cleared, no jobs in the tray, and the PC list refreshed.
 		/// </summary>
 		public void a8dcace0d520c70b(MainForm form)
 		{
-			if (!this.failed)
-				form.SetOutputFolder(form.GetString("transTitle7"));
+			if (!this.failed && !File.Exists(SystemPath(OutputPath())))
+			{
+				form.SetOutputFolder(form.GetString("transTitle8"));
+				this.failed = true;
+			}
+			form.ShowTitleAndClearFields(this.failed ? form.GetOutputFolder() : form.GetString("transTitle7"));
 			form.SetTrayText("PritaLix - " + form.GetString("transTitle1"));
 			DeletePassLogs();
 			form.RefreshDeviceFiles(0, "PC");

@@ -412,6 +412,7 @@ namespace PritaLix {
 			BrowseButton.Text = GetString("convertButton5");
 			OutputPathTextBox.Text = FileListView.SelectedItems[0].SubItems[1].Text;
 			ResolutionComboBox.Text = FileListView.SelectedItems[0].SubItems[2].Text;
+			FormatComboBox.Text = FileListView.SelectedItems[0].SubItems[3].Text;
 			ClearButton.Enabled = true;
 			OutputGroup.Enabled = true;      
 		}

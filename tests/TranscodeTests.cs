@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using PritaLix;
@@ -15,6 +16,18 @@ public class TranscodeTests
 		return Harness.Get<int>(form, "errorCount") == 0 && !Harness.Get<bool>(form, "hasQueuedItems");
 	}
 
+	/// <summary>
+	/// Transcode New Video: the file and its title, then Start.
+	/// </summary>
+	static void Queue(MainForm form, string source, string title)
+	{
+		using (new Dialogs(DialogResult.Cancel))
+			Harness.Click(form, "OnAddSingleFileClick");
+		Harness.Get<Label>(form, "FormatLabel").Text = source;
+		Harness.Get<TextBox>(form, "OutputPathTextBox").Text = title;
+		Harness.Click(form, "OnConvertButtonClick");
+	}
+
 	[Fact]
 	public void AClipIsConvertedAndOneAddedMeanwhileIsQueuedThenConverted()
 	{
@@ -25,12 +38,7 @@ public class TranscodeTests
 		Harness.Get<CheckBox>(form, "ShowHiddenCheckBox").Checked = true;
 		Harness.Call(form, "StartTranscoding", first, "TiVo - Standard (CBR)", "TiVo");
 		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
-		// Transcode New Video: the file and its title, then Start.
-		using (new Dialogs(DialogResult.Cancel))
-			Harness.Click(form, "OnAddSingleFileClick");
-		Harness.Get<Label>(form, "FormatLabel").Text = second;
-		Harness.Get<TextBox>(form, "OutputPathTextBox").Text = "second";
-		Harness.Click(form, "OnConvertButtonClick");
+		Queue(form, second, "second");
 		Assert.Single(Harness.Get<ListView>(form, "FileListView").Items);
 		Harness.WaitFor(() => File.Exists(Pc("second.mpg")) && Idle(form));
 		Assert.Equal("mpeg2video mp2", Harness.Codecs(Pc("first.mpg")));
@@ -62,6 +70,58 @@ public class TranscodeTests
 		Harness.WaitFor(() => Idle(form));
 		Assert.Equal("Transcode Failed", form.GetOutputFolder());
 		Assert.DoesNotContain("-pass 2 ", Harness.Get<RichTextBox>(form, "LogTextBox").Text);
+		form.Dispose();
+	}
+
+	[Fact]
+	public void TheEndOfAJobClearsItsFieldsAndThePriorityBox()
+	{
+		MainForm form = Harness.Open();
+		Harness.Call(form, "StartTranscoding", Harness.Clip(Path.Combine(Harness.Work, "in", "clip.avi"), 1), "TiVo - Standard (CBR)", "TiVo");
+		Harness.WaitFor(() => Idle(form));
+		Assert.Equal("Transcode Complete", form.GetOutputFolder());
+		Assert.Equal("", Harness.Get<Label>(form, "DurationLabel").Text);
+		ComboBox priority = Harness.Get<ComboBox>(form, "BitrateComboBox");
+		Assert.False(priority.Enabled);
+		priority.SelectedItem = "BelowNormal";
+		form.Dispose();
+	}
+
+	[Fact]
+	public void AQueuedSourceThatGivesNoOutputFailsAndTheNextStillConverts()
+	{
+		MainForm form = Harness.Open();
+		string busy = Harness.Clip(Path.Combine(Harness.Work, "in", "busy.avi"), 2);
+		string next = Harness.Clip(Path.Combine(Harness.Work, "in", "next.avi"), 1);
+		string folder = Directory.CreateDirectory(Path.Combine(Harness.Work, "in", "x.avi")).FullName;
+		Label title = Harness.Get<Label>(form, "ElapsedLabel");
+		List<string> titles = new List<string>();
+		title.TextChanged += delegate { titles.Add(title.Text); };
+		Harness.Call(form, "StartTranscoding", busy, "TiVo - Standard (CBR)", "TiVo");
+		Queue(form, folder, "x");
+		Queue(form, next, "next");
+		Harness.WaitFor(() => File.Exists(Pc("next.mpg")) && Idle(form));
+		Assert.Contains("Transcode Failed", titles);
+		Assert.False(File.Exists(Pc("x.mpg")));
+		Assert.Equal("Transcode Complete", form.GetOutputFolder());
+		form.Dispose();
+	}
+
+	[Fact]
+	public void EditingAQueuedJobKeepsItsDevice()
+	{
+		MainForm form = Harness.Open();
+		string busy = Harness.Clip(Path.Combine(Harness.Work, "in", "busy.avi"), 2);
+		string queued = Harness.Clip(Path.Combine(Harness.Work, "in", "queued.avi"), 1);
+		Harness.Call(form, "StartTranscoding", busy, "TiVo - Standard (CBR)", "TiVo");
+		Queue(form, queued, "queued");
+		ListView queue = Harness.Get<ListView>(form, "FileListView");
+		queue.Items[0].Selected = true;
+		Harness.Get<TextBox>(form, "OutputPathTextBox").Text = "renamed";
+		Harness.Click(form, "OnConvertButtonClick");
+		Assert.Equal("renamed", queue.Items[0].SubItems[1].Text);
+		Assert.Equal("TiVo", queue.Items[0].SubItems[3].Text);
+		Harness.WaitFor(() => File.Exists(Pc("renamed.mpg")) && Idle(form));
 		form.Dispose();
 	}
 
