@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 
 namespace PritaLix
 {
@@ -29,10 +30,13 @@ namespace PritaLix
 
 		/// <summary>
 		/// Goes on past a file that fails, and returns false if any did. A copy or move replaces a
-		/// target of the same name.
+		/// target of the same name. A delete first asks, in a box owned by the window of
+		/// OwnerHandle, and deletes nothing unless the answer is Yes.
 		/// </summary>
 		public bool Execute()
 		{
+			if (Operation == ConversionMode.Delete && MessageBox.Show(Control.FromHandle(OwnerHandle), "Are you sure you want to delete these " + SourceFiles.Length + " files?", "Confirm File Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+				return true;
 			bool succeeded = true;
 			for (int index = 0; index < SourceFiles.Length; index++)
 			{

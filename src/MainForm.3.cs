@@ -228,8 +228,9 @@ namespace PritaLix {
 		}
 
 		private void OnFormResize(object sender, EventArgs e) {
-			// Minimizing hides the form behind the tray icon and skips the layout below.
-			if (FormWindowState.Minimized == WindowState) {
+			// Minimizing hides the form behind the tray icon and skips the layout below, except
+			// while the tray restores the form.
+			if (FormWindowState.Minimized == WindowState && !isRestoring) {
 				TrayIcon.Visible = true;
 				Hide();
 				return;

@@ -251,16 +251,16 @@ namespace PritaLix {
 				SkinComboBox.Text = "Stereo";
 			}
 
-			// A volume of 256 means 100%, so 512 shows "200%". The track bar gets percent / 20,
-			// for example 800 gives 312% and a value of 15. Any volume above 800 jumps straight to
-			// 40.
+			// A volume of 256 means 100%, so 512 shows "200%". The track bar counts 12.5% a step,
+			// as OnQualityScrolled reads it, so 100% gives 8 and 800 gives 312% and a value of 24.
+			// Any volume above 800 jumps straight to 40.
 			int volumePercent = (int) (profile.GetVolume() / 256.0 * 100.0);
 			NotesTextBox.Text = volumePercent.ToString() + "%";
 			if (profile.GetVolume() > 800) {
 				VolumeTrackBar.Value = 40;
 			}
 			else {
-				VolumeTrackBar.Value = volumePercent / 20;
+				VolumeTrackBar.Value = volumePercent * 8 / 100;
 			}
 
 			if (profile.GetSampleRate() != 0) {
@@ -362,8 +362,9 @@ namespace PritaLix {
 		}
 
 		private void OnQualityScrolled(object sender, System.EventArgs e) {
-			// Each track bar step is 12.5%: 8 gives "100%" and 40 gives "500%".
-			NotesTextBox.Text = (VolumeTrackBar.Value * 12.5) + "%";
+			// Each track bar step is 12.5%, shown as a whole percent: 8 gives "100%", 9 gives
+			// "112%" and 40 gives "500%".
+			NotesTextBox.Text = (VolumeTrackBar.Value * 25 / 2) + "%";
 		}
 
 		private void OnEnableBitrateChanged(object sender, System.EventArgs e) {
@@ -533,8 +534,8 @@ namespace PritaLix {
 
 			try {
 				// Both minimum and maximum rate are parsed only when the format text is exactly
-				// "MPEG-4 > A-VBR".
-				if (CropComboBox.Text == "MPEG-4 > A-VBR") {
+				// "MPEG-2 > A-VBR".
+				if (CropComboBox.Text == "MPEG-2 > A-VBR") {
 					int.Parse(WatermarkTextBox.Text);
 				}
 			}
@@ -544,7 +545,7 @@ namespace PritaLix {
 			}
 
 			try {
-				if (CropComboBox.Text == "MPEG-4 > A-VBR") {
+				if (CropComboBox.Text == "MPEG-2 > A-VBR") {
 					int.Parse(WatermarkPathTextBox.Text);
 				}
 			}

@@ -138,9 +138,10 @@ namespace PritaLix
             }
             try
             {
-                if (this.VerboseLogCheckBox.Checked)
+                // A time below one minute is refused as a non-number is.
+                if (this.VerboseLogCheckBox.Checked && int.Parse(this.CacheSizeTextBox.Text) < 1)
                 {
-                    int.Parse(this.CacheSizeTextBox.Text);
+                    throw new FormatException();
                 }
             }
             catch (Exception)
@@ -210,7 +211,7 @@ namespace PritaLix
             {
                 if (listIndex == 0)
                 {
-                    MessageBox.Show(GetString("copyMsgText1") + folder + GetString("copyMsgText2"));
+                    MessageBox.Show(GetString("copyMsgText1") + " " + folder + " " + GetString("copyMsgText2"));
                 }
                 if (listIndex == 1)
                 {
@@ -330,10 +331,10 @@ namespace PritaLix
         {
             if (Directory.Exists(this.TotalTimeLabel.Text))
             {
-                // The root is the first two characters of the device path, so "E:\Video" gives
-                // "E:". GetDiskFreeSpaceEx fills in the free bytes available to the caller, the
-                // total bytes and the total free bytes, in that order.
-                string rootPathName = this.TotalTimeLabel.Text.Substring(0, 2);
+                // GetDiskFreeSpaceEx takes any folder on the disk, so the device folder itself is
+                // passed. It fills in the free bytes available to the caller, the total bytes and
+                // the total free bytes, in that order.
+                string rootPathName = this.TotalTimeLabel.Text;
                 ulong num = 0L;
                 ulong num2 = 0L;
                 ulong num3 = 0L;
@@ -504,13 +505,20 @@ namespace PritaLix
 
         private void OnPcListSelectionChanged(object sender, EventArgs e)
         {
+            // The other list's handler is clearing this list's selection.
+            if (this.isClearingSelection)
+            {
+                return;
+            }
             if (this.ErrorListView.SelectedItems.Count != 0)
             {
                 if (this.ErrorListView.SelectedItems.Count > 0)
                 {
                     // Clearing the other list means only one list has a selection at a time, which
                     // the delete handler relies on.
+                    this.isClearingSelection = true;
                     this.HistoryListView.SelectedItems.Clear();
+                    this.isClearingSelection = false;
                 }
                 this.NewProfileButton.Enabled = true;
                 this.ResetProfileButton.Enabled = true;
@@ -528,11 +536,17 @@ namespace PritaLix
 
         private void OnPspListSelectionChanged(object sender, EventArgs e)
         {
+            if (this.isClearingSelection)
+            {
+                return;
+            }
             if (this.HistoryListView.SelectedItems.Count != 0)
             {
                 if (this.HistoryListView.SelectedItems.Count > 0)
                 {
+                    this.isClearingSelection = true;
                     this.ErrorListView.SelectedItems.Clear();
+                    this.isClearingSelection = false;
                 }
                 this.NewProfileButton.Enabled = false;
                 this.ResetProfileButton.Enabled = true;
@@ -652,7 +666,7 @@ namespace PritaLix
 
         private void OnPcListMouseMove(object sender, MouseEventArgs e)
         {
-            if (this.isConverting && (e.Button != MouseButtons.Right))
+            if (this.isConverting && (e.Button == MouseButtons.Left))
             {
                 this.HistoryListView.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
             }
@@ -695,7 +709,7 @@ namespace PritaLix
 
         private void OnPspListMouseMove(object sender, MouseEventArgs e)
         {
-            if (this.isClosing && (e.Button != MouseButtons.Right))
+            if (this.isClosing && (e.Button == MouseButtons.Left))
             {
                 this.HistoryListView.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);
             }
@@ -729,15 +743,19 @@ namespace PritaLix
             // The tray icon is hidden before the window is shown again, so the icon and the window
             // are not both visible.
             this.TrayIcon.Visible = false;
+            this.isRestoring = true;
             base.Show();
             base.WindowState = FormWindowState.Normal;
+            this.isRestoring = false;
         }
 
         private void OnRestoreMenuClick(object sender, EventArgs e)
         {
             this.TrayIcon.Visible = false;
+            this.isRestoring = true;
             base.Show();
             base.WindowState = FormWindowState.Normal;
+            this.isRestoring = false;
         }
 
         private void OnExitMenuClick(object sender, EventArgs e)

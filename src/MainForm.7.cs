@@ -31,9 +31,9 @@ namespace PritaLix
             // default.
             if (language == null)
             {
-                // Built from the folder alone, this object is the default language that every Find
-                // below runs against when the chosen file did not load.
-                language = new TwoDList(Application.StartupPath + "\\lang");
+                // The chosen file did not load: the default language, the built-in English texts.
+                LoadStrings();
+                return;
             }
 
             //convert

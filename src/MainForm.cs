@@ -30,6 +30,10 @@ namespace PritaLix
 
         private bool isClosing = false;
 
+        private bool isClearingSelection = false;
+
+        private bool isRestoring = false;
+
         private int conversionCount = 0;
 
         private int errorCount = 0;

@@ -41,8 +41,12 @@ public class MoveTests
 		Assert.Equal(both, Files("TiVo"));
 		Assert.Equal(both, Files("PC"));
 
-		Select(form, "ErrorListView");
-		Harness.Click(form, "OnDeleteClick");
+		using (Dialogs boxes = new Dialogs(DialogResult.Yes))
+		{
+			Select(form, "ErrorListView");
+			Harness.Click(form, "OnDeleteClick");
+			Assert.Single(boxes.Texts);
+		}
 		Assert.Empty(Files("PC"));
 
 		Select(form, "HistoryListView");
@@ -86,5 +90,51 @@ public class MoveTests
 			Assert.Equal("Error Copying File", boxes.Texts[0]);
 		}
 		form.Dispose();
+	}
+
+	[Fact]
+	public void DeleteAsksFirstAndNoKeepsTheFiles()
+	{
+		MainForm form = OpenWith("TiVo", "show.mpg");
+		using (Dialogs boxes = new Dialogs(DialogResult.No))
+		{
+			Select(form, "HistoryListView");
+			Harness.Click(form, "OnDeleteClick");
+			Assert.Equal(new[] { "Are you sure you want to delete these 2 files?" }, boxes.Texts);
+		}
+		Assert.Equal(new[] { "show.THM", "show.mpg" }, Files("TiVo"));
+		form.Dispose();
+	}
+
+	[Fact]
+	public void SelectingInOneListWhileTheOtherHoldsSeveralSelectsOnlyTheClickedVideo()
+	{
+		MainForm form = OpenWith("PC", "a.mpg");
+		File.WriteAllText(Path.Combine(Harness.Work, "PC", "b.mpg"), "video");
+		File.WriteAllText(Path.Combine(Harness.Work, "TiVo", "c.mpg"), "video");
+		Harness.Click(form, "OnRefreshPcClick");
+		Harness.Click(form, "OnRefreshPspClick");
+		ListView pc = Harness.Get<ListView>(form, "ErrorListView");
+		ListView tivo = Harness.Get<ListView>(form, "HistoryListView");
+		pc.Items[0].Selected = true;
+		pc.Items[1].Selected = true;
+		tivo.Items[0].Selected = true;
+		Assert.Empty(pc.SelectedItems);
+		Assert.Single(tivo.SelectedItems);
+		Assert.Equal("c.mpg", Harness.Get<TextBox>(form, "StatsFilterTextBox").Text);
+		form.Dispose();
+	}
+
+	[Fact]
+	public void TheDiskUsageIsThatOfTheTiVoFoldersOwnDisk()
+	{
+		// /dev/shm is a file system of its own, smaller than the root's.
+		string tivo = "/dev/shm/PritaLix-TiVo";
+		MainForm form = Harness.Open(settings => settings.SetPspDir(Directory.CreateDirectory(tivo).FullName));
+		Harness.Call(form, "ShowTab", 1);
+		string total = Harness.Run("df", "-B1 --output=size " + tivo).Split('\n')[1].Trim();
+		Assert.Equal("Total Space: " + Harness.Call(form, "FormatFileSize", long.Parse(total)), Harness.Get<Label>(form, "ProfileTagsLabel").Text);
+		form.Dispose();
+		Directory.Delete(tivo, true);
 	}
 }

@@ -42,6 +42,41 @@ public class ProfileTests
 	}
 
 	[Fact]
+	public void AnAverageProfileRefusesAMinRateThatIsNoNumber()
+	{
+		MainForm form = Harness.Open();
+		Harness.Get<ComboBox>(form, "LicenseComboBox").SelectedItem = "TiVo - Average (A-VBR)";
+		Harness.Get<TextBox>(form, "WatermarkTextBox").Text = "low";
+		using (Dialogs boxes = new Dialogs(DialogResult.OK))
+		{
+			Harness.Click(form, "OnSaveProfileClick");
+			Assert.Equal(new[] { "You may only enter a Whole number (1-2000) for the VBR Min Rate." }, boxes.Texts);
+		}
+		Assert.Equal(1024, Harness.Get<ProfileList>(form, "Profiles").GetProfile("TiVo - Average (A-VBR)").GetMinRate());
+		form.Dispose();
+	}
+
+	[Fact]
+	public void TheVolumeBarShowsWholePercentsThatApplyStores()
+	{
+		MainForm form = Harness.Open();
+		Harness.Get<ComboBox>(form, "LicenseComboBox").SelectedItem = "TiVo - Standard (CBR)";
+		TrackBar bar = Harness.Get<TrackBar>(form, "VolumeTrackBar");
+		TextBox percent = Harness.Get<TextBox>(form, "NotesTextBox");
+		Assert.Equal(8, bar.Value);
+		Assert.Equal("100%", percent.Text);
+		bar.Value = 9;
+		Harness.Click(form, "OnQualityScrolled");
+		Assert.Equal("112%", percent.Text);
+		bar.Value += bar.SmallChange;
+		Harness.Click(form, "OnQualityScrolled");
+		Assert.Equal("137%", percent.Text);
+		Harness.Click(form, "OnSaveProfileClick");
+		Assert.Equal(350, Harness.Get<ProfileList>(form, "Profiles").GetProfile("TiVo - Standard (CBR)").GetVolume());
+		form.Dispose();
+	}
+
+	[Fact]
 	public void ProfilesAreDeletedButNeverTheLast()
 	{
 		MainForm form = Harness.Open();

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using PritaLix;
 using Xunit;
@@ -22,15 +23,36 @@ public class SettingsTests
 	}
 
 	[Fact]
-	public void AMissingLanguageFileShowsTheLoadError()
+	public void ALanguageWithoutItsFileStartsInEnglish()
 	{
 		using (Dialogs boxes = new Dialogs(DialogResult.OK))
 		{
-			MainForm form = Harness.Open(settings => settings.SetLang("German - Germany [de-DE]"));
-			Assert.Single(boxes.Texts);
-			Assert.Contains("NullReferenceException", boxes.Texts[0]);
+			MainForm form = Harness.Open(settings => settings.SetLang("French - France [fr-FR]"));
+			Assert.Empty(boxes.Texts);
+			Assert.Equal("Transcode Complete", form.GetString("transTitle7"));
+			Assert.Equal(4, Harness.Get<ComboBox>(form, "LicenseComboBox").Items.Count);
+			Harness.Get<ListView>(form, "ProfileTreeView").Items[1].Selected = true;
+			Application.DoEvents();
+			Assert.Same(Harness.Get<TabPage>(form, "ProfilesTab"), Harness.Get<TabControl>(form, "MainTabs").SelectedTab);
 			form.Dispose();
 		}
+	}
+
+	[Fact]
+	public void ZeroMinutesOfAutoQueueIsRefusedAndNothingSaved()
+	{
+		MainForm form = Harness.Open();
+		string saved = File.ReadAllText(Path.Combine(Harness.Dir, "settings.xml"));
+		Harness.Get<CheckBox>(form, "VerboseLogCheckBox").Checked = true;
+		Harness.Get<TextBox>(form, "LogPathTextBox").Text = Harness.Work;
+		Harness.Get<TextBox>(form, "CacheSizeTextBox").Text = "0";
+		using (Dialogs boxes = new Dialogs(DialogResult.OK))
+		{
+			Harness.Click(form, "SaveSettings");
+			Assert.Equal(new[] { "You may only enter a Whole number (1-1000000) for the Automatic Queuing Minutes." }, boxes.Texts);
+		}
+		Assert.Equal(saved, File.ReadAllText(Path.Combine(Harness.Dir, "settings.xml")));
+		form.Dispose();
 	}
 
 	[Fact]
