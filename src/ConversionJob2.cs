@@ -35,7 +35,7 @@ namespace PritaLix
 		/// </summary>
 		public bool Execute()
 		{
-			if (Operation == ConversionMode.Delete && MessageBox.Show(Control.FromHandle(OwnerHandle), "Are you sure you want to delete these " + SourceFiles.Length + " files?", "Confirm File Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+			if (Operation == ConversionMode.Delete && MessageBox.Show(Control.FromHandle(OwnerHandle), "Are you sure you want to delete " + SourceFiles.Length + " file(s)?", "Confirm File Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 				return true;
 			bool succeeded = true;
 			for (int index = 0; index < SourceFiles.Length; index++)

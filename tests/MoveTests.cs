@@ -100,7 +100,7 @@ public class MoveTests
 		{
 			Select(form, "HistoryListView");
 			Harness.Click(form, "OnDeleteClick");
-			Assert.Equal(new[] { "Are you sure you want to delete these 2 files?" }, boxes.Texts);
+			Assert.Equal(new[] { "Are you sure you want to delete 2 file(s)?" }, boxes.Texts);
 		}
 		Assert.Equal(new[] { "show.THM", "show.mpg" }, Files("TiVo"));
 		form.Dispose();

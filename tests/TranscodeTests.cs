@@ -16,6 +16,24 @@ public class TranscodeTests
 		return Harness.Get<int>(form, "errorCount") == 0 && !Harness.Get<bool>(form, "hasQueuedItems");
 	}
 
+	static string In(string name)
+	{
+		return Path.Combine(Harness.Work, "in", name);
+	}
+
+	/// <summary>
+	/// Opens the form, makes a one-second clip in the in folder for each name, then starts a
+	/// two-second clip, so that what is added next is queued.
+	/// </summary>
+	static MainForm OpenBusy(params string[] names)
+	{
+		MainForm form = Harness.Open();
+		foreach (string name in names)
+			Harness.Clip(In(name), 1);
+		Harness.Call(form, "StartTranscoding", Harness.Clip(In("busy.avi"), 2), "TiVo - Standard (CBR)", "TiVo");
+		return form;
+	}
+
 	/// <summary>
 	/// Transcode New Video: the file and its title, then Start.
 	/// </summary>
@@ -90,16 +108,12 @@ public class TranscodeTests
 	[Fact]
 	public void AQueuedSourceThatGivesNoOutputFailsAndTheNextStillConverts()
 	{
-		MainForm form = Harness.Open();
-		string busy = Harness.Clip(Path.Combine(Harness.Work, "in", "busy.avi"), 2);
-		string next = Harness.Clip(Path.Combine(Harness.Work, "in", "next.avi"), 1);
-		string folder = Directory.CreateDirectory(Path.Combine(Harness.Work, "in", "x.avi")).FullName;
+		MainForm form = OpenBusy("next.avi");
 		Label title = Harness.Get<Label>(form, "ElapsedLabel");
 		List<string> titles = new List<string>();
 		title.TextChanged += delegate { titles.Add(title.Text); };
-		Harness.Call(form, "StartTranscoding", busy, "TiVo - Standard (CBR)", "TiVo");
-		Queue(form, folder, "x");
-		Queue(form, next, "next");
+		Queue(form, Directory.CreateDirectory(In("x.avi")).FullName, "x");
+		Queue(form, In("next.avi"), "next");
 		Harness.WaitFor(() => File.Exists(Pc("next.mpg")) && Idle(form));
 		Assert.Contains("Transcode Failed", titles);
 		Assert.False(File.Exists(Pc("x.mpg")));
@@ -110,11 +124,8 @@ public class TranscodeTests
 	[Fact]
 	public void EditingAQueuedJobKeepsItsDevice()
 	{
-		MainForm form = Harness.Open();
-		string busy = Harness.Clip(Path.Combine(Harness.Work, "in", "busy.avi"), 2);
-		string queued = Harness.Clip(Path.Combine(Harness.Work, "in", "queued.avi"), 1);
-		Harness.Call(form, "StartTranscoding", busy, "TiVo - Standard (CBR)", "TiVo");
-		Queue(form, queued, "queued");
+		MainForm form = OpenBusy("queued.avi");
+		Queue(form, In("queued.avi"), "queued");
 		ListView queue = Harness.Get<ListView>(form, "FileListView");
 		queue.Items[0].Selected = true;
 		Harness.Get<TextBox>(form, "OutputPathTextBox").Text = "renamed";
