@@ -72,6 +72,10 @@ namespace PritaLix
 				if (running)
 					throw new AsyncOperationRunningException();
 				running = true;
+				cancelRequested = false;
+				completed = false;
+				stopped = false;
+				failed = false;
 			}
 
 			// BeginInvoke on the delegate runs DoWorkAsync on a thread-pool thread and returns
@@ -217,11 +221,6 @@ namespace PritaLix
 		///</summary>
 		private void DoWorkAsync()
 		{
-			cancelRequested = false;
-			completed = false;
-			stopped = false;
-			failed = false;
-
 			try
 			{
 				DoWork();

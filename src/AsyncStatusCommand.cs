@@ -111,6 +111,7 @@ namespace PritaLix
 				{
 					process.Kill();
 					SignalStopped();
+					break;
 				}
 			}
 		}

@@ -405,6 +405,7 @@ namespace PritaLix {
 		#region Methods - Conversion Tab                                            
 		private void OnQueueSelectionChanged(object sender, EventArgs e) {
 			if (FileListView.SelectedItems.Count == 0) {
+				ClearButton.Enabled = false;
 				return;
 			}
 

@@ -253,10 +253,10 @@ namespace PritaLix {
 
 			// A volume of 256 means 100%, so 512 shows "200%". The track bar counts 12.5% a step,
 			// as OnQualityScrolled reads it, so 100% gives 8 and 800 gives 312% and a value of 24.
-			// Any volume above 800 jumps straight to 40.
+			// Any volume above 1280, which is 500%, stays at the bar's end, 40.
 			int volumePercent = (int) (profile.GetVolume() / 256.0 * 100.0);
 			NotesTextBox.Text = volumePercent.ToString() + "%";
-			if (profile.GetVolume() > 800) {
+			if (profile.GetVolume() > 1280) {
 				VolumeTrackBar.Value = 40;
 			}
 			else {
@@ -585,7 +585,7 @@ namespace PritaLix {
 
 			try {
 				if (LanguagePackComboBox.Text != "Input") {
-					int.Parse(LanguagePackComboBox.Text.Substring(0, LanguagePackComboBox.Text.Length - 4));
+					int.Parse(LanguagePackComboBox.Text.Substring(0, LanguagePackComboBox.Text.Length - 3));
 				}
 			}
 			catch (Exception) {

@@ -304,9 +304,9 @@ namespace PritaLix
             NumberFormatInfo formatter = new NumberFormatInfo();
             long num = 0L;
             long num2 = 0L;
-            // Sizes below 1024 bytes show "0 MB" when zero and "1 MB" otherwise, so a small file
-            // never shows as empty.
-            if (size < 0x400L)
+            // Sizes below 1 MB show "0 MB" when zero and "1 MB" otherwise, so a small file never
+            // shows as empty.
+            if (size < 0x100000L)
             {
                 if (size == 0L)
                 {
@@ -318,7 +318,7 @@ namespace PritaLix
             str = num.ToString("n", formatter);
             str = str.Replace(".00", "");
             // Integer division by 1024 twice truncates. 5,242,880 bytes gives 5 MB, while
-            // 1,048,575 bytes gives 1023 KB and then "0 MB".
+            // 2,097,151 bytes gives 2047 KB and then "1 MB".
             num2 = num / 0x400L;
             // A fresh NumberFormatInfo uses "." for decimals and "," for groups, so 2048 formats
             // as "2,048.00" and then becomes "2,048".
@@ -799,14 +799,19 @@ namespace PritaLix
             this.CacheSizeTextBox.Enabled = this.VerboseLogCheckBox.Checked;
             // The timer is touched only when one of the two fields has text. When no auto-queue
             // time is saved, the interval comes from the cache-size field in minutes, so 2 becomes
-            // 120000 ms.
+            // 120000 ms, and the timer stays off until that field holds a whole number from 1.
             if (this.CacheSizeTextBox.Text != "" || this.LogPathTextBox.Text != "")
             {
                 if (this.VerboseLogCheckBox.Checked)
                 {
                     if (this.AppSettings.GetAutoQTime() == "")
                     {
-                        this.UpdateTimer.Interval = (int.Parse(this.CacheSizeTextBox.Text) * 60) * 0x3e8;
+                        int minutes;
+                        if (!int.TryParse(this.CacheSizeTextBox.Text, out minutes) || minutes < 1)
+                        {
+                            return;
+                        }
+                        this.UpdateTimer.Interval = (minutes * 60) * 0x3e8;
                     }
                     this.UpdateTimer.Start();
                 }

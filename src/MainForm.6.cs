@@ -72,7 +72,10 @@ namespace PritaLix
 			try
 			{
 				if ( Directory.Exists(watchFolder) == false )
+				{
+					UpdateTimer.Start();
 					return;
+				}
 					
 				int fileCount = 0;
 				// Only one level of subfolders is scanned; deeper folders are ignored.

@@ -47,7 +47,7 @@ namespace PritaLix
 		{
 		}
 
-		public Settings(bool firsttime, string defaultprofile, string videonumber, string pspdir, bool autom, bool autoq, string autoqtime, string autoqdir, string zalnetradir, string windowstate, string colwidth, string lang, string priority)
+		public Settings(bool firsttime, string defaultprofile, string outputdir, string pspdir, bool autom, bool autoq, string autoqtime, string autoqdir, string zalnetradir, string windowstate, string colwidth, string lang, string priority)
 		{
 			this.firsttime = firsttime;
 			this.outputdir = outputdir;
@@ -187,7 +187,7 @@ namespace PritaLix
 		/// <summary>
 		/// firsttime is left unchanged here; only SetFirstTime changes it.
 		/// </summary>
-		public void Update(string outputdir, string defaultprofile, string pspdir, bool autom, bool autoq, string autoqtime, string autoqdir, string zalnetradir, string windowstate, string colwidth, string lang, string priority)
+		public void Update(string defaultprofile, string outputdir, string pspdir, bool autom, bool autoq, string autoqtime, string autoqdir, string zalnetradir, string windowstate, string colwidth, string lang, string priority)
 		{
 			this.outputdir = outputdir;
 			this.defaultprofile = defaultprofile;
@@ -223,9 +223,10 @@ namespace PritaLix
 		{
 			Settings settings = null;
 			XmlSerializer deserializer = new XmlSerializer(typeof(Settings));
-			TextReader textReader = new StreamReader(path+"\\settings.xml");
-			settings = (Settings)deserializer.Deserialize(textReader);
-			textReader.Close();
+			using (TextReader textReader = new StreamReader(path+"\\settings.xml"))
+			{
+				settings = (Settings)deserializer.Deserialize(textReader);
+			}
 
 			return settings;
 		}

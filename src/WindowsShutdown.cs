@@ -42,6 +42,9 @@ namespace PritaLix
 		[DllImport("kernel32.dll", ExactSpelling = true)]
 		internal static extern IntPtr GetCurrentProcess();
 
+		[DllImport("kernel32.dll", ExactSpelling = true, SetLastError = true)]
+		internal static extern bool CloseHandle(IntPtr handle);
+
 		[DllImport("advapi32.dll", ExactSpelling = true, SetLastError = true)]
 		internal static extern bool OpenProcessToken(IntPtr h,int acc,ref IntPtr phtok);
 
@@ -76,6 +79,7 @@ namespace PritaLix
 			LookupPrivilegeValue(null, ShutdownPrivilegeName, ref tp.Luid);
 			// Zero length and null pointers mean the previous privilege state is not returned.
 			AdjustTokenPrivileges(htok, false, ref tp, 0, IntPtr.Zero, IntPtr.Zero);
+			CloseHandle(htok);
 			// The result comes from ExitWindowsEx alone; true means the shutdown was started, not
 			// finished. ExitForceIfHung ends only applications that stop responding.
 			return ExitWindowsEx(ExitPowerOff | ExitForceIfHung, 0);

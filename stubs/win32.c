@@ -42,6 +42,11 @@ int OpenProcessToken(void *process, int access, void **token)
 	return 1;
 }
 
+int CloseHandle(void *handle)
+{
+	return 1;
+}
+
 int LookupPrivilegeValue(const char *host, const char *name, long long *luid)
 {
 	return 1;

@@ -52,6 +52,9 @@ public class SettingsTests
 			Assert.Equal(new[] { "You may only enter a Whole number (1-1000000) for the Automatic Queuing Minutes." }, boxes.Texts);
 		}
 		Assert.Equal(saved, File.ReadAllText(Path.Combine(Harness.Dir, "settings.xml")));
+		// Checked again with no minutes, the option waits for them.
+		Harness.Get<CheckBox>(form, "VerboseLogCheckBox").Checked = true;
+		Assert.False(Harness.Get<Timer>(form, "UpdateTimer").Enabled);
 		form.Dispose();
 	}
 

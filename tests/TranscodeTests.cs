@@ -132,6 +132,9 @@ public class TranscodeTests
 		Harness.Click(form, "OnConvertButtonClick");
 		Assert.Equal("renamed", queue.Items[0].SubItems[1].Text);
 		Assert.Equal("TiVo", queue.Items[0].SubItems[3].Text);
+		// With the entry deselected, there is nothing for Remove to remove.
+		queue.Items[0].Selected = false;
+		Assert.False(Harness.Get<Button>(form, "ClearButton").Enabled);
 		Harness.WaitFor(() => File.Exists(Pc("renamed.mpg")) && Idle(form));
 		form.Dispose();
 	}
@@ -177,6 +180,10 @@ public class TranscodeTests
 		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
 		Assert.Empty(Harness.Get<ListView>(form, "FileListView").Items);
 		Harness.WaitFor(() => File.Exists(Pc("started.mpg")) && Idle(form));
+		// A watch folder that is gone leaves the timer running, for when it is back.
+		Directory.Delete(watch, true);
+		Harness.Call(form, "OnAutoQueueTick", form, System.EventArgs.Empty);
+		Assert.True(Harness.Get<Timer>(form, "UpdateTimer").Enabled);
 		form.Dispose();
 	}
 }
