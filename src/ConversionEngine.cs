@@ -53,7 +53,7 @@ namespace PritaLix
 		/// <summary>
 		/// The name of the job's profile.
 		/// </summary>
-		public string bs()
+		public string GetProfileName()
 		{
 			return this.profileName;
 		}
@@ -61,7 +61,7 @@ namespace PritaLix
 		/// <summary>
 		/// Hands in the job's profile, on pass 1.
 		/// </summary>
-		public void b113f33a4c53bdb8(Profile profile)
+		public void SetProfile(Profile profile)
 		{
 			this.profile = profile;
 		}
@@ -69,7 +69,7 @@ namespace PritaLix
 		/// <summary>
 		/// The job's last pass: the profile's passes, and 1 until the profile is handed in.
 		/// </summary>
-		public int aa94619307a25e3a()
+		public int GetLastPass()
 		{
 			if (this.profile == null)
 				return 1;
@@ -79,9 +79,9 @@ namespace PritaLix
 		/// <summary>
 		/// Shows that the pass starts, and makes the output and temp folders if they are missing.
 		/// </summary>
-		public void cd0c6e8e00f3320d(int pass, MainForm form)
+		public void StartPass(int pass, MainForm form)
 		{
-			if (aa94619307a25e3a() == 1)
+			if (GetLastPass() == 1)
 				form.ShowTitleAndClearFields(form.GetString("transTitle9"));
 			else if (pass == 1)
 				form.ShowTitleAndClearFields(form.GetString("transTitle5"));
@@ -95,7 +95,7 @@ namespace PritaLix
 		/// <summary>
 		/// The encoder: ffmpeg.exe beside the program.
 		/// </summary>
-		public string bz(int pass, string startupPath)
+		public string GetExecutable(int pass, string startupPath)
 		{
 			return Path.Combine(startupPath, "ffmpeg.exe");
 		}
@@ -104,7 +104,7 @@ namespace PritaLix
 		/// ffmpeg's arguments for the pass: the profile's MPEG-2 video and audio, written to
 		/// outputDir\title.mpg.
 		/// </summary>
-		public string ca(int pass)
+		public string GetArguments(int pass)
 		{
 			Profile p = this.profile;
 			string mode = p.GetMode();
@@ -144,7 +144,7 @@ namespace PritaLix
 		/// Reads one line that ffmpeg wrote during the pass. Lines that come after the job ended
 		/// (pass 0) are passed over.
 		/// </summary>
-		public void a4d712eb5525b564(int pass, string line, MainForm form)
+		public void ReadOutputLine(int pass, string line, MainForm form)
 		{
 			if (pass == 0 || line == null)
 				return;
@@ -161,7 +161,7 @@ namespace PritaLix
 					percent = (int)Math.Max(0, Math.Min(100, processed * 100 / this.duration));
 				double remaining = processed > 0 ? elapsed.TotalSeconds * (this.duration - processed) / processed : 0;
 				string suffix = "";
-				if (aa94619307a25e3a() == 2)
+				if (GetLastPass() == 2)
 					suffix = form.GetString(pass == 1 ? "transTitle3" : "transTitle4");
 				form.SetOutputFolder(this.title + suffix);
 				form.SetStatusText(1, match.Groups[1].Value);
@@ -191,9 +191,9 @@ namespace PritaLix
 		/// <summary>
 		/// The pass after pass, or 0 when the job is done or failed.
 		/// </summary>
-		public int cb(int pass)
+		public int GetNextPass(int pass)
 		{
-			if (this.failed || pass >= aa94619307a25e3a())
+			if (this.failed || pass >= GetLastPass())
 				return 0;
 			return pass + 1;
 		}
@@ -201,7 +201,7 @@ namespace PritaLix
 		/// <summary>
 		/// After an abort, removes the unfinished output and the pass logs.
 		/// </summary>
-		public void cc(MainForm form)
+		public void CleanUpAfterAbort(MainForm form)
 		{
 			File.Delete(SystemPath(OutputPath()));
 			DeletePassLogs();
@@ -211,7 +211,7 @@ namespace PritaLix
 		/// At the end of the job: Transcode Complete unless it failed or wrote no output, with the
 		/// status fields cleared, no jobs in the tray, and the PC list refreshed.
 		/// </summary>
-		public void a8dcace0d520c70b(MainForm form)
+		public void FinishJob(MainForm form)
 		{
 			if (!this.failed && !File.Exists(SystemPath(OutputPath())))
 			{

@@ -10,7 +10,7 @@ namespace PritaLix {
 
 		private void QueueJob(string source, string destination, string profileName, string option) {
 			// errorCount holds the current pass number here. Starting at 1 makes StartCurrentJob
-			// apply the profile, and OnJobCompleted then chains further passes until Engine.cb
+			// apply the profile, and OnJobCompleted then chains further passes until Engine.GetNextPass
 			// returns 0.
 			errorCount = 1;
 			Engine = new ConversionEngine(
@@ -83,26 +83,26 @@ namespace PritaLix {
 		private void StartCurrentJob() {
 			string executable = "";
 			string arguments = "";
-			// Engine setup only runs while errorCount is between 1 and Engine.aa94619307a25e3a().
+			// Engine setup only runs while errorCount is between 1 and Engine.GetLastPass().
 			// Outside that range errorCount is set to 0, and the runner below still starts with an
 			// empty executable and empty arguments.
-			if (errorCount > 0 && errorCount <= Engine.aa94619307a25e3a()) {
+			if (errorCount > 0 && errorCount <= Engine.GetLastPass()) {
 				// The profile is handed to Engine only on the first pass. Later passes reuse that
 				// setup.
 				if (errorCount == 1) {
-					Engine.b113f33a4c53bdb8(
-						Profiles.GetProfile(Engine.bs())
+					Engine.SetProfile(
+						Profiles.GetProfile(Engine.GetProfileName())
 					);
 				}
 
-				Engine.cd0c6e8e00f3320d(
+				Engine.StartPass(
 					errorCount,
 					this
 				);
 
-				executable = Engine.bz(errorCount, Application.StartupPath);
+				executable = Engine.GetExecutable(errorCount, Application.StartupPath);
 
-				arguments = Engine.ca(errorCount);
+				arguments = Engine.GetArguments(errorCount);
 			}
 			else {
 				errorCount = 0;
@@ -132,11 +132,11 @@ namespace PritaLix {
 				LogTextBox.Text = LogTextBox.Text + e.Text + System.Environment.NewLine;
 			}
 
-			Engine.a4d712eb5525b564(errorCount, e.Text, this);
+			Engine.ReadOutputLine(errorCount, e.Text, this);
 		}
 
 		private void OnJobCompleted(object sender, System.EventArgs e) {
-			errorCount = Engine.cb(errorCount);
+			errorCount = Engine.GetNextPass(errorCount);
 			if (errorCount == 0) {
 				FinishQueue();
 			}
@@ -154,7 +154,7 @@ namespace PritaLix {
 			}
 
 			ConversionProgressBar.Value = 0;
-			Engine.cc(this);
+			Engine.CleanUpAfterAbort(this);
 
 			if (hasQueuedItems) {
 				ProcessNextQueueItem();
@@ -163,7 +163,7 @@ namespace PritaLix {
 
 		private void FinishQueue() {
 			errorCount = 0;
-			Engine.a8dcace0d520c70b(
+			Engine.FinishJob(
 				this
 			);
 
@@ -280,11 +280,11 @@ namespace PritaLix {
 			PreviewPathTextBox.Text = profile.GetAvsFile();
 			SampleRateTextBox.Text = profile.GetGopSize().ToString();
 			VisitWebsiteButton.Enabled = true;
-			Profiles.aj(2);
+			Profiles.SetEditState(2);
 		}
 
 		private void OnProfileCleared(object sender, System.EventArgs e) {
-			Profiles.aj(1);
+			Profiles.SetEditState(1);
 			VisitWebsiteButton.Enabled = false;
 			CopyrightTextBox.Text = "";
 			WatermarkTextBox.Text = "0";
@@ -301,9 +301,9 @@ namespace PritaLix {
 			DialogResult result = MessageBox.Show(GetString("proMsgBoxText2") + LicenseComboBox.SelectedItem, "Confirm Profile Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 			if (result == DialogResult.Yes) {
 				VisitWebsiteButton.Enabled = false;
-				Profiles.af(LicenseComboBox.SelectedItem);
+				Profiles.RemoveProfile(LicenseComboBox.SelectedItem);
 				RefreshProfileLists();
-				Profiles.aj(0);
+				Profiles.SetEditState(0);
 			}
 		}
 
@@ -312,20 +312,20 @@ namespace PritaLix {
 				return;
 			}
 
-			// Save branches on Profiles.al(). A value of 1 builds a new Profile and 2 updates the
+			// Save branches on Profiles.GetEditState(). A value of 1 builds a new Profile and 2 updates the
 			// selected one. Any other value saves nothing.
-			if (Profiles.al() == 1) {
+			if (Profiles.GetEditState() == 1) {
 				Profile newProfile = new Profile();
 				newProfile.UpdateFromStrings(CopyrightTextBox.Text, CropComboBox.Text, WatermarkPositionComboBox.Text, WatermarkTextBox.Text, WatermarkPathTextBox.Text, BitDepthTextBox.Text, ChannelsTextBox.Text, FadeComboBox.Text, DelayUnitComboBox.Text, TransitionComboBox.Text, AudioCodecComboBox.Text, ContainerComboBox.Text, SkinComboBox.Text, NotesTextBox.Text, LanguagePackComboBox.Text, LoopCheckBox.Checked, SecondsUpDown.Text, HoursUpDown.Text, MillisecondsUpDown.Text, MinutesUpDown.Text, LoopCountTextBox.Text, PreviewPathTextBox.Text, SampleRateTextBox.Text);
-				Profiles.b6b2e92b9af9d7a2(newProfile);
+				Profiles.AddProfile(newProfile);
 				RefreshProfileLists();
 				LicenseComboBox.Text = newProfile.getName();
 				VisitWebsiteButton.Enabled = false;
-				Profiles.aj(0);
+				Profiles.SetEditState(0);
 				return;
 			}
 
-			if (Profiles.al() == 2) {
+			if (Profiles.GetEditState() == 2) {
 				Profile profile = Profiles.GetProfile(LicenseComboBox.SelectedItem);
 				// The selected name leaves the list before RefreshProfileLists rebuilds all lists
 				// from Profiles.
@@ -333,13 +333,13 @@ namespace PritaLix {
 				// A rename removes the old entry and adds the same object under the new name. The
 				// fields are then written onto that object.
 				if (CopyrightTextBox.Text != profile.getName()) {
-					Profiles.af(profile.getName());
+					Profiles.RemoveProfile(profile.getName());
 					profile.SetName(CopyrightTextBox.Text);
-					Profiles.b6b2e92b9af9d7a2(profile);
+					Profiles.AddProfile(profile);
 				}
 
 				profile.UpdateFromStrings(CopyrightTextBox.Text, CropComboBox.Text, WatermarkPositionComboBox.Text, WatermarkTextBox.Text, WatermarkPathTextBox.Text, BitDepthTextBox.Text, ChannelsTextBox.Text, FadeComboBox.Text, DelayUnitComboBox.Text, TransitionComboBox.Text, AudioCodecComboBox.Text, ContainerComboBox.Text, SkinComboBox.Text, NotesTextBox.Text, LanguagePackComboBox.Text, LoopCheckBox.Checked, SecondsUpDown.Text, HoursUpDown.Text, MillisecondsUpDown.Text, MinutesUpDown.Text, LoopCountTextBox.Text, PreviewPathTextBox.Text, SampleRateTextBox.Text);
-				Profiles.e930fb039d06f557(true);
+				Profiles.SetChanged(true);
 				RefreshProfileLists();
 				LicenseComboBox.Text = profile.getName();
 				VisitWebsiteButton.Enabled = false;

@@ -79,7 +79,7 @@ namespace PritaLix
 		/// <summary>
 		/// Removes the profile stored under name.
 		/// </summary>
-		public void af(object name)
+		public void RemoveProfile(object name)
 		{
 			profiles.Remove(name);
 			changed = true;
@@ -88,18 +88,18 @@ namespace PritaLix
 		/// <summary>
 		/// Adds profile under its name, replacing one of the same name.
 		/// </summary>
-		public void b6b2e92b9af9d7a2(Profile profile)
+		public void AddProfile(Profile profile)
 		{
 			profiles[profile.getName()] = profile;
 			changed = true;
 		}
 
-		public void aj(int state)
+		public void SetEditState(int state)
 		{
 			editState = state;
 		}
 
-		public int al()
+		public int GetEditState()
 		{
 			return editState;
 		}
@@ -107,7 +107,7 @@ namespace PritaLix
 		/// <summary>
 		/// Records that a profile was changed in place.
 		/// </summary>
-		public void e930fb039d06f557(bool changed)
+		public void SetChanged(bool changed)
 		{
 			this.changed = changed;
 		}

@@ -19,14 +19,14 @@ public class EngineTests
 		Directory.CreateDirectory(Harness.Work);
 		string clip = Harness.Clip(Path.Combine(Harness.Work, "in", "clip.avi"), 1);
 		ConversionEngine engine = new ConversionEngine(clip, "clip", profile.getName(), Harness.Work + "\\out", Harness.Work + "\\temp", "TiVo");
-		engine.b113f33a4c53bdb8(profile);
+		engine.SetProfile(profile);
 		Directory.CreateDirectory(Path.Combine(Harness.Work, "out"));
 		Directory.CreateDirectory(Path.Combine(Harness.Work, "temp"));
 		System.Collections.Generic.List<string> passes = new System.Collections.Generic.List<string>();
-		for (int pass = 1; pass != 0; pass = engine.cb(pass))
+		for (int pass = 1; pass != 0; pass = engine.GetNextPass(pass))
 		{
-			passes.Add(engine.ca(pass));
-			Harness.Run(engine.bz(pass, Harness.Dir), passes[pass - 1]);
+			passes.Add(engine.GetArguments(pass));
+			Harness.Run(engine.GetExecutable(pass, Harness.Dir), passes[pass - 1]);
 		}
 		Assert.Equal("mpeg2video mp2", Harness.Codecs(Path.Combine(Harness.Work, "out", "clip.mpg")));
 		return passes.ToArray();
@@ -82,11 +82,11 @@ public class EngineTests
 	{
 		MainForm form = Harness.Open();
 		ConversionEngine engine = new ConversionEngine("in.avi", "clip", "TiVo - Standard (CBR)", Harness.Work, Harness.Work, "TiVo");
-		engine.b113f33a4c53bdb8(Shipped("TiVo - Standard (CBR)"));
-		engine.cd0c6e8e00f3320d(1, form);
+		engine.SetProfile(Shipped("TiVo - Standard (CBR)"));
+		engine.StartPass(1, form);
 		Assert.Equal("Starting Job...Please Wait", form.GetOutputFolder());
-		engine.a4d712eb5525b564(1, "  Duration: 00:00:10.00, start: 0.000000, bitrate: 469 kb/s", form);
-		engine.a4d712eb5525b564(1, "frame=  150 fps=0.0 q=2.0 size=     512kB time=00:00:05.00 bitrate= 838.9kbits/s speed=10x    ", form);
+		engine.ReadOutputLine(1, "  Duration: 00:00:10.00, start: 0.000000, bitrate: 469 kb/s", form);
+		engine.ReadOutputLine(1, "frame=  150 fps=0.0 q=2.0 size=     512kB time=00:00:05.00 bitrate= 838.9kbits/s speed=10x    ", form);
 		Assert.Equal("clip", form.GetOutputFolder());
 		Assert.Equal("150", Harness.Get<TextBox>(form, "DurationTextBox").Text);
 		Assert.Equal("512kB", Harness.Get<TextBox>(form, "FrameRateTextBox").Text);
@@ -113,14 +113,14 @@ public class EngineTests
 	{
 		MainForm form = Harness.Open();
 		ConversionEngine engine = new ConversionEngine(source, "clip", "TiVo - Average (A-VBR)", Harness.Work, Harness.Work, "TiVo");
-		engine.b113f33a4c53bdb8(Shipped("TiVo - Average (A-VBR)"));
-		engine.a4d712eb5525b564(0, line, form);
-		Assert.Equal(2, engine.cb(1));
-		engine.a4d712eb5525b564(1, line, form);
-		engine.a4d712eb5525b564(1, "Conversion failed!", form);
+		engine.SetProfile(Shipped("TiVo - Average (A-VBR)"));
+		engine.ReadOutputLine(0, line, form);
+		Assert.Equal(2, engine.GetNextPass(1));
+		engine.ReadOutputLine(1, line, form);
+		engine.ReadOutputLine(1, "Conversion failed!", form);
 		Assert.Equal(form.GetString(text), form.GetOutputFolder());
 		Assert.StartsWith(form.GetString("transTitle8"), form.GetOutputFolder());
-		Assert.Equal(0, engine.cb(1));
+		Assert.Equal(0, engine.GetNextPass(1));
 		form.Dispose();
 	}
 }
