@@ -12,9 +12,6 @@ namespace PritaLix
 	public partial class MainForm : System.Windows.Forms.Form
 	{
 
-		/// <summary>
-		/// Name strings and resource keys differ from field names; lookups use the strings.
-		/// </summary>
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
@@ -24,314 +21,314 @@ namespace PritaLix
 			ZalnetraUI.Controls.ListViewEx.TreeListNode treeListNode2 = new ZalnetraUI.Controls.ListViewEx.TreeListNode();
 			ZalnetraUI.Controls.ListViewEx.TreeListNode treeListNode3 = new ZalnetraUI.Controls.ListViewEx.TreeListNode();
 			ZalnetraUI.Controls.ListViewEx.TreeListNode treeListNode4 = new ZalnetraUI.Controls.ListViewEx.TreeListNode();
-			this.HeaderPanel = new System.Windows.Forms.Panel();
-			this.LogoPictureBox = new System.Windows.Forms.PictureBox();
-			this.TrayIcon = new System.Windows.Forms.NotifyIcon(this.components);
+			this.pnlHeader = new System.Windows.Forms.Panel();
+			this.picLogo = new System.Windows.Forms.PictureBox();
+			this.trayIcon = new System.Windows.Forms.NotifyIcon(this.components);
 			this.TrayMenu = new System.Windows.Forms.ContextMenu();
 			this.RestoreMenuItem = new System.Windows.Forms.MenuItem();
 			this.ExitMenuItem = new System.Windows.Forms.MenuItem();
-			this.UpdateTimer = new System.Windows.Forms.Timer(this.components);
-			this.TopPanel = new System.Windows.Forms.Panel();
-			this.MainTabs = new System.Windows.Forms.TabControl();
-			this.ConvertTab = new System.Windows.Forms.TabPage();
-			this.ConvertPanel = new System.Windows.Forms.Panel();
-			this.SourceGroup = new System.Windows.Forms.GroupBox();
-			this.PreviewEnabledCheckBox = new System.Windows.Forms.CheckBox();
-			this.AddFilesButton = new System.Windows.Forms.Button();
-			this.FileListView = new System.Windows.Forms.ListView();
-			this.NameColumn = new System.Windows.Forms.ColumnHeader();
-			this.SizeColumn = new System.Windows.Forms.ColumnHeader();
-			this.DurationColumn = new System.Windows.Forms.ColumnHeader();
-			this.FormatColumn = new System.Windows.Forms.ColumnHeader();
-			this.RemoveButton = new System.Windows.Forms.Button();
-			this.ClearButton = new System.Windows.Forms.Button();
-			this.OutputGroup = new System.Windows.Forms.GroupBox();
-			this.OutputFolderLabel = new System.Windows.Forms.Label();
-			this.FormatComboBox = new System.Windows.Forms.ComboBox();
-			this.FormatLabel = new System.Windows.Forms.Label();
-			this.QualityLabel = new System.Windows.Forms.Label();
-			this.OutputPathTextBox = new System.Windows.Forms.TextBox();
-			this.BrowseButton = new System.Windows.Forms.Button();
-			this.ResolutionLabel = new System.Windows.Forms.Label();
-			this.ResolutionComboBox = new System.Windows.Forms.ComboBox();
-			this.OptionsGroup = new System.Windows.Forms.GroupBox();
-			this.BitrateLabel = new System.Windows.Forms.Label();
-			this.BitrateComboBox = new System.Windows.Forms.ComboBox();
-			this.WidthTextBox = new System.Windows.Forms.TextBox();
-			this.HeightTextBox = new System.Windows.Forms.TextBox();
-			this.FrameRateTextBox = new System.Windows.Forms.TextBox();
-			this.DurationTextBox = new System.Windows.Forms.TextBox();
-			this.DurationLabel = new System.Windows.Forms.Label();
-			this.StartTimeTextBox = new System.Windows.Forms.TextBox();
-			this.EndTimeTextBox = new System.Windows.Forms.TextBox();
-			this.StartTimeLabel = new System.Windows.Forms.Label();
-			this.EndTimeLabel = new System.Windows.Forms.Label();
-			this.ProgressLabel = new System.Windows.Forms.Label();
-			this.StartButton = new System.Windows.Forms.Button();
-			this.StatusLabel = new System.Windows.Forms.Label();
-			this.SpeedLabel = new System.Windows.Forms.Label();
-			this.EtaLabel = new System.Windows.Forms.Label();
-			this.ElapsedLabel = new System.Windows.Forms.Label();
-			this.ConversionProgressBar = new System.Windows.Forms.ProgressBar();
-			this.ProfilesTab = new System.Windows.Forms.TabPage();
-			this.ProfilesPanel = new System.Windows.Forms.Panel();
-			this.ProfileTabs = new System.Windows.Forms.TabControl();
-			this.ProfileEditTab = new System.Windows.Forms.TabPage();
-			this.NewProfileButton = new System.Windows.Forms.Button();
-			this.DeleteProfileButton = new System.Windows.Forms.Button();
-			this.SaveProfileButton = new System.Windows.Forms.Button();
-			this.ProfileInfoGroup = new System.Windows.Forms.GroupBox();
-			this.ProfileNameLabel = new System.Windows.Forms.Label();
-			this.ProfileCodecLabel = new System.Windows.Forms.Label();
-			this.ProfileSizeLabel = new System.Windows.Forms.Label();
-			this.ProfileDateLabel = new System.Windows.Forms.Label();
-			this.ProfileAuthorLabel = new System.Windows.Forms.Label();
-			this.ProfileTagsLabel = new System.Windows.Forms.Label();
-			this.ProfileNotesLabel = new System.Windows.Forms.Label();
-			this.SizePieChart = new System.Drawing.PieChart.PieChartControl();
-			this.ExportProfileButton = new System.Windows.Forms.Button();
-			this.ImportProfileButton = new System.Windows.Forms.Button();
-			this.ResetProfileButton = new System.Windows.Forms.Button();
-			this.StatisticsTab = new System.Windows.Forms.TabPage();
-			this.DateRangeGroup = new System.Windows.Forms.GroupBox();
-			this.StartDatePicker = new System.Windows.Forms.DateTimePicker();
-			this.EndDatePicker = new System.Windows.Forms.DateTimePicker();
-			this.StartDateLabel = new System.Windows.Forms.Label();
-			this.EndDateLabel = new System.Windows.Forms.Label();
-			this.ShowStatsButton = new System.Windows.Forms.Button();
-			this.StatsFilterTextBox = new System.Windows.Forms.TextBox();
-			this.TotalFilesLabel = new System.Windows.Forms.Label();
-			this.TotalSizeLabel = new System.Windows.Forms.Label();
-			this.StatsPanel = new System.Windows.Forms.Panel();
-			this.StatsPictureBox = new System.Windows.Forms.PictureBox();
-			this.AverageTimeLabel = new System.Windows.Forms.Label();
-			this.TotalTimeLabel = new System.Windows.Forms.Label();
-			this.ExportStatsButton = new System.Windows.Forms.Button();
-			this.HistoryListView = new System.Windows.Forms.ListView();
-			this.StatusColumn = new System.Windows.Forms.ColumnHeader();
-			this.ProgressColumn = new System.Windows.Forms.ColumnHeader();
-			this.PathColumn = new System.Windows.Forms.ColumnHeader();
-			this.DateColumn = new System.Windows.Forms.ColumnHeader();
-			this.HistoryPanel = new System.Windows.Forms.Panel();
-			this.ErrorListView = new System.Windows.Forms.ListView();
-			this.TypeColumn = new System.Windows.Forms.ColumnHeader();
-			this.ErrorColumn = new System.Windows.Forms.ColumnHeader();
-			this.CodecColumn = new System.Windows.Forms.ColumnHeader();
-			this.CountColumn = new System.Windows.Forms.ColumnHeader();
-			this.HistoryPictureBox = new System.Windows.Forms.PictureBox();
-			this.HistoryCountLabel = new System.Windows.Forms.Label();
-			this.HistoryTotalLabel = new System.Windows.Forms.Label();
-			this.ClearHistoryButton = new System.Windows.Forms.Button();
-			this.SettingsTab = new System.Windows.Forms.TabPage();
-			this.SettingsPanel = new System.Windows.Forms.Panel();
-			this.SettingsTabs = new System.Windows.Forms.TabControl();
-			this.GeneralSettingsTab = new System.Windows.Forms.TabPage();
-			this.SearchTextBox = new System.Windows.Forms.TextBox();
-			this.LanguageLabel = new System.Windows.Forms.Label();
-			this.LanguageComboBox = new System.Windows.Forms.ComboBox();
-			this.StartupGroup = new System.Windows.Forms.GroupBox();
-			this.StartupLabel = new System.Windows.Forms.Label();
-			this.RunAtStartupCheckBox = new System.Windows.Forms.CheckBox();
-			this.TempFolderLabel = new System.Windows.Forms.Label();
-			this.ThemeComboBox = new System.Windows.Forms.ComboBox();
-			this.ThemeLabel = new System.Windows.Forms.Label();
-			this.PriorityComboBox = new System.Windows.Forms.ComboBox();
-			this.ResetSettingsButton = new System.Windows.Forms.Button();
-			this.AdvancedGroup = new System.Windows.Forms.GroupBox();
-			this.ShowHiddenCheckBox = new System.Windows.Forms.CheckBox();
-			this.ThreadsLabel = new System.Windows.Forms.Label();
-			this.BrowseTempButton = new System.Windows.Forms.Button();
-			this.TempFolderTextBox = new System.Windows.Forms.TextBox();
-			this.LogPathLabel = new System.Windows.Forms.Label();
-			this.LogLevelLabel = new System.Windows.Forms.Label();
-			this.CacheSizeLabel = new System.Windows.Forms.Label();
-			this.CacheSizeTextBox = new System.Windows.Forms.TextBox();
-			this.TimeoutLabel = new System.Windows.Forms.Label();
-			this.ClearCacheButton = new System.Windows.Forms.Button();
-			this.LogPathTextBox = new System.Windows.Forms.TextBox();
-			this.MaxRetriesLabel = new System.Windows.Forms.Label();
-			this.VerboseLogCheckBox = new System.Windows.Forms.CheckBox();
-			this.LogLevelComboBox = new System.Windows.Forms.ComboBox();
-			this.ProxyLabel = new System.Windows.Forms.Label();
-			this.TestConnectionButton = new System.Windows.Forms.Button();
-			this.ConnectionStatusLabel = new System.Windows.Forms.Label();
-			this.ApplyButton = new System.Windows.Forms.Button();
-			this.ProxyTextBox = new System.Windows.Forms.TextBox();
-			this.ProxyPortLabel = new System.Windows.Forms.Label();
-			this.AboutTab = new System.Windows.Forms.TabPage();
-			this.CheckUpdatesButton = new System.Windows.Forms.Button();
-			this.VisitWebsiteButton = new System.Windows.Forms.Button();
-			this.ReportBugButton = new System.Windows.Forms.Button();
-			this.VersionLabel = new System.Windows.Forms.Label();
-			this.LicenseComboBox = new System.Windows.Forms.ComboBox();
-			this.LicenseLabel = new System.Windows.Forms.Label();
-			this.CopyrightTextBox = new System.Windows.Forms.TextBox();
-			this.ContactGroup = new System.Windows.Forms.GroupBox();
-			this.EmailLabel = new System.Windows.Forms.Label();
-			this.LanguagePackComboBox = new System.Windows.Forms.ComboBox();
-			this.VolumeTrackBar = new System.Windows.Forms.TrackBar();
-			this.VolumeLabel = new System.Windows.Forms.Label();
-			this.SkinComboBox = new System.Windows.Forms.ComboBox();
-			this.NotesTextBox = new System.Windows.Forms.TextBox();
-			this.ContainerComboBox = new System.Windows.Forms.ComboBox();
-			this.ContainerLabel = new System.Windows.Forms.Label();
-			this.CodecLabel = new System.Windows.Forms.Label();
-			this.ExtraGroup = new System.Windows.Forms.GroupBox();
-			this.AudioCodecComboBox = new System.Windows.Forms.ComboBox();
-			this.AudioCodecLabel = new System.Windows.Forms.Label();
-			this.ChannelsLabel = new System.Windows.Forms.Label();
-			this.SampleRateTextBox = new System.Windows.Forms.TextBox();
-			this.SampleRateLabel = new System.Windows.Forms.Label();
-			this.ChannelsTextBox = new System.Windows.Forms.TextBox();
-			this.BitDepthLabel = new System.Windows.Forms.Label();
-			this.BitDepthTextBox = new System.Windows.Forms.TextBox();
-			this.CropLabel = new System.Windows.Forms.Label();
-			this.CropComboBox = new System.Windows.Forms.ComboBox();
-			this.RotationLabel = new System.Windows.Forms.Label();
-			this.FlipLabel = new System.Windows.Forms.Label();
-			this.PreviewButton = new System.Windows.Forms.Button();
-			this.PreviewPathTextBox = new System.Windows.Forms.TextBox();
-			this.TimingGroup = new System.Windows.Forms.GroupBox();
-			this.HoursUpDown = new System.Windows.Forms.NumericUpDown();
-			this.MinutesUpDown = new System.Windows.Forms.NumericUpDown();
-			this.SecondsUpDown = new System.Windows.Forms.NumericUpDown();
-			this.MillisecondsUpDown = new System.Windows.Forms.NumericUpDown();
-			this.LoopCheckBox = new System.Windows.Forms.CheckBox();
-			this.LoopCountTextBox = new System.Windows.Forms.TextBox();
-			this.LoopCountLabel = new System.Windows.Forms.Label();
-			this.DelayLabel = new System.Windows.Forms.Label();
-			this.DelayUnitComboBox = new System.Windows.Forms.ComboBox();
-			this.FadeComboBox = new System.Windows.Forms.ComboBox();
-			this.FadeLabel = new System.Windows.Forms.Label();
-			this.TransitionComboBox = new System.Windows.Forms.ComboBox();
-			this.TransitionLabel = new System.Windows.Forms.Label();
-			this.WatermarkLabel = new System.Windows.Forms.Label();
-			this.WatermarkTextBox = new System.Windows.Forms.TextBox();
-			this.WatermarkPositionLabel = new System.Windows.Forms.Label();
-			this.WatermarkPathTextBox = new System.Windows.Forms.TextBox();
-			this.WatermarkPositionComboBox = new System.Windows.Forms.ComboBox();
-			this.EffectsTab = new System.Windows.Forms.TabPage();
-			this.VideoEffectsGroup = new System.Windows.Forms.GroupBox();
-			this.AudioEffectsGroup = new System.Windows.Forms.GroupBox();
-			this.BrightnessLabel = new System.Windows.Forms.Label();
-			this.ContrastLabel = new System.Windows.Forms.Label();
-			this.FilterComboBox = new System.Windows.Forms.ComboBox();
-			this.DeinterlaceComboBox = new System.Windows.Forms.ComboBox();
-			this.PreviewEffectButton = new System.Windows.Forms.Button();
-			this.SaturationLabel = new System.Windows.Forms.Label();
-			this.HueLabel = new System.Windows.Forms.Label();
-			this.GammaLabel = new System.Windows.Forms.Label();
-			this.SharpenLabel = new System.Windows.Forms.Label();
-			this.BlurLabel = new System.Windows.Forms.Label();
-			this.NoiseLabel = new System.Windows.Forms.Label();
-			this.VolumeGroup = new System.Windows.Forms.GroupBox();
-			this.BassLabel = new System.Windows.Forms.Label();
-			this.TrebleLabel = new System.Windows.Forms.Label();
-			this.PanLabel = new System.Windows.Forms.Label();
-			this.ReverbLabel = new System.Windows.Forms.Label();
-			this.EqualizerLabel = new System.Windows.Forms.Label();
-			this.NormalizeLabel = new System.Windows.Forms.Label();
-			this.FadeInLabel = new System.Windows.Forms.Label();
-			this.FadeInTextBox = new System.Windows.Forms.TextBox();
-			this.FadeOutLabel = new System.Windows.Forms.Label();
-			this.FadeOutTextBox = new System.Windows.Forms.TextBox();
-			this.TrimLabel = new System.Windows.Forms.Label();
-			this.TrimTextBox = new System.Windows.Forms.TextBox();
-			this.SpeedChangeLabel = new System.Windows.Forms.Label();
-			this.ReverseLabel = new System.Windows.Forms.Label();
-			this.ApplyEffectsButton = new System.Windows.Forms.Button();
-			this.ChannelMixComboBox = new System.Windows.Forms.ComboBox();
-			this.ChannelMixLabel = new System.Windows.Forms.Label();
-			this.LogTab = new System.Windows.Forms.TabPage();
-			this.OpenLogButton = new System.Windows.Forms.Button();
-			this.AutoScrollCheckBox = new System.Windows.Forms.CheckBox();
-			this.LogTextBox = new System.Windows.Forms.RichTextBox();
-			this.HelpTab = new System.Windows.Forms.TabPage();
-			this.HelpPanel = new System.Windows.Forms.Panel();
-			this.ShortcutsGroup = new System.Windows.Forms.GroupBox();
-			this.ShortcutLabel = new System.Windows.Forms.Label();
-			this.ShortcutKeyLabel = new System.Windows.Forms.Label();
-			this.ShortcutDescriptionLabel = new System.Windows.Forms.Label();
-			this.ContactLabel = new System.Windows.Forms.Label();
-			this.FaqLabel = new System.Windows.Forms.Label();
-			this.LinksGroup = new System.Windows.Forms.GroupBox();
-			this.WebsiteLinkLabel = new System.Windows.Forms.LinkLabel();
-			this.SupportLabel = new System.Windows.Forms.Label();
-			this.AboutPictureBox = new System.Windows.Forms.PictureBox();
-			this.MainSplitter = new System.Windows.Forms.Splitter();
-			this.StatusPanel = new System.Windows.Forms.Panel();
-			this.TreeLabel = new System.Windows.Forms.Label();
-			this.ProfileTreeView = new ZalnetraUI.Controls.ListViewEx.TreeListView();
-			this.IconImageList = new System.Windows.Forms.ImageList(this.components);
-			this.HeaderPanel.SuspendLayout();
-			this.TopPanel.SuspendLayout();
-			this.MainTabs.SuspendLayout();
-			this.ConvertTab.SuspendLayout();
-			this.ConvertPanel.SuspendLayout();
-			this.SourceGroup.SuspendLayout();
-			this.OutputGroup.SuspendLayout();
-			this.OptionsGroup.SuspendLayout();
-			this.ProfilesTab.SuspendLayout();
-			this.ProfilesPanel.SuspendLayout();
-			this.ProfileTabs.SuspendLayout();
-			this.ProfileEditTab.SuspendLayout();
-			this.ProfileInfoGroup.SuspendLayout();
-			this.StatisticsTab.SuspendLayout();
-			this.DateRangeGroup.SuspendLayout();
-			this.StatsPanel.SuspendLayout();
-			this.HistoryPanel.SuspendLayout();
-			this.SettingsTab.SuspendLayout();
-			this.SettingsPanel.SuspendLayout();
-			this.SettingsTabs.SuspendLayout();
-			this.GeneralSettingsTab.SuspendLayout();
-			this.StartupGroup.SuspendLayout();
-			this.AdvancedGroup.SuspendLayout();
-			this.AboutTab.SuspendLayout();
-			this.ContactGroup.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.VolumeTrackBar)).BeginInit();
-			this.ExtraGroup.SuspendLayout();
-			this.TimingGroup.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.HoursUpDown)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.MinutesUpDown)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.SecondsUpDown)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.MillisecondsUpDown)).BeginInit();
-			this.EffectsTab.SuspendLayout();
-			this.VideoEffectsGroup.SuspendLayout();
-			this.AudioEffectsGroup.SuspendLayout();
-			this.VolumeGroup.SuspendLayout();
-			this.LogTab.SuspendLayout();
-			this.HelpTab.SuspendLayout();
-			this.HelpPanel.SuspendLayout();
-			this.ShortcutsGroup.SuspendLayout();
-			this.LinksGroup.SuspendLayout();
-			this.StatusPanel.SuspendLayout();
+			this.tmrAutoQueue = new System.Windows.Forms.Timer(this.components);
+			this.pnlProgram = new System.Windows.Forms.Panel();
+			this.tabProgram = new System.Windows.Forms.TabControl();
+			this.tabConvert = new System.Windows.Forms.TabPage();
+			this.pnlConvert = new System.Windows.Forms.Panel();
+			this.grpQueue = new System.Windows.Forms.GroupBox();
+			this.chkQShutdown = new System.Windows.Forms.CheckBox();
+			this.cmdQNewJob = new System.Windows.Forms.Button();
+			this.lvQJob = new System.Windows.Forms.ListView();
+			this.chQFile = new System.Windows.Forms.ColumnHeader();
+			this.chQTitle = new System.Windows.Forms.ColumnHeader();
+			this.chQProfile = new System.Windows.Forms.ColumnHeader();
+			this.chQDevice = new System.Windows.Forms.ColumnHeader();
+			this.cmdQAdd = new System.Windows.Forms.Button();
+			this.cmdQDel = new System.Windows.Forms.Button();
+			this.grpEditJob = new System.Windows.Forms.GroupBox();
+			this.lblQDevice = new System.Windows.Forms.Label();
+			this.cmbQDevice = new System.Windows.Forms.ComboBox();
+			this.lblQFilename = new System.Windows.Forms.Label();
+			this.lblQTitle = new System.Windows.Forms.Label();
+			this.txtQTitle = new System.Windows.Forms.TextBox();
+			this.cmdQEdit = new System.Windows.Forms.Button();
+			this.lblQProfile = new System.Windows.Forms.Label();
+			this.cmbQEdit = new System.Windows.Forms.ComboBox();
+			this.grpCurrJob = new System.Windows.Forms.GroupBox();
+			this.lblCurPriority = new System.Windows.Forms.Label();
+			this.cmbCurPriority = new System.Windows.Forms.ComboBox();
+			this.txtCurBitrate = new System.Windows.Forms.TextBox();
+			this.txtCurSec = new System.Windows.Forms.TextBox();
+			this.txtCurSize = new System.Windows.Forms.TextBox();
+			this.txtCurFrame = new System.Windows.Forms.TextBox();
+			this.lblProgress = new System.Windows.Forms.Label();
+			this.txtTimeLeft = new System.Windows.Forms.TextBox();
+			this.txtTimeDone = new System.Windows.Forms.TextBox();
+			this.lblTimeLeft = new System.Windows.Forms.Label();
+			this.lblTimeDone = new System.Windows.Forms.Label();
+			this.lblBitrate = new System.Windows.Forms.Label();
+			this.cmdAbort = new System.Windows.Forms.Button();
+			this.lblSize = new System.Windows.Forms.Label();
+			this.lblTime = new System.Windows.Forms.Label();
+			this.lblFrame = new System.Windows.Forms.Label();
+			this.lblTrans = new System.Windows.Forms.Label();
+			this.pbTrans = new System.Windows.Forms.ProgressBar();
+			this.tabCopyPSP = new System.Windows.Forms.TabPage();
+			this.pnlCopy = new System.Windows.Forms.Panel();
+			this.tabCopy = new System.Windows.Forms.TabControl();
+			this.tabCopyMain = new System.Windows.Forms.TabPage();
+			this.cmdPlayVid = new System.Windows.Forms.Button();
+			this.cmdCopyPSP = new System.Windows.Forms.Button();
+			this.cmdCopyPC = new System.Windows.Forms.Button();
+			this.grpMemStick = new System.Windows.Forms.GroupBox();
+			this.lblPieColor3 = new System.Windows.Forms.Label();
+			this.lblPieColor2 = new System.Windows.Forms.Label();
+			this.lblPieColor1 = new System.Windows.Forms.Label();
+			this.lblMSOther = new System.Windows.Forms.Label();
+			this.lblMSMovies = new System.Windows.Forms.Label();
+			this.lblMSTotal = new System.Windows.Forms.Label();
+			this.lblMSFree = new System.Windows.Forms.Label();
+			this.pieChart = new System.Drawing.PieChart.PieChartControl();
+			this.cmdMovePC = new System.Windows.Forms.Button();
+			this.cmdMovePSP = new System.Windows.Forms.Button();
+			this.cmdDelVid = new System.Windows.Forms.Button();
+			this.tabCopyFile = new System.Windows.Forms.TabPage();
+			this.grpFileProp = new System.Windows.Forms.GroupBox();
+			this.dtpPropTime = new System.Windows.Forms.DateTimePicker();
+			this.dtpPropDate = new System.Windows.Forms.DateTimePicker();
+			this.lblPropTime = new System.Windows.Forms.Label();
+			this.lblPropSize = new System.Windows.Forms.Label();
+			this.cmdProp = new System.Windows.Forms.Button();
+			this.txtPropFile = new System.Windows.Forms.TextBox();
+			this.lblProp2 = new System.Windows.Forms.Label();
+			this.lblProp3 = new System.Windows.Forms.Label();
+			this.pnlPSPcopy = new System.Windows.Forms.Panel();
+			this.picPSP = new System.Windows.Forms.PictureBox();
+			this.lblMyPSP = new System.Windows.Forms.Label();
+			this.lblDirPSP = new System.Windows.Forms.Label();
+			this.cmdRefreshPSP = new System.Windows.Forms.Button();
+			this.lvPSPFiles = new System.Windows.Forms.ListView();
+			this.chPSPFile = new System.Windows.Forms.ColumnHeader();
+			this.chPSPSize = new System.Windows.Forms.ColumnHeader();
+			this.chPSPTitle = new System.Windows.Forms.ColumnHeader();
+			this.chPSPDate = new System.Windows.Forms.ColumnHeader();
+			this.pnlPCcopy = new System.Windows.Forms.Panel();
+			this.lvPCFiles = new System.Windows.Forms.ListView();
+			this.chPCFile = new System.Windows.Forms.ColumnHeader();
+			this.chPCSize = new System.Windows.Forms.ColumnHeader();
+			this.chPCTitle = new System.Windows.Forms.ColumnHeader();
+			this.chPCDate = new System.Windows.Forms.ColumnHeader();
+			this.picPC = new System.Windows.Forms.PictureBox();
+			this.lblDirPC = new System.Windows.Forms.Label();
+			this.lblMyPC = new System.Windows.Forms.Label();
+			this.cmdRefreshPC = new System.Windows.Forms.Button();
+			this.tabSetup = new System.Windows.Forms.TabPage();
+			this.pnlSetup = new System.Windows.Forms.Panel();
+			this.tabMain = new System.Windows.Forms.TabControl();
+			this.tabSettings = new System.Windows.Forms.TabPage();
+			this.txtPspDir = new System.Windows.Forms.TextBox();
+			this.lblPriority = new System.Windows.Forms.Label();
+			this.cmbPriority = new System.Windows.Forms.ComboBox();
+			this.grpSetApp = new System.Windows.Forms.GroupBox();
+			this.lblSettingsS = new System.Windows.Forms.Label();
+			this.chkStartup = new System.Windows.Forms.CheckBox();
+			this.lblLang = new System.Windows.Forms.Label();
+			this.cmbLang = new System.Windows.Forms.ComboBox();
+			this.lblDevice = new System.Windows.Forms.Label();
+			this.cmbDevice = new System.Windows.Forms.ComboBox();
+			this.cmdPspDrive = new System.Windows.Forms.Button();
+			this.grpPSPCast = new System.Windows.Forms.GroupBox();
+			this.chkAutoMove = new System.Windows.Forms.CheckBox();
+			this.lblAuto9 = new System.Windows.Forms.Label();
+			this.cmdZalnetraF = new System.Windows.Forms.Button();
+			this.txtZalnetra = new System.Windows.Forms.TextBox();
+			this.lblAuto7 = new System.Windows.Forms.Label();
+			this.lblAuto8 = new System.Windows.Forms.Label();
+			this.lblAuto6 = new System.Windows.Forms.Label();
+			this.txtAutoMinQ = new System.Windows.Forms.TextBox();
+			this.lblAuto5 = new System.Windows.Forms.Label();
+			this.cmdAutoFolder = new System.Windows.Forms.Button();
+			this.txtAutoFolder = new System.Windows.Forms.TextBox();
+			this.lblAuto4 = new System.Windows.Forms.Label();
+			this.chkAutoQueue = new System.Windows.Forms.CheckBox();
+			this.cmbDefProf = new System.Windows.Forms.ComboBox();
+			this.lblDefProf = new System.Windows.Forms.Label();
+			this.cmdSetSave = new System.Windows.Forms.Button();
+			this.lblPSPDrive = new System.Windows.Forms.Label();
+			this.cmdSetFolder = new System.Windows.Forms.Button();
+			this.txtOutput = new System.Windows.Forms.TextBox();
+			this.lblOutput = new System.Windows.Forms.Label();
+			this.tabProfiles = new System.Windows.Forms.TabPage();
+			this.cmdSetProf = new System.Windows.Forms.Button();
+			this.cmdDelProf = new System.Windows.Forms.Button();
+			this.cmdNewProf = new System.Windows.Forms.Button();
+			this.lblProfiles = new System.Windows.Forms.Label();
+			this.cmbProfiles = new System.Windows.Forms.ComboBox();
+			this.lblProfileName = new System.Windows.Forms.Label();
+			this.txtProfile = new System.Windows.Forms.TextBox();
+			this.grpAudSet = new System.Windows.Forms.GroupBox();
+			this.lblSample = new System.Windows.Forms.Label();
+			this.cmbSample = new System.Windows.Forms.ComboBox();
+			this.tbVolume = new System.Windows.Forms.TrackBar();
+			this.lblChannels = new System.Windows.Forms.Label();
+			this.cmbASChan = new System.Windows.Forms.ComboBox();
+			this.txtASVolume = new System.Windows.Forms.TextBox();
+			this.cmbASBitrate = new System.Windows.Forms.ComboBox();
+			this.lblVolume = new System.Windows.Forms.Label();
+			this.lblAudioBR = new System.Windows.Forms.Label();
+			this.grpVidSet = new System.Windows.Forms.GroupBox();
+			this.cmbAspect = new System.Windows.Forms.ComboBox();
+			this.lblAspect = new System.Windows.Forms.Label();
+			this.lblKeyInt = new System.Windows.Forms.Label();
+			this.txtKeyInt = new System.Windows.Forms.TextBox();
+			this.lblQMax = new System.Windows.Forms.Label();
+			this.txtQMax = new System.Windows.Forms.TextBox();
+			this.lblQMin = new System.Windows.Forms.Label();
+			this.txtQMin = new System.Windows.Forms.TextBox();
+			this.lblVBitrate = new System.Windows.Forms.Label();
+			this.cmbVSMode = new System.Windows.Forms.ComboBox();
+			this.lblMode = new System.Windows.Forms.Label();
+			this.lblAVS = new System.Windows.Forms.Label();
+			this.cmdAVS = new System.Windows.Forms.Button();
+			this.txtVSavs = new System.Windows.Forms.TextBox();
+			this.grpCrop = new System.Windows.Forms.GroupBox();
+			this.nudBottom = new System.Windows.Forms.NumericUpDown();
+			this.nudRight = new System.Windows.Forms.NumericUpDown();
+			this.nudTop = new System.Windows.Forms.NumericUpDown();
+			this.nudLeft = new System.Windows.Forms.NumericUpDown();
+			this.chkCrop = new System.Windows.Forms.CheckBox();
+			this.txtVSFlags = new System.Windows.Forms.TextBox();
+			this.lblFlags = new System.Windows.Forms.Label();
+			this.lblPasses = new System.Windows.Forms.Label();
+			this.cmbVSFrame = new System.Windows.Forms.ComboBox();
+			this.cmbVSRes = new System.Windows.Forms.ComboBox();
+			this.lblFramerate = new System.Windows.Forms.Label();
+			this.cmbVSPass = new System.Windows.Forms.ComboBox();
+			this.lblRes = new System.Windows.Forms.Label();
+			this.lblMin = new System.Windows.Forms.Label();
+			this.txtMin = new System.Windows.Forms.TextBox();
+			this.lblMax = new System.Windows.Forms.Label();
+			this.txtMax = new System.Windows.Forms.TextBox();
+			this.cmbVSBitrate = new System.Windows.Forms.ComboBox();
+			this.tabPicker = new System.Windows.Forms.TabPage();
+			this.grpPPabout = new System.Windows.Forms.GroupBox();
+			this.grpPPbit = new System.Windows.Forms.GroupBox();
+			this.lblPP11 = new System.Windows.Forms.Label();
+			this.lblPP10 = new System.Windows.Forms.Label();
+			this.cmbPPab = new System.Windows.Forms.ComboBox();
+			this.cmbPPvb = new System.Windows.Forms.ComboBox();
+			this.cmdCalcPP = new System.Windows.Forms.Button();
+			this.lblPPaud = new System.Windows.Forms.Label();
+			this.lblPPvid = new System.Windows.Forms.Label();
+			this.lblPP4 = new System.Windows.Forms.Label();
+			this.lblPP3 = new System.Windows.Forms.Label();
+			this.lblPP2 = new System.Windows.Forms.Label();
+			this.lblPPres = new System.Windows.Forms.Label();
+			this.grpPPsize = new System.Windows.Forms.GroupBox();
+			this.lblPPl120 = new System.Windows.Forms.Label();
+			this.lblPPl60 = new System.Windows.Forms.Label();
+			this.lblPPl43 = new System.Windows.Forms.Label();
+			this.lblPPl30 = new System.Windows.Forms.Label();
+			this.lblPPl23 = new System.Windows.Forms.Label();
+			this.lblPPtotal = new System.Windows.Forms.Label();
+			this.lblPP9 = new System.Windows.Forms.Label();
+			this.txtVlSec = new System.Windows.Forms.TextBox();
+			this.lblPP8 = new System.Windows.Forms.Label();
+			this.txtVlMin = new System.Windows.Forms.TextBox();
+			this.lblPP7 = new System.Windows.Forms.Label();
+			this.txtVlHour = new System.Windows.Forms.TextBox();
+			this.lblPP6 = new System.Windows.Forms.Label();
+			this.lblPP5 = new System.Windows.Forms.Label();
+			this.cmdSetPP = new System.Windows.Forms.Button();
+			this.cmbPPprof = new System.Windows.Forms.ComboBox();
+			this.lblPP1 = new System.Windows.Forms.Label();
+			this.tabLog = new System.Windows.Forms.TabPage();
+			this.cmdClear = new System.Windows.Forms.Button();
+			this.chkLogging = new System.Windows.Forms.CheckBox();
+			this.rtbLog = new System.Windows.Forms.RichTextBox();
+			this.tabAbout = new System.Windows.Forms.TabPage();
+			this.pnlAbout = new System.Windows.Forms.Panel();
+			this.grpAbout = new System.Windows.Forms.GroupBox();
+			this.lblAbout3 = new System.Windows.Forms.Label();
+			this.lblCopyright = new System.Windows.Forms.Label();
+			this.lblAbout2 = new System.Windows.Forms.Label();
+			this.lblAbout1 = new System.Windows.Forms.Label();
+			this.lblVersion = new System.Windows.Forms.Label();
+			this.grpDonate = new System.Windows.Forms.GroupBox();
+			this.llDonate1 = new System.Windows.Forms.LinkLabel();
+			this.lblDonate1 = new System.Windows.Forms.Label();
+			this.picZalnetra = new System.Windows.Forms.PictureBox();
+			this.splMenu = new System.Windows.Forms.Splitter();
+			this.pnlMenu = new System.Windows.Forms.Panel();
+			this.lblMenuCover = new System.Windows.Forms.Label();
+			this.tlvMenu = new ZalnetraUI.Controls.ListViewEx.TreeListView();
+			this.ilMain = new System.Windows.Forms.ImageList(this.components);
+			this.pnlHeader.SuspendLayout();
+			this.pnlProgram.SuspendLayout();
+			this.tabProgram.SuspendLayout();
+			this.tabConvert.SuspendLayout();
+			this.pnlConvert.SuspendLayout();
+			this.grpQueue.SuspendLayout();
+			this.grpEditJob.SuspendLayout();
+			this.grpCurrJob.SuspendLayout();
+			this.tabCopyPSP.SuspendLayout();
+			this.pnlCopy.SuspendLayout();
+			this.tabCopy.SuspendLayout();
+			this.tabCopyMain.SuspendLayout();
+			this.grpMemStick.SuspendLayout();
+			this.tabCopyFile.SuspendLayout();
+			this.grpFileProp.SuspendLayout();
+			this.pnlPSPcopy.SuspendLayout();
+			this.pnlPCcopy.SuspendLayout();
+			this.tabSetup.SuspendLayout();
+			this.pnlSetup.SuspendLayout();
+			this.tabMain.SuspendLayout();
+			this.tabSettings.SuspendLayout();
+			this.grpSetApp.SuspendLayout();
+			this.grpPSPCast.SuspendLayout();
+			this.tabProfiles.SuspendLayout();
+			this.grpAudSet.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.tbVolume)).BeginInit();
+			this.grpVidSet.SuspendLayout();
+			this.grpCrop.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.nudBottom)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudRight)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTop)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudLeft)).BeginInit();
+			this.tabPicker.SuspendLayout();
+			this.grpPPabout.SuspendLayout();
+			this.grpPPbit.SuspendLayout();
+			this.grpPPsize.SuspendLayout();
+			this.tabLog.SuspendLayout();
+			this.tabAbout.SuspendLayout();
+			this.pnlAbout.SuspendLayout();
+			this.grpAbout.SuspendLayout();
+			this.grpDonate.SuspendLayout();
+			this.pnlMenu.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// HeaderPanel
+			// pnlHeader
 			// 
-			this.HeaderPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.pnlHeader.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.HeaderPanel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pnlHeader.BackgroundImage")));
-			this.HeaderPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					this.LogoPictureBox});
-			this.HeaderPanel.Name = "pnlHeader";
-			this.HeaderPanel.Size = new System.Drawing.Size(1016, 50);
-			this.HeaderPanel.TabIndex = 4;
+			this.pnlHeader.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pnlHeader.BackgroundImage")));
+			this.pnlHeader.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					this.picLogo});
+			this.pnlHeader.Name = "pnlHeader";
+			this.pnlHeader.Size = new System.Drawing.Size(1016, 50);
+			this.pnlHeader.TabIndex = 4;
 			// 
-			// LogoPictureBox
+			// picLogo
 			// 
-			this.LogoPictureBox.Image = ((System.Drawing.Image)(resources.GetObject("picLogo.Image")));
-			this.LogoPictureBox.Name = "picLogo";
-			this.LogoPictureBox.Size = new System.Drawing.Size(500, 60);
-			this.LogoPictureBox.TabIndex = 0;
-			this.LogoPictureBox.TabStop = false;
+			this.picLogo.Image = ((System.Drawing.Image)(resources.GetObject("picLogo.Image")));
+			this.picLogo.Name = "picLogo";
+			this.picLogo.Size = new System.Drawing.Size(500, 60);
+			this.picLogo.TabIndex = 0;
+			this.picLogo.TabStop = false;
 			// 
-			// TrayIcon
+			// trayIcon
 			// 
-			this.TrayIcon.ContextMenu = this.TrayMenu;
-			this.TrayIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("trayIcon.Icon")));
-			this.TrayIcon.Text = "PritaLix";
-			this.TrayIcon.DoubleClick += new System.EventHandler(this.OnTrayIconDoubleClick);
+			this.trayIcon.ContextMenu = this.TrayMenu;
+			this.trayIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("trayIcon.Icon")));
+			this.trayIcon.Text = "PritaLix";
+			this.trayIcon.DoubleClick += new System.EventHandler(this.OnTrayIconDoubleClick);
 			// 
 			// TrayMenu
 			// 
@@ -351,1083 +348,1083 @@ namespace PritaLix
 			this.ExitMenuItem.Text = "Exit";
 			this.ExitMenuItem.Click += new System.EventHandler(this.OnExitMenuClick);
 			// 
-			// TopPanel
+			// pnlProgram
 			// 
-			this.TopPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlProgram.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.TopPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.MainTabs,
-																					 this.MainSplitter,
-																					 this.StatusPanel});
-			this.TopPanel.Location = new System.Drawing.Point(0, 28);
-			this.TopPanel.Name = "pnlProgram";
-			this.TopPanel.Size = new System.Drawing.Size(1016, 676);
-			this.TopPanel.TabIndex = 8;
+			this.pnlProgram.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.tabProgram,
+																					 this.splMenu,
+																					 this.pnlMenu});
+			this.pnlProgram.Location = new System.Drawing.Point(0, 28);
+			this.pnlProgram.Name = "pnlProgram";
+			this.pnlProgram.Size = new System.Drawing.Size(1016, 676);
+			this.pnlProgram.TabIndex = 8;
 			// 
-			// MainTabs
+			// tabProgram
 			// 
-			this.MainTabs.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.ConvertTab,
-																					 this.ProfilesTab,
-																					 this.SettingsTab,
-																					 this.HelpTab});
-			this.MainTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.MainTabs.Location = new System.Drawing.Point(184, 0);
-			this.MainTabs.Name = "tabProgram";
-			this.MainTabs.SelectedIndex = 0;
-			this.MainTabs.Size = new System.Drawing.Size(832, 676);
-			this.MainTabs.TabIndex = 8;
+			this.tabProgram.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.tabConvert,
+																					 this.tabCopyPSP,
+																					 this.tabSetup,
+																					 this.tabAbout});
+			this.tabProgram.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabProgram.Location = new System.Drawing.Point(184, 0);
+			this.tabProgram.Name = "tabProgram";
+			this.tabProgram.SelectedIndex = 0;
+			this.tabProgram.Size = new System.Drawing.Size(832, 676);
+			this.tabProgram.TabIndex = 8;
 			// 
-			// ConvertTab
+			// tabConvert
 			// 
-			this.ConvertTab.BackColor = System.Drawing.Color.White;
-			this.ConvertTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.ConvertPanel});
-			this.ConvertTab.Location = new System.Drawing.Point(4, 22);
-			this.ConvertTab.Name = "tabConvert";
-			this.ConvertTab.Size = new System.Drawing.Size(824, 650);
-			this.ConvertTab.TabIndex = 0;
-			this.ConvertTab.Text = "Convert";
+			this.tabConvert.BackColor = System.Drawing.Color.White;
+			this.tabConvert.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.pnlConvert});
+			this.tabConvert.Location = new System.Drawing.Point(4, 22);
+			this.tabConvert.Name = "tabConvert";
+			this.tabConvert.Size = new System.Drawing.Size(824, 650);
+			this.tabConvert.TabIndex = 0;
+			this.tabConvert.Text = "Convert";
 			// 
-			// ConvertPanel
+			// pnlConvert
 			// 
-			this.ConvertPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlConvert.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.ConvertPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.SourceGroup,
-																					 this.OptionsGroup});
-			this.ConvertPanel.Name = "pnlConvert";
-			this.ConvertPanel.Size = new System.Drawing.Size(824, 650);
-			this.ConvertPanel.TabIndex = 5;
+			this.pnlConvert.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.grpQueue,
+																					 this.grpCurrJob});
+			this.pnlConvert.Name = "pnlConvert";
+			this.pnlConvert.Size = new System.Drawing.Size(824, 650);
+			this.pnlConvert.TabIndex = 5;
 			// 
-			// SourceGroup
+			// grpQueue
 			// 
-			this.SourceGroup.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.grpQueue.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.SourceGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				   this.PreviewEnabledCheckBox,
-																				   this.AddFilesButton,
-																				   this.FileListView,
-																				   this.RemoveButton,
-																				   this.ClearButton,
-																				   this.OutputGroup});
-			this.SourceGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.SourceGroup.Location = new System.Drawing.Point(8, 160);
-			this.SourceGroup.Name = "grpQueue";
-			this.SourceGroup.Size = new System.Drawing.Size(808, 484);
-			this.SourceGroup.TabIndex = 6;
-			this.SourceGroup.TabStop = false;
-			this.SourceGroup.Text = "Transcoding Queue";
+			this.grpQueue.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				   this.chkQShutdown,
+																				   this.cmdQNewJob,
+																				   this.lvQJob,
+																				   this.cmdQAdd,
+																				   this.cmdQDel,
+																				   this.grpEditJob});
+			this.grpQueue.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpQueue.Location = new System.Drawing.Point(8, 160);
+			this.grpQueue.Name = "grpQueue";
+			this.grpQueue.Size = new System.Drawing.Size(808, 484);
+			this.grpQueue.TabIndex = 6;
+			this.grpQueue.TabStop = false;
+			this.grpQueue.Text = "Transcoding Queue";
 			// 
-			// PreviewEnabledCheckBox
+			// chkQShutdown
 			// 
-			this.PreviewEnabledCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.PreviewEnabledCheckBox.Location = new System.Drawing.Point(168, 56);
-			this.PreviewEnabledCheckBox.Name = "chkQShutdown";
-			this.PreviewEnabledCheckBox.Size = new System.Drawing.Size(144, 32);
-			this.PreviewEnabledCheckBox.TabIndex = 7;
-			this.PreviewEnabledCheckBox.Text = "Shutdown PC upon completion";
+			this.chkQShutdown.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.chkQShutdown.Location = new System.Drawing.Point(168, 56);
+			this.chkQShutdown.Name = "chkQShutdown";
+			this.chkQShutdown.Size = new System.Drawing.Size(144, 32);
+			this.chkQShutdown.TabIndex = 7;
+			this.chkQShutdown.Text = "Shutdown PC upon completion";
 			// 
-			// AddFilesButton
+			// cmdQNewJob
 			// 
-			this.AddFilesButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.AddFilesButton.Location = new System.Drawing.Point(168, 16);
-			this.AddFilesButton.Name = "cmdQNewJob";
-			this.AddFilesButton.Size = new System.Drawing.Size(144, 32);
-			this.AddFilesButton.TabIndex = 6;
-			this.AddFilesButton.Text = "Transcode New Video";
-			this.AddFilesButton.Click += new System.EventHandler(this.OnAddSingleFileClick);
+			this.cmdQNewJob.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdQNewJob.Location = new System.Drawing.Point(168, 16);
+			this.cmdQNewJob.Name = "cmdQNewJob";
+			this.cmdQNewJob.Size = new System.Drawing.Size(144, 32);
+			this.cmdQNewJob.TabIndex = 6;
+			this.cmdQNewJob.Text = "Transcode New Video";
+			this.cmdQNewJob.Click += new System.EventHandler(this.OnAddSingleFileClick);
 			// 
-			// FileListView
+			// lvQJob
 			// 
-			this.FileListView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.lvQJob.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.FileListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-																					 this.NameColumn,
-																					 this.SizeColumn,
-																					 this.DurationColumn,
-																					 this.FormatColumn});
-			this.FileListView.FullRowSelect = true;
-			this.FileListView.Location = new System.Drawing.Point(8, 96);
-			this.FileListView.Name = "lvQJob";
-			this.FileListView.Size = new System.Drawing.Size(792, 380);
-			this.FileListView.TabIndex = 0;
-			this.FileListView.View = System.Windows.Forms.View.Details;
-			this.FileListView.SelectedIndexChanged += new System.EventHandler(this.OnQueueSelectionChanged);
+			this.lvQJob.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+																					 this.chQFile,
+																					 this.chQTitle,
+																					 this.chQProfile,
+																					 this.chQDevice});
+			this.lvQJob.FullRowSelect = true;
+			this.lvQJob.Location = new System.Drawing.Point(8, 96);
+			this.lvQJob.Name = "lvQJob";
+			this.lvQJob.Size = new System.Drawing.Size(792, 380);
+			this.lvQJob.TabIndex = 0;
+			this.lvQJob.View = System.Windows.Forms.View.Details;
+			this.lvQJob.SelectedIndexChanged += new System.EventHandler(this.OnQueueSelectionChanged);
 			// 
-			// NameColumn
+			// chQFile
 			// 
-			this.NameColumn.Text = "File";
-			this.NameColumn.Width = 270;
+			this.chQFile.Text = "File";
+			this.chQFile.Width = 270;
 			// 
-			// SizeColumn
+			// chQTitle
 			// 
-			this.SizeColumn.Text = "Title";
-			this.SizeColumn.Width = 202;
+			this.chQTitle.Text = "Title";
+			this.chQTitle.Width = 202;
 			// 
-			// DurationColumn
+			// chQProfile
 			// 
-			this.DurationColumn.Text = "Profile";
-			this.DurationColumn.Width = 224;
+			this.chQProfile.Text = "Profile";
+			this.chQProfile.Width = 224;
 			// 
-			// FormatColumn
+			// chQDevice
 			// 
-			this.FormatColumn.Text = "Device";
+			this.chQDevice.Text = "Device";
 			// 
-			// RemoveButton
+			// cmdQAdd
 			// 
-			this.RemoveButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.RemoveButton.Location = new System.Drawing.Point(8, 16);
-			this.RemoveButton.Name = "cmdQAdd";
-			this.RemoveButton.Size = new System.Drawing.Size(144, 32);
-			this.RemoveButton.TabIndex = 1;
-			this.RemoveButton.Text = "One-Click Transcode";
-			this.RemoveButton.Click += new System.EventHandler(this.OnAddFilesClick);
+			this.cmdQAdd.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdQAdd.Location = new System.Drawing.Point(8, 16);
+			this.cmdQAdd.Name = "cmdQAdd";
+			this.cmdQAdd.Size = new System.Drawing.Size(144, 32);
+			this.cmdQAdd.TabIndex = 1;
+			this.cmdQAdd.Text = "One-Click Transcode";
+			this.cmdQAdd.Click += new System.EventHandler(this.OnAddFilesClick);
 			// 
-			// ClearButton
+			// cmdQDel
 			// 
-			this.ClearButton.Enabled = false;
-			this.ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ClearButton.Location = new System.Drawing.Point(8, 56);
-			this.ClearButton.Name = "cmdQDel";
-			this.ClearButton.Size = new System.Drawing.Size(144, 32);
-			this.ClearButton.TabIndex = 2;
-			this.ClearButton.Text = "Remove Video From Queue";
-			this.ClearButton.Click += new System.EventHandler(this.OnRemoveQueueItemClick);
+			this.cmdQDel.Enabled = false;
+			this.cmdQDel.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdQDel.Location = new System.Drawing.Point(8, 56);
+			this.cmdQDel.Name = "cmdQDel";
+			this.cmdQDel.Size = new System.Drawing.Size(144, 32);
+			this.cmdQDel.TabIndex = 2;
+			this.cmdQDel.Text = "Remove Video From Queue";
+			this.cmdQDel.Click += new System.EventHandler(this.OnRemoveQueueItemClick);
 			// 
-			// OutputGroup
+			// grpEditJob
 			// 
-			this.OutputGroup.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-			this.OutputGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.OutputFolderLabel,
-																					 this.FormatComboBox,
-																					 this.FormatLabel,
-																					 this.QualityLabel,
-																					 this.OutputPathTextBox,
-																					 this.BrowseButton,
-																					 this.ResolutionLabel,
-																					 this.ResolutionComboBox});
-			this.OutputGroup.Enabled = false;
-			this.OutputGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.OutputGroup.Location = new System.Drawing.Point(352, 16);
-			this.OutputGroup.Name = "grpEditJob";
-			this.OutputGroup.Size = new System.Drawing.Size(448, 72);
-			this.OutputGroup.TabIndex = 5;
-			this.OutputGroup.TabStop = false;
-			this.OutputGroup.Text = "Edit Transcoding Job";
+			this.grpEditJob.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+			this.grpEditJob.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.lblQDevice,
+																					 this.cmbQDevice,
+																					 this.lblQFilename,
+																					 this.lblQTitle,
+																					 this.txtQTitle,
+																					 this.cmdQEdit,
+																					 this.lblQProfile,
+																					 this.cmbQEdit});
+			this.grpEditJob.Enabled = false;
+			this.grpEditJob.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpEditJob.Location = new System.Drawing.Point(352, 16);
+			this.grpEditJob.Name = "grpEditJob";
+			this.grpEditJob.Size = new System.Drawing.Size(448, 72);
+			this.grpEditJob.TabIndex = 5;
+			this.grpEditJob.TabStop = false;
+			this.grpEditJob.Text = "Edit Transcoding Job";
 			// 
-			// OutputFolderLabel
+			// lblQDevice
 			// 
-			this.OutputFolderLabel.Location = new System.Drawing.Point(8, 76);
-			this.OutputFolderLabel.Name = "lblQDevice";
-			this.OutputFolderLabel.Size = new System.Drawing.Size(88, 16);
-			this.OutputFolderLabel.TabIndex = 9;
-			this.OutputFolderLabel.Text = "Device:";
-			this.OutputFolderLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblQDevice.Location = new System.Drawing.Point(8, 76);
+			this.lblQDevice.Name = "lblQDevice";
+			this.lblQDevice.Size = new System.Drawing.Size(88, 16);
+			this.lblQDevice.TabIndex = 9;
+			this.lblQDevice.Text = "Device:";
+			this.lblQDevice.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
-			// FormatComboBox
+			// cmbQDevice
 			// 
-			this.FormatComboBox.Location = new System.Drawing.Point(96, 72);
-			this.FormatComboBox.Name = "cmbQDevice";
-			this.FormatComboBox.Size = new System.Drawing.Size(256, 21);
-			this.FormatComboBox.Sorted = true;
-			this.FormatComboBox.TabIndex = 10;
-			this.FormatComboBox.Text = "PSP";
+			this.cmbQDevice.Location = new System.Drawing.Point(96, 72);
+			this.cmbQDevice.Name = "cmbQDevice";
+			this.cmbQDevice.Size = new System.Drawing.Size(256, 21);
+			this.cmbQDevice.Sorted = true;
+			this.cmbQDevice.TabIndex = 10;
+			this.cmbQDevice.Text = "PSP";
 			// 
-			// FormatLabel
+			// lblQFilename
 			// 
-			this.FormatLabel.Location = new System.Drawing.Point(360, 16);
-			this.FormatLabel.Name = "lblQFilename";
-			this.FormatLabel.Size = new System.Drawing.Size(80, 16);
-			this.FormatLabel.TabIndex = 8;
-			this.FormatLabel.Visible = false;
+			this.lblQFilename.Location = new System.Drawing.Point(360, 16);
+			this.lblQFilename.Name = "lblQFilename";
+			this.lblQFilename.Size = new System.Drawing.Size(80, 16);
+			this.lblQFilename.TabIndex = 8;
+			this.lblQFilename.Visible = false;
 			// 
-			// QualityLabel
+			// lblQTitle
 			// 
-			this.QualityLabel.Location = new System.Drawing.Point(8, 20);
-			this.QualityLabel.Name = "lblQTitle";
-			this.QualityLabel.Size = new System.Drawing.Size(88, 16);
-			this.QualityLabel.TabIndex = 7;
-			this.QualityLabel.Text = "Title:";
-			this.QualityLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblQTitle.Location = new System.Drawing.Point(8, 20);
+			this.lblQTitle.Name = "lblQTitle";
+			this.lblQTitle.Size = new System.Drawing.Size(88, 16);
+			this.lblQTitle.TabIndex = 7;
+			this.lblQTitle.Text = "Title:";
+			this.lblQTitle.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
-			// OutputPathTextBox
+			// txtQTitle
 			// 
-			this.OutputPathTextBox.Location = new System.Drawing.Point(96, 16);
-			this.OutputPathTextBox.Name = "txtQTitle";
-			this.OutputPathTextBox.Size = new System.Drawing.Size(256, 20);
-			this.OutputPathTextBox.TabIndex = 6;
-			this.OutputPathTextBox.Text = "";
+			this.txtQTitle.Location = new System.Drawing.Point(96, 16);
+			this.txtQTitle.Name = "txtQTitle";
+			this.txtQTitle.Size = new System.Drawing.Size(256, 20);
+			this.txtQTitle.TabIndex = 6;
+			this.txtQTitle.Text = "";
 			// 
-			// BrowseButton
+			// cmdQEdit
 			// 
-			this.BrowseButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.BrowseButton.Location = new System.Drawing.Point(360, 40);
-			this.BrowseButton.Name = "cmdQEdit";
-			this.BrowseButton.Size = new System.Drawing.Size(80, 24);
-			this.BrowseButton.TabIndex = 5;
-			this.BrowseButton.Text = "Apply";
-			this.BrowseButton.Click += new System.EventHandler(this.OnConvertButtonClick);
+			this.cmdQEdit.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdQEdit.Location = new System.Drawing.Point(360, 40);
+			this.cmdQEdit.Name = "cmdQEdit";
+			this.cmdQEdit.Size = new System.Drawing.Size(80, 24);
+			this.cmdQEdit.TabIndex = 5;
+			this.cmdQEdit.Text = "Apply";
+			this.cmdQEdit.Click += new System.EventHandler(this.OnConvertButtonClick);
 			// 
-			// ResolutionLabel
+			// lblQProfile
 			// 
-			this.ResolutionLabel.Location = new System.Drawing.Point(8, 44);
-			this.ResolutionLabel.Name = "lblQProfile";
-			this.ResolutionLabel.Size = new System.Drawing.Size(88, 16);
-			this.ResolutionLabel.TabIndex = 3;
-			this.ResolutionLabel.Text = "Quality Profile:";
-			this.ResolutionLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblQProfile.Location = new System.Drawing.Point(8, 44);
+			this.lblQProfile.Name = "lblQProfile";
+			this.lblQProfile.Size = new System.Drawing.Size(88, 16);
+			this.lblQProfile.TabIndex = 3;
+			this.lblQProfile.Text = "Quality Profile:";
+			this.lblQProfile.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
-			// ResolutionComboBox
+			// cmbQEdit
 			// 
-			this.ResolutionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.ResolutionComboBox.Location = new System.Drawing.Point(96, 40);
-			this.ResolutionComboBox.Name = "cmbQEdit";
-			this.ResolutionComboBox.Size = new System.Drawing.Size(256, 21);
-			this.ResolutionComboBox.Sorted = true;
-			this.ResolutionComboBox.TabIndex = 4;
+			this.cmbQEdit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbQEdit.Location = new System.Drawing.Point(96, 40);
+			this.cmbQEdit.Name = "cmbQEdit";
+			this.cmbQEdit.Size = new System.Drawing.Size(256, 21);
+			this.cmbQEdit.Sorted = true;
+			this.cmbQEdit.TabIndex = 4;
 			// 
-			// OptionsGroup
+			// grpCurrJob
 			// 
-			this.OptionsGroup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.grpCurrJob.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right));
-			this.OptionsGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.BitrateLabel,
-																					 this.BitrateComboBox,
-																					 this.WidthTextBox,
-																					 this.HeightTextBox,
-																					 this.FrameRateTextBox,
-																					 this.DurationTextBox,
-																					 this.DurationLabel,
-																					 this.StartTimeTextBox,
-																					 this.EndTimeTextBox,
-																					 this.StartTimeLabel,
-																					 this.EndTimeLabel,
-																					 this.ProgressLabel,
-																					 this.StartButton,
-																					 this.StatusLabel,
-																					 this.SpeedLabel,
-																					 this.EtaLabel,
-																					 this.ElapsedLabel,
-																					 this.ConversionProgressBar});
-			this.OptionsGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.OptionsGroup.Location = new System.Drawing.Point(8, 8);
-			this.OptionsGroup.Name = "grpCurrJob";
-			this.OptionsGroup.Size = new System.Drawing.Size(808, 144);
-			this.OptionsGroup.TabIndex = 3;
-			this.OptionsGroup.TabStop = false;
-			this.OptionsGroup.Text = "Current Transcoding Job";
+			this.grpCurrJob.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.lblCurPriority,
+																					 this.cmbCurPriority,
+																					 this.txtCurBitrate,
+																					 this.txtCurSec,
+																					 this.txtCurSize,
+																					 this.txtCurFrame,
+																					 this.lblProgress,
+																					 this.txtTimeLeft,
+																					 this.txtTimeDone,
+																					 this.lblTimeLeft,
+																					 this.lblTimeDone,
+																					 this.lblBitrate,
+																					 this.cmdAbort,
+																					 this.lblSize,
+																					 this.lblTime,
+																					 this.lblFrame,
+																					 this.lblTrans,
+																					 this.pbTrans});
+			this.grpCurrJob.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpCurrJob.Location = new System.Drawing.Point(8, 8);
+			this.grpCurrJob.Name = "grpCurrJob";
+			this.grpCurrJob.Size = new System.Drawing.Size(808, 144);
+			this.grpCurrJob.TabIndex = 3;
+			this.grpCurrJob.TabStop = false;
+			this.grpCurrJob.Text = "Current Transcoding Job";
 			// 
-			// BitrateLabel
+			// lblCurPriority
 			// 
-			this.BitrateLabel.Location = new System.Drawing.Point(544, 92);
-			this.BitrateLabel.Name = "lblCurPriority";
-			this.BitrateLabel.Size = new System.Drawing.Size(72, 16);
-			this.BitrateLabel.TabIndex = 43;
-			this.BitrateLabel.Text = "Priority:";
+			this.lblCurPriority.Location = new System.Drawing.Point(544, 92);
+			this.lblCurPriority.Name = "lblCurPriority";
+			this.lblCurPriority.Size = new System.Drawing.Size(72, 16);
+			this.lblCurPriority.TabIndex = 43;
+			this.lblCurPriority.Text = "Priority:";
 			// 
-			// BitrateComboBox
+			// cmbCurPriority
 			// 
-			this.BitrateComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.BitrateComboBox.Enabled = false;
-			this.BitrateComboBox.Items.AddRange(new object[] {
+			this.cmbCurPriority.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbCurPriority.Enabled = false;
+			this.cmbCurPriority.Items.AddRange(new object[] {
 																"Low",
 																"BelowNormal",
 																"Normal",
 																"AboveNormal",
 																"High"});
-			this.BitrateComboBox.Location = new System.Drawing.Point(616, 88);
-			this.BitrateComboBox.Name = "cmbCurPriority";
-			this.BitrateComboBox.Size = new System.Drawing.Size(64, 21);
-			this.BitrateComboBox.TabIndex = 42;
-			this.BitrateComboBox.SelectedIndexChanged += new System.EventHandler(this.OnSubmitInputClick);
+			this.cmbCurPriority.Location = new System.Drawing.Point(616, 88);
+			this.cmbCurPriority.Name = "cmbCurPriority";
+			this.cmbCurPriority.Size = new System.Drawing.Size(64, 21);
+			this.cmbCurPriority.TabIndex = 42;
+			this.cmbCurPriority.SelectedIndexChanged += new System.EventHandler(this.OnSubmitInputClick);
 			// 
-			// WidthTextBox
+			// txtCurBitrate
 			// 
-			this.WidthTextBox.Location = new System.Drawing.Point(240, 112);
-			this.WidthTextBox.Name = "txtCurBitrate";
-			this.WidthTextBox.ReadOnly = true;
-			this.WidthTextBox.Size = new System.Drawing.Size(80, 20);
-			this.WidthTextBox.TabIndex = 16;
-			this.WidthTextBox.Text = "";
+			this.txtCurBitrate.Location = new System.Drawing.Point(240, 112);
+			this.txtCurBitrate.Name = "txtCurBitrate";
+			this.txtCurBitrate.ReadOnly = true;
+			this.txtCurBitrate.Size = new System.Drawing.Size(80, 20);
+			this.txtCurBitrate.TabIndex = 16;
+			this.txtCurBitrate.Text = "";
 			// 
-			// HeightTextBox
+			// txtCurSec
 			// 
-			this.HeightTextBox.Location = new System.Drawing.Point(240, 88);
-			this.HeightTextBox.Name = "txtCurSec";
-			this.HeightTextBox.ReadOnly = true;
-			this.HeightTextBox.Size = new System.Drawing.Size(80, 20);
-			this.HeightTextBox.TabIndex = 15;
-			this.HeightTextBox.Text = "";
+			this.txtCurSec.Location = new System.Drawing.Point(240, 88);
+			this.txtCurSec.Name = "txtCurSec";
+			this.txtCurSec.ReadOnly = true;
+			this.txtCurSec.Size = new System.Drawing.Size(80, 20);
+			this.txtCurSec.TabIndex = 15;
+			this.txtCurSec.Text = "";
 			// 
-			// FrameRateTextBox
+			// txtCurSize
 			// 
-			this.FrameRateTextBox.Location = new System.Drawing.Point(72, 112);
-			this.FrameRateTextBox.Name = "txtCurSize";
-			this.FrameRateTextBox.ReadOnly = true;
-			this.FrameRateTextBox.Size = new System.Drawing.Size(80, 20);
-			this.FrameRateTextBox.TabIndex = 14;
-			this.FrameRateTextBox.Text = "";
+			this.txtCurSize.Location = new System.Drawing.Point(72, 112);
+			this.txtCurSize.Name = "txtCurSize";
+			this.txtCurSize.ReadOnly = true;
+			this.txtCurSize.Size = new System.Drawing.Size(80, 20);
+			this.txtCurSize.TabIndex = 14;
+			this.txtCurSize.Text = "";
 			// 
-			// DurationTextBox
+			// txtCurFrame
 			// 
-			this.DurationTextBox.Location = new System.Drawing.Point(72, 88);
-			this.DurationTextBox.Name = "txtCurFrame";
-			this.DurationTextBox.ReadOnly = true;
-			this.DurationTextBox.Size = new System.Drawing.Size(80, 20);
-			this.DurationTextBox.TabIndex = 13;
-			this.DurationTextBox.Text = "";
+			this.txtCurFrame.Location = new System.Drawing.Point(72, 88);
+			this.txtCurFrame.Name = "txtCurFrame";
+			this.txtCurFrame.ReadOnly = true;
+			this.txtCurFrame.Size = new System.Drawing.Size(80, 20);
+			this.txtCurFrame.TabIndex = 13;
+			this.txtCurFrame.Text = "";
 			// 
-			// DurationLabel
+			// lblProgress
 			// 
-			this.DurationLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-			this.DurationLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.DurationLabel.Location = new System.Drawing.Point(736, 52);
-			this.DurationLabel.Name = "lblProgress";
-			this.DurationLabel.Size = new System.Drawing.Size(64, 24);
-			this.DurationLabel.TabIndex = 12;
-			this.DurationLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblProgress.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+			this.lblProgress.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblProgress.Location = new System.Drawing.Point(736, 52);
+			this.lblProgress.Name = "lblProgress";
+			this.lblProgress.Size = new System.Drawing.Size(64, 24);
+			this.lblProgress.TabIndex = 12;
+			this.lblProgress.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
-			// StartTimeTextBox
+			// txtTimeLeft
 			// 
-			this.StartTimeTextBox.Location = new System.Drawing.Point(440, 112);
-			this.StartTimeTextBox.Name = "txtTimeLeft";
-			this.StartTimeTextBox.ReadOnly = true;
-			this.StartTimeTextBox.Size = new System.Drawing.Size(88, 20);
-			this.StartTimeTextBox.TabIndex = 11;
-			this.StartTimeTextBox.Text = "";
+			this.txtTimeLeft.Location = new System.Drawing.Point(440, 112);
+			this.txtTimeLeft.Name = "txtTimeLeft";
+			this.txtTimeLeft.ReadOnly = true;
+			this.txtTimeLeft.Size = new System.Drawing.Size(88, 20);
+			this.txtTimeLeft.TabIndex = 11;
+			this.txtTimeLeft.Text = "";
 			// 
-			// EndTimeTextBox
+			// txtTimeDone
 			// 
-			this.EndTimeTextBox.Location = new System.Drawing.Point(440, 88);
-			this.EndTimeTextBox.Name = "txtTimeDone";
-			this.EndTimeTextBox.ReadOnly = true;
-			this.EndTimeTextBox.Size = new System.Drawing.Size(88, 20);
-			this.EndTimeTextBox.TabIndex = 10;
-			this.EndTimeTextBox.Text = "";
+			this.txtTimeDone.Location = new System.Drawing.Point(440, 88);
+			this.txtTimeDone.Name = "txtTimeDone";
+			this.txtTimeDone.ReadOnly = true;
+			this.txtTimeDone.Size = new System.Drawing.Size(88, 20);
+			this.txtTimeDone.TabIndex = 10;
+			this.txtTimeDone.Text = "";
 			// 
-			// StartTimeLabel
+			// lblTimeLeft
 			// 
-			this.StartTimeLabel.Location = new System.Drawing.Point(336, 116);
-			this.StartTimeLabel.Name = "lblTimeLeft";
-			this.StartTimeLabel.Size = new System.Drawing.Size(104, 16);
-			this.StartTimeLabel.TabIndex = 9;
-			this.StartTimeLabel.Text = "Time Remaining:";
+			this.lblTimeLeft.Location = new System.Drawing.Point(336, 116);
+			this.lblTimeLeft.Name = "lblTimeLeft";
+			this.lblTimeLeft.Size = new System.Drawing.Size(104, 16);
+			this.lblTimeLeft.TabIndex = 9;
+			this.lblTimeLeft.Text = "Time Remaining:";
 			// 
-			// EndTimeLabel
+			// lblTimeDone
 			// 
-			this.EndTimeLabel.Location = new System.Drawing.Point(336, 92);
-			this.EndTimeLabel.Name = "lblTimeDone";
-			this.EndTimeLabel.Size = new System.Drawing.Size(104, 16);
-			this.EndTimeLabel.TabIndex = 8;
-			this.EndTimeLabel.Text = "Elapsed Time:";
+			this.lblTimeDone.Location = new System.Drawing.Point(336, 92);
+			this.lblTimeDone.Name = "lblTimeDone";
+			this.lblTimeDone.Size = new System.Drawing.Size(104, 16);
+			this.lblTimeDone.TabIndex = 8;
+			this.lblTimeDone.Text = "Elapsed Time:";
 			// 
-			// ProgressLabel
+			// lblBitrate
 			// 
-			this.ProgressLabel.Location = new System.Drawing.Point(168, 116);
-			this.ProgressLabel.Name = "lblBitrate";
-			this.ProgressLabel.Size = new System.Drawing.Size(72, 16);
-			this.ProgressLabel.TabIndex = 7;
-			this.ProgressLabel.Text = "Bitrate:";
+			this.lblBitrate.Location = new System.Drawing.Point(168, 116);
+			this.lblBitrate.Name = "lblBitrate";
+			this.lblBitrate.Size = new System.Drawing.Size(72, 16);
+			this.lblBitrate.TabIndex = 7;
+			this.lblBitrate.Text = "Bitrate:";
 			// 
-			// StartButton
+			// cmdAbort
 			// 
-			this.StartButton.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-			this.StartButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.StartButton.Location = new System.Drawing.Point(720, 96);
-			this.StartButton.Name = "cmdAbort";
-			this.StartButton.Size = new System.Drawing.Size(80, 32);
-			this.StartButton.TabIndex = 6;
-			this.StartButton.Text = "Abort";
-			this.StartButton.Click += new System.EventHandler(this.ConfirmCancel);
+			this.cmdAbort.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+			this.cmdAbort.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdAbort.Location = new System.Drawing.Point(720, 96);
+			this.cmdAbort.Name = "cmdAbort";
+			this.cmdAbort.Size = new System.Drawing.Size(80, 32);
+			this.cmdAbort.TabIndex = 6;
+			this.cmdAbort.Text = "Abort";
+			this.cmdAbort.Click += new System.EventHandler(this.ConfirmCancel);
 			// 
-			// StatusLabel
+			// lblSize
 			// 
-			this.StatusLabel.Location = new System.Drawing.Point(8, 116);
-			this.StatusLabel.Name = "lblSize";
-			this.StatusLabel.Size = new System.Drawing.Size(64, 16);
-			this.StatusLabel.TabIndex = 4;
-			this.StatusLabel.Text = "Filesize:";
+			this.lblSize.Location = new System.Drawing.Point(8, 116);
+			this.lblSize.Name = "lblSize";
+			this.lblSize.Size = new System.Drawing.Size(64, 16);
+			this.lblSize.TabIndex = 4;
+			this.lblSize.Text = "Filesize:";
 			// 
-			// SpeedLabel
+			// lblTime
 			// 
-			this.SpeedLabel.Location = new System.Drawing.Point(168, 92);
-			this.SpeedLabel.Name = "lblTime";
-			this.SpeedLabel.Size = new System.Drawing.Size(72, 16);
-			this.SpeedLabel.TabIndex = 3;
-			this.SpeedLabel.Text = "Processed:";
+			this.lblTime.Location = new System.Drawing.Point(168, 92);
+			this.lblTime.Name = "lblTime";
+			this.lblTime.Size = new System.Drawing.Size(72, 16);
+			this.lblTime.TabIndex = 3;
+			this.lblTime.Text = "Processed:";
 			// 
-			// EtaLabel
+			// lblFrame
 			// 
-			this.EtaLabel.Location = new System.Drawing.Point(8, 92);
-			this.EtaLabel.Name = "lblFrame";
-			this.EtaLabel.Size = new System.Drawing.Size(64, 16);
-			this.EtaLabel.TabIndex = 2;
-			this.EtaLabel.Text = "Frame:";
+			this.lblFrame.Location = new System.Drawing.Point(8, 92);
+			this.lblFrame.Name = "lblFrame";
+			this.lblFrame.Size = new System.Drawing.Size(64, 16);
+			this.lblFrame.TabIndex = 2;
+			this.lblFrame.Text = "Frame:";
 			// 
-			// ElapsedLabel
+			// lblTrans
 			// 
-			this.ElapsedLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.lblTrans.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right));
-			this.ElapsedLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ElapsedLabel.Location = new System.Drawing.Point(8, 16);
-			this.ElapsedLabel.Name = "lblTrans";
-			this.ElapsedLabel.Size = new System.Drawing.Size(792, 32);
-			this.ElapsedLabel.TabIndex = 1;
-			this.ElapsedLabel.Text = "No Jobs Queued";
+			this.lblTrans.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblTrans.Location = new System.Drawing.Point(8, 16);
+			this.lblTrans.Name = "lblTrans";
+			this.lblTrans.Size = new System.Drawing.Size(792, 32);
+			this.lblTrans.TabIndex = 1;
+			this.lblTrans.Text = "No Jobs Queued";
 			// 
-			// ConversionProgressBar
+			// pbTrans
 			// 
-			this.ConversionProgressBar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.pbTrans.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right));
-			this.ConversionProgressBar.Location = new System.Drawing.Point(8, 48);
-			this.ConversionProgressBar.Name = "pbTrans";
-			this.ConversionProgressBar.Size = new System.Drawing.Size(704, 32);
-			this.ConversionProgressBar.TabIndex = 0;
+			this.pbTrans.Location = new System.Drawing.Point(8, 48);
+			this.pbTrans.Name = "pbTrans";
+			this.pbTrans.Size = new System.Drawing.Size(704, 32);
+			this.pbTrans.TabIndex = 0;
 			// 
-			// ProfilesTab
+			// tabCopyPSP
 			// 
-			this.ProfilesTab.BackColor = System.Drawing.Color.White;
-			this.ProfilesTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.ProfilesPanel});
-			this.ProfilesTab.Location = new System.Drawing.Point(4, 22);
-			this.ProfilesTab.Name = "tabCopyPSP";
-			this.ProfilesTab.Size = new System.Drawing.Size(824, 650);
-			this.ProfilesTab.TabIndex = 1;
-			this.ProfilesTab.Text = "Copy";
-			this.ProfilesTab.Visible = false;
+			this.tabCopyPSP.BackColor = System.Drawing.Color.White;
+			this.tabCopyPSP.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.pnlCopy});
+			this.tabCopyPSP.Location = new System.Drawing.Point(4, 22);
+			this.tabCopyPSP.Name = "tabCopyPSP";
+			this.tabCopyPSP.Size = new System.Drawing.Size(824, 650);
+			this.tabCopyPSP.TabIndex = 1;
+			this.tabCopyPSP.Text = "Copy";
+			this.tabCopyPSP.Visible = false;
 			// 
-			// ProfilesPanel
+			// pnlCopy
 			// 
-			this.ProfilesPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlCopy.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.ProfilesPanel.BackColor = System.Drawing.Color.White;
-			this.ProfilesPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				  this.ProfileTabs,
-																				  this.StatsPanel,
-																				  this.HistoryPanel});
-			this.ProfilesPanel.Name = "pnlCopy";
-			this.ProfilesPanel.Size = new System.Drawing.Size(824, 650);
-			this.ProfilesPanel.TabIndex = 6;
+			this.pnlCopy.BackColor = System.Drawing.Color.White;
+			this.pnlCopy.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				  this.tabCopy,
+																				  this.pnlPSPcopy,
+																				  this.pnlPCcopy});
+			this.pnlCopy.Name = "pnlCopy";
+			this.pnlCopy.Size = new System.Drawing.Size(824, 650);
+			this.pnlCopy.TabIndex = 6;
 			// 
-			// ProfileTabs
+			// tabCopy
 			// 
-			this.ProfileTabs.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+			this.tabCopy.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.ProfileTabs.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				  this.ProfileEditTab,
-																				  this.StatisticsTab});
-			this.ProfileTabs.Location = new System.Drawing.Point(0, 508);
-			this.ProfileTabs.Name = "tabCopy";
-			this.ProfileTabs.SelectedIndex = 0;
-			this.ProfileTabs.Size = new System.Drawing.Size(824, 144);
-			this.ProfileTabs.TabIndex = 24;
+			this.tabCopy.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				  this.tabCopyMain,
+																				  this.tabCopyFile});
+			this.tabCopy.Location = new System.Drawing.Point(0, 508);
+			this.tabCopy.Name = "tabCopy";
+			this.tabCopy.SelectedIndex = 0;
+			this.tabCopy.Size = new System.Drawing.Size(824, 144);
+			this.tabCopy.TabIndex = 24;
 			// 
-			// ProfileEditTab
+			// tabCopyMain
 			// 
-			this.ProfileEditTab.BackColor = System.Drawing.Color.White;
-			this.ProfileEditTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					  this.NewProfileButton,
-																					  this.DeleteProfileButton,
-																					  this.SaveProfileButton,
-																					  this.ProfileInfoGroup,
-																					  this.ExportProfileButton,
-																					  this.ImportProfileButton,
-																					  this.ResetProfileButton});
-			this.ProfileEditTab.Location = new System.Drawing.Point(4, 22);
-			this.ProfileEditTab.Name = "tabCopyMain";
-			this.ProfileEditTab.Size = new System.Drawing.Size(816, 118);
-			this.ProfileEditTab.TabIndex = 0;
-			this.ProfileEditTab.Text = "Main";
+			this.tabCopyMain.BackColor = System.Drawing.Color.White;
+			this.tabCopyMain.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					  this.cmdPlayVid,
+																					  this.cmdCopyPSP,
+																					  this.cmdCopyPC,
+																					  this.grpMemStick,
+																					  this.cmdMovePC,
+																					  this.cmdMovePSP,
+																					  this.cmdDelVid});
+			this.tabCopyMain.Location = new System.Drawing.Point(4, 22);
+			this.tabCopyMain.Name = "tabCopyMain";
+			this.tabCopyMain.Size = new System.Drawing.Size(816, 118);
+			this.tabCopyMain.TabIndex = 0;
+			this.tabCopyMain.Text = "Main";
 			// 
-			// NewProfileButton
+			// cmdPlayVid
 			// 
-			this.NewProfileButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-			this.NewProfileButton.Enabled = false;
-			this.NewProfileButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.NewProfileButton.Location = new System.Drawing.Point(8, 16);
-			this.NewProfileButton.Name = "cmdPlayVid";
-			this.NewProfileButton.Size = new System.Drawing.Size(112, 32);
-			this.NewProfileButton.TabIndex = 12;
-			this.NewProfileButton.Text = "Play Video on PC";
-			this.NewProfileButton.Click += new System.EventHandler(this.OnOpenFileClick);
+			this.cmdPlayVid.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+			this.cmdPlayVid.Enabled = false;
+			this.cmdPlayVid.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdPlayVid.Location = new System.Drawing.Point(8, 16);
+			this.cmdPlayVid.Name = "cmdPlayVid";
+			this.cmdPlayVid.Size = new System.Drawing.Size(112, 32);
+			this.cmdPlayVid.TabIndex = 12;
+			this.cmdPlayVid.Text = "Play Video on PC";
+			this.cmdPlayVid.Click += new System.EventHandler(this.OnOpenFileClick);
 			// 
-			// DeleteProfileButton
+			// cmdCopyPSP
 			// 
-			this.DeleteProfileButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-			this.DeleteProfileButton.Enabled = false;
-			this.DeleteProfileButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.DeleteProfileButton.Location = new System.Drawing.Point(136, 16);
-			this.DeleteProfileButton.Name = "cmdCopyPSP";
-			this.DeleteProfileButton.Size = new System.Drawing.Size(112, 32);
-			this.DeleteProfileButton.TabIndex = 6;
-			this.DeleteProfileButton.Text = "Copy Video to PC TiVo Folder";
-			this.DeleteProfileButton.Click += new System.EventHandler(this.OnCopyToPspClick);
+			this.cmdCopyPSP.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+			this.cmdCopyPSP.Enabled = false;
+			this.cmdCopyPSP.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdCopyPSP.Location = new System.Drawing.Point(136, 16);
+			this.cmdCopyPSP.Name = "cmdCopyPSP";
+			this.cmdCopyPSP.Size = new System.Drawing.Size(112, 32);
+			this.cmdCopyPSP.TabIndex = 6;
+			this.cmdCopyPSP.Text = "Copy Video to PC TiVo Folder";
+			this.cmdCopyPSP.Click += new System.EventHandler(this.OnCopyToPspClick);
 			// 
-			// SaveProfileButton
+			// cmdCopyPC
 			// 
-			this.SaveProfileButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-			this.SaveProfileButton.Enabled = false;
-			this.SaveProfileButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.SaveProfileButton.Location = new System.Drawing.Point(264, 16);
-			this.SaveProfileButton.Name = "cmdCopyPC";
-			this.SaveProfileButton.Size = new System.Drawing.Size(112, 32);
-			this.SaveProfileButton.TabIndex = 9;
-			this.SaveProfileButton.Text = "Copy Video to PC";
-			this.SaveProfileButton.Click += new System.EventHandler(this.OnCopyToPcClick);
+			this.cmdCopyPC.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+			this.cmdCopyPC.Enabled = false;
+			this.cmdCopyPC.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdCopyPC.Location = new System.Drawing.Point(264, 16);
+			this.cmdCopyPC.Name = "cmdCopyPC";
+			this.cmdCopyPC.Size = new System.Drawing.Size(112, 32);
+			this.cmdCopyPC.TabIndex = 9;
+			this.cmdCopyPC.Text = "Copy Video to PC";
+			this.cmdCopyPC.Click += new System.EventHandler(this.OnCopyToPcClick);
 			// 
-			// ProfileInfoGroup
+			// grpMemStick
 			// 
-			this.ProfileInfoGroup.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
-			this.ProfileInfoGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					  this.ProfileNameLabel,
-																					  this.ProfileCodecLabel,
-																					  this.ProfileSizeLabel,
-																					  this.ProfileDateLabel,
-																					  this.ProfileAuthorLabel,
-																					  this.ProfileTagsLabel,
-																					  this.ProfileNotesLabel,
-																					  this.SizePieChart});
-			this.ProfileInfoGroup.Location = new System.Drawing.Point(424, 4);
-			this.ProfileInfoGroup.Name = "grpMemStick";
-			this.ProfileInfoGroup.Size = new System.Drawing.Size(384, 110);
-			this.ProfileInfoGroup.TabIndex = 8;
-			this.ProfileInfoGroup.TabStop = false;
-			this.ProfileInfoGroup.Text = "PSP Disk Space";
+			this.grpMemStick.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
+			this.grpMemStick.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					  this.lblPieColor3,
+																					  this.lblPieColor2,
+																					  this.lblPieColor1,
+																					  this.lblMSOther,
+																					  this.lblMSMovies,
+																					  this.lblMSTotal,
+																					  this.lblMSFree,
+																					  this.pieChart});
+			this.grpMemStick.Location = new System.Drawing.Point(424, 4);
+			this.grpMemStick.Name = "grpMemStick";
+			this.grpMemStick.Size = new System.Drawing.Size(384, 110);
+			this.grpMemStick.TabIndex = 8;
+			this.grpMemStick.TabStop = false;
+			this.grpMemStick.Text = "PSP Disk Space";
 			// 
-			// ProfileNameLabel
+			// lblPieColor3
 			// 
-			this.ProfileNameLabel.BackColor = System.Drawing.Color.DodgerBlue;
-			this.ProfileNameLabel.Location = new System.Drawing.Point(168, 64);
-			this.ProfileNameLabel.Name = "lblPieColor3";
-			this.ProfileNameLabel.Size = new System.Drawing.Size(16, 16);
-			this.ProfileNameLabel.TabIndex = 7;
+			this.lblPieColor3.BackColor = System.Drawing.Color.DodgerBlue;
+			this.lblPieColor3.Location = new System.Drawing.Point(168, 64);
+			this.lblPieColor3.Name = "lblPieColor3";
+			this.lblPieColor3.Size = new System.Drawing.Size(16, 16);
+			this.lblPieColor3.TabIndex = 7;
 			// 
-			// ProfileCodecLabel
+			// lblPieColor2
 			// 
-			this.ProfileCodecLabel.BackColor = System.Drawing.Color.DeepSkyBlue;
-			this.ProfileCodecLabel.Location = new System.Drawing.Point(168, 40);
-			this.ProfileCodecLabel.Name = "lblPieColor2";
-			this.ProfileCodecLabel.Size = new System.Drawing.Size(16, 16);
-			this.ProfileCodecLabel.TabIndex = 6;
+			this.lblPieColor2.BackColor = System.Drawing.Color.DeepSkyBlue;
+			this.lblPieColor2.Location = new System.Drawing.Point(168, 40);
+			this.lblPieColor2.Name = "lblPieColor2";
+			this.lblPieColor2.Size = new System.Drawing.Size(16, 16);
+			this.lblPieColor2.TabIndex = 6;
 			// 
-			// ProfileSizeLabel
+			// lblPieColor1
 			// 
-			this.ProfileSizeLabel.BackColor = System.Drawing.Color.IndianRed;
-			this.ProfileSizeLabel.Location = new System.Drawing.Point(168, 16);
-			this.ProfileSizeLabel.Name = "lblPieColor1";
-			this.ProfileSizeLabel.Size = new System.Drawing.Size(16, 16);
-			this.ProfileSizeLabel.TabIndex = 5;
+			this.lblPieColor1.BackColor = System.Drawing.Color.IndianRed;
+			this.lblPieColor1.Location = new System.Drawing.Point(168, 16);
+			this.lblPieColor1.Name = "lblPieColor1";
+			this.lblPieColor1.Size = new System.Drawing.Size(16, 16);
+			this.lblPieColor1.TabIndex = 5;
 			// 
-			// ProfileDateLabel
+			// lblMSOther
 			// 
-			this.ProfileDateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ProfileDateLabel.Location = new System.Drawing.Point(200, 40);
-			this.ProfileDateLabel.Name = "lblMSOther";
-			this.ProfileDateLabel.Size = new System.Drawing.Size(176, 16);
-			this.ProfileDateLabel.TabIndex = 4;
-			this.ProfileDateLabel.Text = "Other Files:";
+			this.lblMSOther.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblMSOther.Location = new System.Drawing.Point(200, 40);
+			this.lblMSOther.Name = "lblMSOther";
+			this.lblMSOther.Size = new System.Drawing.Size(176, 16);
+			this.lblMSOther.TabIndex = 4;
+			this.lblMSOther.Text = "Other Files:";
 			// 
-			// ProfileAuthorLabel
+			// lblMSMovies
 			// 
-			this.ProfileAuthorLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ProfileAuthorLabel.Location = new System.Drawing.Point(200, 16);
-			this.ProfileAuthorLabel.Name = "lblMSMovies";
-			this.ProfileAuthorLabel.Size = new System.Drawing.Size(176, 16);
-			this.ProfileAuthorLabel.TabIndex = 3;
-			this.ProfileAuthorLabel.Text = "Movies Files:";
+			this.lblMSMovies.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblMSMovies.Location = new System.Drawing.Point(200, 16);
+			this.lblMSMovies.Name = "lblMSMovies";
+			this.lblMSMovies.Size = new System.Drawing.Size(176, 16);
+			this.lblMSMovies.TabIndex = 3;
+			this.lblMSMovies.Text = "Movies Files:";
 			// 
-			// ProfileTagsLabel
+			// lblMSTotal
 			// 
-			this.ProfileTagsLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ProfileTagsLabel.Location = new System.Drawing.Point(200, 88);
-			this.ProfileTagsLabel.Name = "lblMSTotal";
-			this.ProfileTagsLabel.Size = new System.Drawing.Size(176, 16);
-			this.ProfileTagsLabel.TabIndex = 2;
-			this.ProfileTagsLabel.Text = "Total Space:";
+			this.lblMSTotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblMSTotal.Location = new System.Drawing.Point(200, 88);
+			this.lblMSTotal.Name = "lblMSTotal";
+			this.lblMSTotal.Size = new System.Drawing.Size(176, 16);
+			this.lblMSTotal.TabIndex = 2;
+			this.lblMSTotal.Text = "Total Space:";
 			// 
-			// ProfileNotesLabel
+			// lblMSFree
 			// 
-			this.ProfileNotesLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ProfileNotesLabel.Location = new System.Drawing.Point(200, 64);
-			this.ProfileNotesLabel.Name = "lblMSFree";
-			this.ProfileNotesLabel.Size = new System.Drawing.Size(176, 16);
-			this.ProfileNotesLabel.TabIndex = 1;
-			this.ProfileNotesLabel.Text = "Free Space:";
+			this.lblMSFree.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblMSFree.Location = new System.Drawing.Point(200, 64);
+			this.lblMSFree.Name = "lblMSFree";
+			this.lblMSFree.Size = new System.Drawing.Size(176, 16);
+			this.lblMSFree.TabIndex = 1;
+			this.lblMSFree.Text = "Free Space:";
 			// 
-			// SizePieChart
+			// pieChart
 			// 
-			this.SizePieChart.Location = new System.Drawing.Point(8, 16);
-			this.SizePieChart.Name = "pieChart";
-			this.SizePieChart.Size = new System.Drawing.Size(144, 88);
-			this.SizePieChart.TabIndex = 0;
-			this.SizePieChart.ToolTips = null;
+			this.pieChart.Location = new System.Drawing.Point(8, 16);
+			this.pieChart.Name = "pieChart";
+			this.pieChart.Size = new System.Drawing.Size(144, 88);
+			this.pieChart.TabIndex = 0;
+			this.pieChart.ToolTips = null;
 			// 
-			// ExportProfileButton
+			// cmdMovePC
 			// 
-			this.ExportProfileButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-			this.ExportProfileButton.Enabled = false;
-			this.ExportProfileButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ExportProfileButton.Location = new System.Drawing.Point(264, 64);
-			this.ExportProfileButton.Name = "cmdMovePC";
-			this.ExportProfileButton.Size = new System.Drawing.Size(112, 32);
-			this.ExportProfileButton.TabIndex = 11;
-			this.ExportProfileButton.Text = "Move Video to PC";
-			this.ExportProfileButton.Click += new System.EventHandler(this.OnMoveToPcClick);
+			this.cmdMovePC.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+			this.cmdMovePC.Enabled = false;
+			this.cmdMovePC.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdMovePC.Location = new System.Drawing.Point(264, 64);
+			this.cmdMovePC.Name = "cmdMovePC";
+			this.cmdMovePC.Size = new System.Drawing.Size(112, 32);
+			this.cmdMovePC.TabIndex = 11;
+			this.cmdMovePC.Text = "Move Video to PC";
+			this.cmdMovePC.Click += new System.EventHandler(this.OnMoveToPcClick);
 			// 
-			// ImportProfileButton
+			// cmdMovePSP
 			// 
-			this.ImportProfileButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-			this.ImportProfileButton.Enabled = false;
-			this.ImportProfileButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ImportProfileButton.Location = new System.Drawing.Point(136, 64);
-			this.ImportProfileButton.Name = "cmdMovePSP";
-			this.ImportProfileButton.Size = new System.Drawing.Size(112, 32);
-			this.ImportProfileButton.TabIndex = 10;
-			this.ImportProfileButton.Text = "Move Video to PC TiVo Folder";
-			this.ImportProfileButton.Click += new System.EventHandler(this.OnMoveToPspClick);
+			this.cmdMovePSP.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+			this.cmdMovePSP.Enabled = false;
+			this.cmdMovePSP.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdMovePSP.Location = new System.Drawing.Point(136, 64);
+			this.cmdMovePSP.Name = "cmdMovePSP";
+			this.cmdMovePSP.Size = new System.Drawing.Size(112, 32);
+			this.cmdMovePSP.TabIndex = 10;
+			this.cmdMovePSP.Text = "Move Video to PC TiVo Folder";
+			this.cmdMovePSP.Click += new System.EventHandler(this.OnMoveToPspClick);
 			// 
-			// ResetProfileButton
+			// cmdDelVid
 			// 
-			this.ResetProfileButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-			this.ResetProfileButton.Enabled = false;
-			this.ResetProfileButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ResetProfileButton.Location = new System.Drawing.Point(8, 64);
-			this.ResetProfileButton.Name = "cmdDelVid";
-			this.ResetProfileButton.Size = new System.Drawing.Size(112, 32);
-			this.ResetProfileButton.TabIndex = 13;
-			this.ResetProfileButton.Text = "Delete Video";
-			this.ResetProfileButton.Click += new System.EventHandler(this.OnDeleteClick);
+			this.cmdDelVid.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+			this.cmdDelVid.Enabled = false;
+			this.cmdDelVid.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdDelVid.Location = new System.Drawing.Point(8, 64);
+			this.cmdDelVid.Name = "cmdDelVid";
+			this.cmdDelVid.Size = new System.Drawing.Size(112, 32);
+			this.cmdDelVid.TabIndex = 13;
+			this.cmdDelVid.Text = "Delete Video";
+			this.cmdDelVid.Click += new System.EventHandler(this.OnDeleteClick);
 			// 
-			// StatisticsTab
+			// tabCopyFile
 			// 
-			this.StatisticsTab.BackColor = System.Drawing.Color.White;
-			this.StatisticsTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					  this.DateRangeGroup});
-			this.StatisticsTab.Location = new System.Drawing.Point(4, 22);
-			this.StatisticsTab.Name = "tabCopyFile";
-			this.StatisticsTab.Size = new System.Drawing.Size(816, 118);
-			this.StatisticsTab.TabIndex = 1;
-			this.StatisticsTab.Text = "File Info";
-			this.StatisticsTab.Visible = false;
+			this.tabCopyFile.BackColor = System.Drawing.Color.White;
+			this.tabCopyFile.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					  this.grpFileProp});
+			this.tabCopyFile.Location = new System.Drawing.Point(4, 22);
+			this.tabCopyFile.Name = "tabCopyFile";
+			this.tabCopyFile.Size = new System.Drawing.Size(816, 118);
+			this.tabCopyFile.TabIndex = 1;
+			this.tabCopyFile.Text = "File Info";
+			this.tabCopyFile.Visible = false;
 			// 
-			// DateRangeGroup
+			// grpFileProp
 			// 
-			this.DateRangeGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					  this.StartDatePicker,
-																					  this.EndDatePicker,
-																					  this.StartDateLabel,
-																					  this.EndDateLabel,
-																					  this.ShowStatsButton,
-																					  this.StatsFilterTextBox,
-																					  this.TotalFilesLabel,
-																					  this.TotalSizeLabel});
-			this.DateRangeGroup.Location = new System.Drawing.Point(304, 8);
-			this.DateRangeGroup.Name = "grpFileProp";
-			this.DateRangeGroup.Size = new System.Drawing.Size(472, 106);
-			this.DateRangeGroup.TabIndex = 19;
-			this.DateRangeGroup.TabStop = false;
-			this.DateRangeGroup.Text = "File Properties";
+			this.grpFileProp.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					  this.dtpPropTime,
+																					  this.dtpPropDate,
+																					  this.lblPropTime,
+																					  this.lblPropSize,
+																					  this.cmdProp,
+																					  this.txtPropFile,
+																					  this.lblProp2,
+																					  this.lblProp3});
+			this.grpFileProp.Location = new System.Drawing.Point(304, 8);
+			this.grpFileProp.Name = "grpFileProp";
+			this.grpFileProp.Size = new System.Drawing.Size(472, 106);
+			this.grpFileProp.TabIndex = 19;
+			this.grpFileProp.TabStop = false;
+			this.grpFileProp.Text = "File Properties";
 			// 
-			// StartDatePicker
+			// dtpPropTime
 			// 
-			this.StartDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Time;
-			this.StartDatePicker.Location = new System.Drawing.Point(232, 64);
-			this.StartDatePicker.Name = "dtpPropTime";
-			this.StartDatePicker.ShowUpDown = true;
-			this.StartDatePicker.Size = new System.Drawing.Size(88, 20);
-			this.StartDatePicker.TabIndex = 25;
+			this.dtpPropTime.Format = System.Windows.Forms.DateTimePickerFormat.Time;
+			this.dtpPropTime.Location = new System.Drawing.Point(232, 64);
+			this.dtpPropTime.Name = "dtpPropTime";
+			this.dtpPropTime.ShowUpDown = true;
+			this.dtpPropTime.Size = new System.Drawing.Size(88, 20);
+			this.dtpPropTime.TabIndex = 25;
 			// 
-			// EndDatePicker
+			// dtpPropDate
 			// 
-			this.EndDatePicker.CustomFormat = "";
-			this.EndDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-			this.EndDatePicker.Location = new System.Drawing.Point(72, 64);
-			this.EndDatePicker.Name = "dtpPropDate";
-			this.EndDatePicker.Size = new System.Drawing.Size(96, 20);
-			this.EndDatePicker.TabIndex = 24;
+			this.dtpPropDate.CustomFormat = "";
+			this.dtpPropDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+			this.dtpPropDate.Location = new System.Drawing.Point(72, 64);
+			this.dtpPropDate.Name = "dtpPropDate";
+			this.dtpPropDate.Size = new System.Drawing.Size(96, 20);
+			this.dtpPropDate.TabIndex = 24;
 			// 
-			// StartDateLabel
+			// lblPropTime
 			// 
-			this.StartDateLabel.Location = new System.Drawing.Point(336, 44);
-			this.StartDateLabel.Name = "lblPropTime";
-			this.StartDateLabel.Size = new System.Drawing.Size(128, 16);
-			this.StartDateLabel.TabIndex = 23;
-			this.StartDateLabel.Text = "Running Time: 03:34:34";
-			this.StartDateLabel.Visible = false;
+			this.lblPropTime.Location = new System.Drawing.Point(336, 44);
+			this.lblPropTime.Name = "lblPropTime";
+			this.lblPropTime.Size = new System.Drawing.Size(128, 16);
+			this.lblPropTime.TabIndex = 23;
+			this.lblPropTime.Text = "Running Time: 03:34:34";
+			this.lblPropTime.Visible = false;
 			// 
-			// EndDateLabel
+			// lblPropSize
 			// 
-			this.EndDateLabel.Location = new System.Drawing.Point(336, 20);
-			this.EndDateLabel.Name = "lblPropSize";
-			this.EndDateLabel.Size = new System.Drawing.Size(128, 16);
-			this.EndDateLabel.TabIndex = 22;
-			this.EndDateLabel.Text = "File Size:";
+			this.lblPropSize.Location = new System.Drawing.Point(336, 20);
+			this.lblPropSize.Name = "lblPropSize";
+			this.lblPropSize.Size = new System.Drawing.Size(128, 16);
+			this.lblPropSize.TabIndex = 22;
+			this.lblPropSize.Text = "File Size:";
 			// 
-			// ShowStatsButton
+			// cmdProp
 			// 
-			this.ShowStatsButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ShowStatsButton.Location = new System.Drawing.Point(400, 72);
-			this.ShowStatsButton.Name = "cmdProp";
-			this.ShowStatsButton.Size = new System.Drawing.Size(64, 24);
-			this.ShowStatsButton.TabIndex = 21;
-			this.ShowStatsButton.Text = "Apply";
-			this.ShowStatsButton.Click += new System.EventHandler(this.OnApplyCreationDate);
+			this.cmdProp.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdProp.Location = new System.Drawing.Point(400, 72);
+			this.cmdProp.Name = "cmdProp";
+			this.cmdProp.Size = new System.Drawing.Size(64, 24);
+			this.cmdProp.TabIndex = 21;
+			this.cmdProp.Text = "Apply";
+			this.cmdProp.Click += new System.EventHandler(this.OnApplyCreationDate);
 			// 
-			// StatsFilterTextBox
+			// txtPropFile
 			// 
-			this.StatsFilterTextBox.Location = new System.Drawing.Point(72, 40);
-			this.StatsFilterTextBox.Name = "txtPropFile";
-			this.StatsFilterTextBox.Size = new System.Drawing.Size(248, 20);
-			this.StatsFilterTextBox.TabIndex = 20;
-			this.StatsFilterTextBox.Text = "";
+			this.txtPropFile.Location = new System.Drawing.Point(72, 40);
+			this.txtPropFile.Name = "txtPropFile";
+			this.txtPropFile.Size = new System.Drawing.Size(248, 20);
+			this.txtPropFile.TabIndex = 20;
+			this.txtPropFile.Text = "";
 			// 
-			// TotalFilesLabel
+			// lblProp2
 			// 
-			this.TotalFilesLabel.Location = new System.Drawing.Point(8, 44);
-			this.TotalFilesLabel.Name = "lblProp2";
-			this.TotalFilesLabel.Size = new System.Drawing.Size(56, 16);
-			this.TotalFilesLabel.TabIndex = 16;
-			this.TotalFilesLabel.Text = "Filename:";
+			this.lblProp2.Location = new System.Drawing.Point(8, 44);
+			this.lblProp2.Name = "lblProp2";
+			this.lblProp2.Size = new System.Drawing.Size(56, 16);
+			this.lblProp2.TabIndex = 16;
+			this.lblProp2.Text = "Filename:";
 			// 
-			// TotalSizeLabel
+			// lblProp3
 			// 
-			this.TotalSizeLabel.Location = new System.Drawing.Point(8, 68);
-			this.TotalSizeLabel.Name = "lblProp3";
-			this.TotalSizeLabel.Size = new System.Drawing.Size(56, 16);
-			this.TotalSizeLabel.TabIndex = 17;
-			this.TotalSizeLabel.Text = "Date:";
+			this.lblProp3.Location = new System.Drawing.Point(8, 68);
+			this.lblProp3.Name = "lblProp3";
+			this.lblProp3.Size = new System.Drawing.Size(56, 16);
+			this.lblProp3.TabIndex = 17;
+			this.lblProp3.Text = "Date:";
 			// 
-			// StatsPanel
+			// pnlPSPcopy
 			// 
-			this.StatsPanel.BackColor = System.Drawing.Color.White;
-			this.StatsPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.StatsPictureBox,
-																					 this.AverageTimeLabel,
-																					 this.TotalTimeLabel,
-																					 this.ExportStatsButton,
-																					 this.HistoryListView});
-			this.StatsPanel.Location = new System.Drawing.Point(416, 0);
-			this.StatsPanel.Name = "pnlPSPcopy";
-			this.StatsPanel.Size = new System.Drawing.Size(408, 512);
-			this.StatsPanel.TabIndex = 23;
+			this.pnlPSPcopy.BackColor = System.Drawing.Color.White;
+			this.pnlPSPcopy.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.picPSP,
+																					 this.lblMyPSP,
+																					 this.lblDirPSP,
+																					 this.cmdRefreshPSP,
+																					 this.lvPSPFiles});
+			this.pnlPSPcopy.Location = new System.Drawing.Point(416, 0);
+			this.pnlPSPcopy.Name = "pnlPSPcopy";
+			this.pnlPSPcopy.Size = new System.Drawing.Size(408, 512);
+			this.pnlPSPcopy.TabIndex = 23;
 			// 
-			// StatsPictureBox
+			// picPSP
 			// 
-			this.StatsPictureBox.Image = ((System.Drawing.Image)(resources.GetObject("picPSP.Image")));
-			this.StatsPictureBox.Location = new System.Drawing.Point(8, 6);
-			this.StatsPictureBox.Name = "picPSP";
-			this.StatsPictureBox.Size = new System.Drawing.Size(40, 40);
-			this.StatsPictureBox.TabIndex = 15;
-			this.StatsPictureBox.TabStop = false;
+			this.picPSP.Image = ((System.Drawing.Image)(resources.GetObject("picPSP.Image")));
+			this.picPSP.Location = new System.Drawing.Point(8, 6);
+			this.picPSP.Name = "picPSP";
+			this.picPSP.Size = new System.Drawing.Size(40, 40);
+			this.picPSP.TabIndex = 15;
+			this.picPSP.TabStop = false;
 			// 
-			// AverageTimeLabel
+			// lblMyPSP
 			// 
-			this.AverageTimeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.AverageTimeLabel.Location = new System.Drawing.Point(48, 8);
-			this.AverageTimeLabel.Name = "lblMyPSP";
-			this.AverageTimeLabel.Size = new System.Drawing.Size(208, 24);
-			this.AverageTimeLabel.TabIndex = 18;
-			this.AverageTimeLabel.Text = "My PSP";
+			this.lblMyPSP.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblMyPSP.Location = new System.Drawing.Point(48, 8);
+			this.lblMyPSP.Name = "lblMyPSP";
+			this.lblMyPSP.Size = new System.Drawing.Size(208, 24);
+			this.lblMyPSP.TabIndex = 18;
+			this.lblMyPSP.Text = "My PSP";
 			// 
-			// TotalTimeLabel
+			// lblDirPSP
 			// 
-			this.TotalTimeLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.lblDirPSP.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right));
-			this.TotalTimeLabel.Location = new System.Drawing.Point(56, 32);
-			this.TotalTimeLabel.Name = "lblDirPSP";
-			this.TotalTimeLabel.Size = new System.Drawing.Size(264, 16);
-			this.TotalTimeLabel.TabIndex = 19;
+			this.lblDirPSP.Location = new System.Drawing.Point(56, 32);
+			this.lblDirPSP.Name = "lblDirPSP";
+			this.lblDirPSP.Size = new System.Drawing.Size(264, 16);
+			this.lblDirPSP.TabIndex = 19;
 			// 
-			// ExportStatsButton
+			// cmdRefreshPSP
 			// 
-			this.ExportStatsButton.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-			this.ExportStatsButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ExportStatsButton.Location = new System.Drawing.Point(336, 16);
-			this.ExportStatsButton.Name = "cmdRefreshPSP";
-			this.ExportStatsButton.Size = new System.Drawing.Size(72, 24);
-			this.ExportStatsButton.TabIndex = 21;
-			this.ExportStatsButton.Text = "Refresh";
-			this.ExportStatsButton.Click += new System.EventHandler(this.OnRefreshPspClick);
+			this.cmdRefreshPSP.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+			this.cmdRefreshPSP.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdRefreshPSP.Location = new System.Drawing.Point(336, 16);
+			this.cmdRefreshPSP.Name = "cmdRefreshPSP";
+			this.cmdRefreshPSP.Size = new System.Drawing.Size(72, 24);
+			this.cmdRefreshPSP.TabIndex = 21;
+			this.cmdRefreshPSP.Text = "Refresh";
+			this.cmdRefreshPSP.Click += new System.EventHandler(this.OnRefreshPspClick);
 			// 
-			// HistoryListView
+			// lvPSPFiles
 			// 
-			this.HistoryListView.AllowDrop = true;
-			this.HistoryListView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.lvPSPFiles.AllowDrop = true;
+			this.lvPSPFiles.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.HistoryListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-																						 this.StatusColumn,
-																						 this.ProgressColumn,
-																						 this.PathColumn,
-																						 this.DateColumn});
-			this.HistoryListView.FullRowSelect = true;
-			this.HistoryListView.Location = new System.Drawing.Point(0, 48);
-			this.HistoryListView.Name = "lvPSPFiles";
-			this.HistoryListView.Size = new System.Drawing.Size(408, 464);
-			this.HistoryListView.TabIndex = 0;
-			this.HistoryListView.View = System.Windows.Forms.View.Details;
-			this.HistoryListView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPcListMouseDown);
-			this.HistoryListView.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPcListDragDrop);
-			this.HistoryListView.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPcListDragEnter);
-			this.HistoryListView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPcListMouseMove);
-			this.HistoryListView.SelectedIndexChanged += new System.EventHandler(this.OnPspListSelectionChanged);
+			this.lvPSPFiles.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+																						 this.chPSPFile,
+																						 this.chPSPSize,
+																						 this.chPSPTitle,
+																						 this.chPSPDate});
+			this.lvPSPFiles.FullRowSelect = true;
+			this.lvPSPFiles.Location = new System.Drawing.Point(0, 48);
+			this.lvPSPFiles.Name = "lvPSPFiles";
+			this.lvPSPFiles.Size = new System.Drawing.Size(408, 464);
+			this.lvPSPFiles.TabIndex = 0;
+			this.lvPSPFiles.View = System.Windows.Forms.View.Details;
+			this.lvPSPFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPcListMouseDown);
+			this.lvPSPFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPcListDragDrop);
+			this.lvPSPFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPcListDragEnter);
+			this.lvPSPFiles.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPcListMouseMove);
+			this.lvPSPFiles.SelectedIndexChanged += new System.EventHandler(this.OnPspListSelectionChanged);
 			// 
-			// StatusColumn
+			// chPSPFile
 			// 
-			this.StatusColumn.Text = "File";
-			this.StatusColumn.Width = 110;
+			this.chPSPFile.Text = "File";
+			this.chPSPFile.Width = 110;
 			// 
-			// ProgressColumn
+			// chPSPSize
 			// 
-			this.ProgressColumn.Text = "Size";
-			this.ProgressColumn.Width = 70;
+			this.chPSPSize.Text = "Size";
+			this.chPSPSize.Width = 70;
 			// 
-			// PathColumn
+			// chPSPTitle
 			// 
-			this.PathColumn.Text = "Title";
-			this.PathColumn.Width = 300;
+			this.chPSPTitle.Text = "Title";
+			this.chPSPTitle.Width = 300;
 			// 
-			// DateColumn
+			// chPSPDate
 			// 
-			this.DateColumn.Text = "Creation Date";
-			this.DateColumn.Width = 140;
+			this.chPSPDate.Text = "Creation Date";
+			this.chPSPDate.Width = 140;
 			// 
-			// HistoryPanel
+			// pnlPCcopy
 			// 
-			this.HistoryPanel.BackColor = System.Drawing.Color.White;
-			this.HistoryPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					this.ErrorListView,
-																					this.HistoryPictureBox,
-																					this.HistoryCountLabel,
-																					this.HistoryTotalLabel,
-																					this.ClearHistoryButton});
-			this.HistoryPanel.Name = "pnlPCcopy";
-			this.HistoryPanel.Size = new System.Drawing.Size(408, 512);
-			this.HistoryPanel.TabIndex = 22;
+			this.pnlPCcopy.BackColor = System.Drawing.Color.White;
+			this.pnlPCcopy.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					this.lvPCFiles,
+																					this.picPC,
+																					this.lblDirPC,
+																					this.lblMyPC,
+																					this.cmdRefreshPC});
+			this.pnlPCcopy.Name = "pnlPCcopy";
+			this.pnlPCcopy.Size = new System.Drawing.Size(408, 512);
+			this.pnlPCcopy.TabIndex = 22;
 			// 
-			// ErrorListView
+			// lvPCFiles
 			// 
-			this.ErrorListView.AllowDrop = true;
-			this.ErrorListView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.lvPCFiles.AllowDrop = true;
+			this.lvPCFiles.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.ErrorListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-																						this.TypeColumn,
-																						this.ErrorColumn,
-																						this.CodecColumn,
-																						this.CountColumn});
-			this.ErrorListView.FullRowSelect = true;
-			this.ErrorListView.Location = new System.Drawing.Point(0, 48);
-			this.ErrorListView.Name = "lvPCFiles";
-			this.ErrorListView.Size = new System.Drawing.Size(408, 464);
-			this.ErrorListView.TabIndex = 1;
-			this.ErrorListView.View = System.Windows.Forms.View.Details;
-			this.ErrorListView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPspListMouseDown);
-			this.ErrorListView.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPspListDragDrop);
-			this.ErrorListView.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPspListDragEnter);
-			this.ErrorListView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPspListMouseMove);
-			this.ErrorListView.SelectedIndexChanged += new System.EventHandler(this.OnPcListSelectionChanged);
+			this.lvPCFiles.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+																						this.chPCFile,
+																						this.chPCSize,
+																						this.chPCTitle,
+																						this.chPCDate});
+			this.lvPCFiles.FullRowSelect = true;
+			this.lvPCFiles.Location = new System.Drawing.Point(0, 48);
+			this.lvPCFiles.Name = "lvPCFiles";
+			this.lvPCFiles.Size = new System.Drawing.Size(408, 464);
+			this.lvPCFiles.TabIndex = 1;
+			this.lvPCFiles.View = System.Windows.Forms.View.Details;
+			this.lvPCFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPspListMouseDown);
+			this.lvPCFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPspListDragDrop);
+			this.lvPCFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPspListDragEnter);
+			this.lvPCFiles.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPspListMouseMove);
+			this.lvPCFiles.SelectedIndexChanged += new System.EventHandler(this.OnPcListSelectionChanged);
 			// 
-			// TypeColumn
+			// chPCFile
 			// 
-			this.TypeColumn.Text = "File";
-			this.TypeColumn.Width = 110;
+			this.chPCFile.Text = "File";
+			this.chPCFile.Width = 110;
 			// 
-			// ErrorColumn
+			// chPCSize
 			// 
-			this.ErrorColumn.Text = "Size";
-			this.ErrorColumn.Width = 70;
+			this.chPCSize.Text = "Size";
+			this.chPCSize.Width = 70;
 			// 
-			// CodecColumn
+			// chPCTitle
 			// 
-			this.CodecColumn.Text = "Title";
-			this.CodecColumn.Width = 300;
+			this.chPCTitle.Text = "Title";
+			this.chPCTitle.Width = 300;
 			// 
-			// CountColumn
+			// chPCDate
 			// 
-			this.CountColumn.Text = "Creation Date";
-			this.CountColumn.Width = 140;
+			this.chPCDate.Text = "Creation Date";
+			this.chPCDate.Width = 140;
 			// 
-			// HistoryPictureBox
+			// picPC
 			// 
-			this.HistoryPictureBox.Image = ((System.Drawing.Image)(resources.GetObject("picPC.Image")));
-			this.HistoryPictureBox.Location = new System.Drawing.Point(8, 6);
-			this.HistoryPictureBox.Name = "picPC";
-			this.HistoryPictureBox.Size = new System.Drawing.Size(40, 40);
-			this.HistoryPictureBox.TabIndex = 14;
-			this.HistoryPictureBox.TabStop = false;
+			this.picPC.Image = ((System.Drawing.Image)(resources.GetObject("picPC.Image")));
+			this.picPC.Location = new System.Drawing.Point(8, 6);
+			this.picPC.Name = "picPC";
+			this.picPC.Size = new System.Drawing.Size(40, 40);
+			this.picPC.TabIndex = 14;
+			this.picPC.TabStop = false;
 			// 
-			// HistoryCountLabel
+			// lblDirPC
 			// 
-			this.HistoryCountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.lblDirPC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right));
-			this.HistoryCountLabel.Location = new System.Drawing.Point(64, 32);
-			this.HistoryCountLabel.Name = "lblDirPC";
-			this.HistoryCountLabel.Size = new System.Drawing.Size(264, 16);
-			this.HistoryCountLabel.TabIndex = 17;
+			this.lblDirPC.Location = new System.Drawing.Point(64, 32);
+			this.lblDirPC.Name = "lblDirPC";
+			this.lblDirPC.Size = new System.Drawing.Size(264, 16);
+			this.lblDirPC.TabIndex = 17;
 			// 
-			// HistoryTotalLabel
+			// lblMyPC
 			// 
-			this.HistoryTotalLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.HistoryTotalLabel.Location = new System.Drawing.Point(56, 8);
-			this.HistoryTotalLabel.Name = "lblMyPC";
-			this.HistoryTotalLabel.Size = new System.Drawing.Size(112, 24);
-			this.HistoryTotalLabel.TabIndex = 16;
-			this.HistoryTotalLabel.Text = "My Computer";
+			this.lblMyPC.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblMyPC.Location = new System.Drawing.Point(56, 8);
+			this.lblMyPC.Name = "lblMyPC";
+			this.lblMyPC.Size = new System.Drawing.Size(112, 24);
+			this.lblMyPC.TabIndex = 16;
+			this.lblMyPC.Text = "My Computer";
 			// 
-			// ClearHistoryButton
+			// cmdRefreshPC
 			// 
-			this.ClearHistoryButton.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-			this.ClearHistoryButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ClearHistoryButton.Location = new System.Drawing.Point(336, 16);
-			this.ClearHistoryButton.Name = "cmdRefreshPC";
-			this.ClearHistoryButton.Size = new System.Drawing.Size(72, 24);
-			this.ClearHistoryButton.TabIndex = 20;
-			this.ClearHistoryButton.Text = "Refresh";
-			this.ClearHistoryButton.Click += new System.EventHandler(this.OnRefreshPcClick);
+			this.cmdRefreshPC.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+			this.cmdRefreshPC.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdRefreshPC.Location = new System.Drawing.Point(336, 16);
+			this.cmdRefreshPC.Name = "cmdRefreshPC";
+			this.cmdRefreshPC.Size = new System.Drawing.Size(72, 24);
+			this.cmdRefreshPC.TabIndex = 20;
+			this.cmdRefreshPC.Text = "Refresh";
+			this.cmdRefreshPC.Click += new System.EventHandler(this.OnRefreshPcClick);
 			// 
-			// SettingsTab
+			// tabSetup
 			// 
-			this.SettingsTab.BackColor = System.Drawing.Color.White;
-			this.SettingsTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				   this.SettingsPanel});
-			this.SettingsTab.Location = new System.Drawing.Point(4, 22);
-			this.SettingsTab.Name = "tabSetup";
-			this.SettingsTab.Size = new System.Drawing.Size(824, 650);
-			this.SettingsTab.TabIndex = 2;
-			this.SettingsTab.Text = "Setup";
-			this.SettingsTab.Visible = false;
+			this.tabSetup.BackColor = System.Drawing.Color.White;
+			this.tabSetup.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				   this.pnlSetup});
+			this.tabSetup.Location = new System.Drawing.Point(4, 22);
+			this.tabSetup.Name = "tabSetup";
+			this.tabSetup.Size = new System.Drawing.Size(824, 650);
+			this.tabSetup.TabIndex = 2;
+			this.tabSetup.Text = "Setup";
+			this.tabSetup.Visible = false;
 			// 
-			// SettingsPanel
+			// pnlSetup
 			// 
-			this.SettingsPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlSetup.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.SettingsPanel.BackColor = System.Drawing.Color.White;
-			this.SettingsPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				   this.SettingsTabs});
-			this.SettingsPanel.Name = "pnlSetup";
-			this.SettingsPanel.Size = new System.Drawing.Size(824, 650);
-			this.SettingsPanel.TabIndex = 6;
+			this.pnlSetup.BackColor = System.Drawing.Color.White;
+			this.pnlSetup.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				   this.tabMain});
+			this.pnlSetup.Name = "pnlSetup";
+			this.pnlSetup.Size = new System.Drawing.Size(824, 650);
+			this.pnlSetup.TabIndex = 6;
 			// 
-			// SettingsTabs
+			// tabMain
 			// 
-			this.SettingsTabs.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.tabMain.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.SettingsTabs.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				  this.GeneralSettingsTab,
-																				  this.AboutTab,
-																				  this.EffectsTab,
-																				  this.LogTab});
-			this.SettingsTabs.Name = "tabMain";
-			this.SettingsTabs.SelectedIndex = 0;
-			this.SettingsTabs.Size = new System.Drawing.Size(824, 650);
-			this.SettingsTabs.TabIndex = 3;
+			this.tabMain.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				  this.tabSettings,
+																				  this.tabProfiles,
+																				  this.tabPicker,
+																				  this.tabLog});
+			this.tabMain.Name = "tabMain";
+			this.tabMain.SelectedIndex = 0;
+			this.tabMain.Size = new System.Drawing.Size(824, 650);
+			this.tabMain.TabIndex = 3;
 			// 
-			// GeneralSettingsTab
+			// tabSettings
 			// 
-			this.GeneralSettingsTab.BackColor = System.Drawing.Color.White;
-			this.GeneralSettingsTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					  this.SearchTextBox,
-																					  this.LanguageLabel,
-																					  this.LanguageComboBox,
-																					  this.StartupGroup,
-																					  this.ThemeLabel,
-																					  this.PriorityComboBox,
-																					  this.ResetSettingsButton,
-																					  this.AdvancedGroup,
-																					  this.LogLevelComboBox,
-																					  this.ProxyLabel,
-																					  this.TestConnectionButton,
-																					  this.ConnectionStatusLabel,
-																					  this.ApplyButton,
-																					  this.ProxyTextBox,
-																					  this.ProxyPortLabel});
-			this.GeneralSettingsTab.Location = new System.Drawing.Point(4, 22);
-			this.GeneralSettingsTab.Name = "tabSettings";
-			this.GeneralSettingsTab.Size = new System.Drawing.Size(816, 624);
-			this.GeneralSettingsTab.TabIndex = 1;
-			this.GeneralSettingsTab.Text = "Settings";
+			this.tabSettings.BackColor = System.Drawing.Color.White;
+			this.tabSettings.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					  this.txtPspDir,
+																					  this.lblPriority,
+																					  this.cmbPriority,
+																					  this.grpSetApp,
+																					  this.lblDevice,
+																					  this.cmbDevice,
+																					  this.cmdPspDrive,
+																					  this.grpPSPCast,
+																					  this.cmbDefProf,
+																					  this.lblDefProf,
+																					  this.cmdSetSave,
+																					  this.lblPSPDrive,
+																					  this.cmdSetFolder,
+																					  this.txtOutput,
+																					  this.lblOutput});
+			this.tabSettings.Location = new System.Drawing.Point(4, 22);
+			this.tabSettings.Name = "tabSettings";
+			this.tabSettings.Size = new System.Drawing.Size(816, 624);
+			this.tabSettings.TabIndex = 1;
+			this.tabSettings.Text = "Settings";
 			// 
-			// SearchTextBox
+			// txtPspDir
 			// 
-			this.SearchTextBox.Location = new System.Drawing.Point(120, 104);
-			this.SearchTextBox.Name = "txtPspDir";
-			this.SearchTextBox.Size = new System.Drawing.Size(232, 20);
-			this.SearchTextBox.TabIndex = 43;
-			this.SearchTextBox.Text = "";
+			this.txtPspDir.Location = new System.Drawing.Point(120, 104);
+			this.txtPspDir.Name = "txtPspDir";
+			this.txtPspDir.Size = new System.Drawing.Size(232, 20);
+			this.txtPspDir.TabIndex = 43;
+			this.txtPspDir.Text = "";
 			// 
-			// LanguageLabel
+			// lblPriority
 			// 
-			this.LanguageLabel.Location = new System.Drawing.Point(8, 140);
-			this.LanguageLabel.Name = "lblPriority";
-			this.LanguageLabel.Size = new System.Drawing.Size(104, 16);
-			this.LanguageLabel.TabIndex = 42;
-			this.LanguageLabel.Text = "Process Priority:";
+			this.lblPriority.Location = new System.Drawing.Point(8, 140);
+			this.lblPriority.Name = "lblPriority";
+			this.lblPriority.Size = new System.Drawing.Size(104, 16);
+			this.lblPriority.TabIndex = 42;
+			this.lblPriority.Text = "Process Priority:";
 			// 
-			// LanguageComboBox
+			// cmbPriority
 			// 
-			this.LanguageComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.LanguageComboBox.Items.AddRange(new object[] {
+			this.cmbPriority.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbPriority.Items.AddRange(new object[] {
 															 "Low",
 															 "BelowNormal",
 															 "Normal",
 															 "AboveNormal",
 															 "High"});
-			this.LanguageComboBox.Location = new System.Drawing.Point(120, 136);
-			this.LanguageComboBox.Name = "cmbPriority";
-			this.LanguageComboBox.Size = new System.Drawing.Size(104, 21);
-			this.LanguageComboBox.TabIndex = 41;
+			this.cmbPriority.Location = new System.Drawing.Point(120, 136);
+			this.cmbPriority.Name = "cmbPriority";
+			this.cmbPriority.Size = new System.Drawing.Size(104, 21);
+			this.cmbPriority.TabIndex = 41;
 			// 
-			// StartupGroup
+			// grpSetApp
 			// 
-			this.StartupGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					this.StartupLabel,
-																					this.RunAtStartupCheckBox,
-																					this.TempFolderLabel,
-																					this.ThemeComboBox});
-			this.StartupGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.StartupGroup.Location = new System.Drawing.Point(456, 8);
-			this.StartupGroup.Name = "grpSetApp";
-			this.StartupGroup.Size = new System.Drawing.Size(320, 72);
-			this.StartupGroup.TabIndex = 31;
-			this.StartupGroup.TabStop = false;
-			this.StartupGroup.Text = "Application Settings";
+			this.grpSetApp.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					this.lblSettingsS,
+																					this.chkStartup,
+																					this.lblLang,
+																					this.cmbLang});
+			this.grpSetApp.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpSetApp.Location = new System.Drawing.Point(456, 8);
+			this.grpSetApp.Name = "grpSetApp";
+			this.grpSetApp.Size = new System.Drawing.Size(320, 72);
+			this.grpSetApp.TabIndex = 31;
+			this.grpSetApp.TabStop = false;
+			this.grpSetApp.Text = "Application Settings";
 			// 
-			// StartupLabel
+			// lblSettingsS
 			// 
-			this.StartupLabel.Location = new System.Drawing.Point(8, 44);
-			this.StartupLabel.Name = "lblSettingsS";
-			this.StartupLabel.Size = new System.Drawing.Size(192, 16);
-			this.StartupLabel.TabIndex = 20;
-			this.StartupLabel.Text = "Launch during Windows Startup:";
+			this.lblSettingsS.Location = new System.Drawing.Point(8, 44);
+			this.lblSettingsS.Name = "lblSettingsS";
+			this.lblSettingsS.Size = new System.Drawing.Size(192, 16);
+			this.lblSettingsS.TabIndex = 20;
+			this.lblSettingsS.Text = "Launch during Windows Startup:";
 			// 
-			// RunAtStartupCheckBox
+			// chkStartup
 			// 
-			this.RunAtStartupCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.RunAtStartupCheckBox.Location = new System.Drawing.Point(200, 44);
-			this.RunAtStartupCheckBox.Name = "chkStartup";
-			this.RunAtStartupCheckBox.Size = new System.Drawing.Size(16, 16);
-			this.RunAtStartupCheckBox.TabIndex = 21;
+			this.chkStartup.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.chkStartup.Location = new System.Drawing.Point(200, 44);
+			this.chkStartup.Name = "chkStartup";
+			this.chkStartup.Size = new System.Drawing.Size(16, 16);
+			this.chkStartup.TabIndex = 21;
 			// 
-			// TempFolderLabel
+			// lblLang
 			// 
-			this.TempFolderLabel.Location = new System.Drawing.Point(8, 20);
-			this.TempFolderLabel.Name = "lblLang";
-			this.TempFolderLabel.Size = new System.Drawing.Size(64, 16);
-			this.TempFolderLabel.TabIndex = 25;
-			this.TempFolderLabel.Text = "Language:";
+			this.lblLang.Location = new System.Drawing.Point(8, 20);
+			this.lblLang.Name = "lblLang";
+			this.lblLang.Size = new System.Drawing.Size(64, 16);
+			this.lblLang.TabIndex = 25;
+			this.lblLang.Text = "Language:";
 			// 
-			// ThemeComboBox
+			// cmbLang
 			// 
-			this.ThemeComboBox.Items.AddRange(new object[] {
+			this.cmbLang.Items.AddRange(new object[] {
 														 "Chinese - Taiwan [zh-TW]",
 														 "Czech - Czech Republic [cs-CZ]",
 														 "Dutch - The Netherlands [nl-NL]",
@@ -1441,23 +1438,23 @@ namespace PritaLix
 														 "Portuguese - Brazil [pt-BR]",
 														 "Russian - Russia [ru-RU]",
 														 "Spanish - Venezuela [es-VE]"});
-			this.ThemeComboBox.Location = new System.Drawing.Point(80, 16);
-			this.ThemeComboBox.Name = "cmbLang";
-			this.ThemeComboBox.Size = new System.Drawing.Size(232, 21);
-			this.ThemeComboBox.TabIndex = 24;
+			this.cmbLang.Location = new System.Drawing.Point(80, 16);
+			this.cmbLang.Name = "cmbLang";
+			this.cmbLang.Size = new System.Drawing.Size(232, 21);
+			this.cmbLang.TabIndex = 24;
 			// 
-			// ThemeLabel
+			// lblDevice
 			// 
-			this.ThemeLabel.Location = new System.Drawing.Point(8, 12);
-			this.ThemeLabel.Name = "lblDevice";
-			this.ThemeLabel.Size = new System.Drawing.Size(112, 16);
-			this.ThemeLabel.TabIndex = 29;
-			this.ThemeLabel.Text = "One-Click Device:";
+			this.lblDevice.Location = new System.Drawing.Point(8, 12);
+			this.lblDevice.Name = "lblDevice";
+			this.lblDevice.Size = new System.Drawing.Size(112, 16);
+			this.lblDevice.TabIndex = 29;
+			this.lblDevice.Text = "One-Click Device:";
 			// 
-			// PriorityComboBox
+			// cmbDevice
 			// 
-			this.PriorityComboBox.Enabled = false;
-			this.PriorityComboBox.Items.AddRange(new object[] {
+			this.cmbDevice.Enabled = false;
+			this.cmbDevice.Items.AddRange(new object[] {
 														   "Chinese - Taiwan [zh-TW]",
 														   "Czech - Czech Republic [cs-CZ]",
 														   "Dutch - The Netherlands [nl-NL]",
@@ -1467,390 +1464,390 @@ namespace PritaLix
 														   "Italian - Italy [it-IT]",
 														   "Portuguese - Brazil [pt-BR]",
 														   "Spanish - Venezuela [es-VE]"});
-			this.PriorityComboBox.Location = new System.Drawing.Point(120, 8);
-			this.PriorityComboBox.Name = "cmbDevice";
-			this.PriorityComboBox.Size = new System.Drawing.Size(248, 21);
-			this.PriorityComboBox.TabIndex = 28;
-			this.PriorityComboBox.Text = "iPod";
+			this.cmbDevice.Location = new System.Drawing.Point(120, 8);
+			this.cmbDevice.Name = "cmbDevice";
+			this.cmbDevice.Size = new System.Drawing.Size(248, 21);
+			this.cmbDevice.TabIndex = 28;
+			this.cmbDevice.Text = "iPod";
 			// 
-			// ResetSettingsButton
+			// cmdPspDrive
 			// 
-			this.ResetSettingsButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ResetSettingsButton.Location = new System.Drawing.Point(360, 102);
-			this.ResetSettingsButton.Name = "cmdPspDrive";
-			this.ResetSettingsButton.Size = new System.Drawing.Size(72, 24);
-			this.ResetSettingsButton.TabIndex = 23;
-			this.ResetSettingsButton.Text = "Browse";
-			this.ResetSettingsButton.Click += new System.EventHandler(this.BrowseSourceFolder);
+			this.cmdPspDrive.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdPspDrive.Location = new System.Drawing.Point(360, 102);
+			this.cmdPspDrive.Name = "cmdPspDrive";
+			this.cmdPspDrive.Size = new System.Drawing.Size(72, 24);
+			this.cmdPspDrive.TabIndex = 23;
+			this.cmdPspDrive.Text = "Browse";
+			this.cmdPspDrive.Click += new System.EventHandler(this.BrowseSourceFolder);
 			// 
-			// AdvancedGroup
+			// grpPSPCast
 			// 
-			this.AdvancedGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.ShowHiddenCheckBox,
-																					 this.ThreadsLabel,
-																					 this.BrowseTempButton,
-																					 this.TempFolderTextBox,
-																					 this.LogPathLabel,
-																					 this.LogLevelLabel,
-																					 this.CacheSizeLabel,
-																					 this.CacheSizeTextBox,
-																					 this.TimeoutLabel,
-																					 this.ClearCacheButton,
-																					 this.LogPathTextBox,
-																					 this.MaxRetriesLabel,
-																					 this.VerboseLogCheckBox});
-			this.AdvancedGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.AdvancedGroup.Location = new System.Drawing.Point(8, 176);
-			this.AdvancedGroup.Name = "grpPSPCast";
-			this.AdvancedGroup.Size = new System.Drawing.Size(768, 192);
-			this.AdvancedGroup.TabIndex = 22;
-			this.AdvancedGroup.TabStop = false;
-			this.AdvancedGroup.Text = "ITVCasting";
+			this.grpPSPCast.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.chkAutoMove,
+																					 this.lblAuto9,
+																					 this.cmdZalnetraF,
+																					 this.txtZalnetra,
+																					 this.lblAuto7,
+																					 this.lblAuto8,
+																					 this.lblAuto6,
+																					 this.txtAutoMinQ,
+																					 this.lblAuto5,
+																					 this.cmdAutoFolder,
+																					 this.txtAutoFolder,
+																					 this.lblAuto4,
+																					 this.chkAutoQueue});
+			this.grpPSPCast.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpPSPCast.Location = new System.Drawing.Point(8, 176);
+			this.grpPSPCast.Name = "grpPSPCast";
+			this.grpPSPCast.Size = new System.Drawing.Size(768, 192);
+			this.grpPSPCast.TabIndex = 22;
+			this.grpPSPCast.TabStop = false;
+			this.grpPSPCast.Text = "ITVCasting";
 			// 
-			// ShowHiddenCheckBox
+			// chkAutoMove
 			// 
-			this.ShowHiddenCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ShowHiddenCheckBox.Location = new System.Drawing.Point(8, 56);
-			this.ShowHiddenCheckBox.Name = "chkAutoMove";
-			this.ShowHiddenCheckBox.Size = new System.Drawing.Size(264, 24);
-			this.ShowHiddenCheckBox.TabIndex = 24;
-			this.ShowHiddenCheckBox.Text = "Automatically Move Files to Device Drive";
+			this.chkAutoMove.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.chkAutoMove.Location = new System.Drawing.Point(8, 56);
+			this.chkAutoMove.Name = "chkAutoMove";
+			this.chkAutoMove.Size = new System.Drawing.Size(264, 24);
+			this.chkAutoMove.TabIndex = 24;
+			this.chkAutoMove.Text = "Automatically Move Files to Device Drive";
 			// 
-			// ThreadsLabel
+			// lblAuto9
 			// 
-			this.ThreadsLabel.BackColor = System.Drawing.Color.Red;
-			this.ThreadsLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ThreadsLabel.ForeColor = System.Drawing.Color.White;
-			this.ThreadsLabel.Location = new System.Drawing.Point(272, 56);
-			this.ThreadsLabel.Name = "lblAuto9";
-			this.ThreadsLabel.Size = new System.Drawing.Size(32, 32);
-			this.ThreadsLabel.TabIndex = 23;
-			this.ThreadsLabel.Text = "x";
-			this.ThreadsLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.lblAuto9.BackColor = System.Drawing.Color.Red;
+			this.lblAuto9.Font = new System.Drawing.Font("Microsoft Sans Serif", 26.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblAuto9.ForeColor = System.Drawing.Color.White;
+			this.lblAuto9.Location = new System.Drawing.Point(272, 56);
+			this.lblAuto9.Name = "lblAuto9";
+			this.lblAuto9.Size = new System.Drawing.Size(32, 32);
+			this.lblAuto9.TabIndex = 23;
+			this.lblAuto9.Text = "x";
+			this.lblAuto9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			// 
-			// BrowseTempButton
+			// cmdZalnetraF
 			// 
-			this.BrowseTempButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.BrowseTempButton.Location = new System.Drawing.Point(552, 22);
-			this.BrowseTempButton.Name = "cmdZalnetraF";
-			this.BrowseTempButton.Size = new System.Drawing.Size(72, 24);
-			this.BrowseTempButton.TabIndex = 22;
-			this.BrowseTempButton.Text = "Browse";
-			this.BrowseTempButton.Click += new System.EventHandler(this.OnBrowseFolderClick);
+			this.cmdZalnetraF.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdZalnetraF.Location = new System.Drawing.Point(552, 22);
+			this.cmdZalnetraF.Name = "cmdZalnetraF";
+			this.cmdZalnetraF.Size = new System.Drawing.Size(72, 24);
+			this.cmdZalnetraF.TabIndex = 22;
+			this.cmdZalnetraF.Text = "Browse";
+			this.cmdZalnetraF.Click += new System.EventHandler(this.OnBrowseFolderClick);
 			// 
-			// TempFolderTextBox
+			// txtZalnetra
 			// 
-			this.TempFolderTextBox.Location = new System.Drawing.Point(168, 24);
-			this.TempFolderTextBox.Name = "txtZalnetra";
-			this.TempFolderTextBox.Size = new System.Drawing.Size(368, 20);
-			this.TempFolderTextBox.TabIndex = 21;
-			this.TempFolderTextBox.Text = "";
+			this.txtZalnetra.Location = new System.Drawing.Point(168, 24);
+			this.txtZalnetra.Name = "txtZalnetra";
+			this.txtZalnetra.Size = new System.Drawing.Size(368, 20);
+			this.txtZalnetra.TabIndex = 21;
+			this.txtZalnetra.Text = "";
 			// 
-			// LogPathLabel
+			// lblAuto7
 			// 
-			this.LogPathLabel.Location = new System.Drawing.Point(8, 24);
-			this.LogPathLabel.Name = "lblAuto7";
-			this.LogPathLabel.Size = new System.Drawing.Size(160, 16);
-			this.LogPathLabel.TabIndex = 20;
-			this.LogPathLabel.Text = "Zalnetra Install Directory:";
+			this.lblAuto7.Location = new System.Drawing.Point(8, 24);
+			this.lblAuto7.Name = "lblAuto7";
+			this.lblAuto7.Size = new System.Drawing.Size(160, 16);
+			this.lblAuto7.TabIndex = 20;
+			this.lblAuto7.Text = "Zalnetra Install Directory:";
 			// 
-			// LogLevelLabel
+			// lblAuto8
 			// 
-			this.LogLevelLabel.Location = new System.Drawing.Point(320, 56);
-			this.LogLevelLabel.Name = "lblAuto8";
-			this.LogLevelLabel.Size = new System.Drawing.Size(320, 40);
-			this.LogLevelLabel.TabIndex = 19;
-			this.LogLevelLabel.Text = "You must have Zalnetra installed to use the xCasting features. Click the image in" +
+			this.lblAuto8.Location = new System.Drawing.Point(320, 56);
+			this.lblAuto8.Name = "lblAuto8";
+			this.lblAuto8.Size = new System.Drawing.Size(320, 40);
+			this.lblAuto8.TabIndex = 19;
+			this.lblAuto8.Text = "You must have Zalnetra installed to use the xCasting features. Click the image in" +
 				" the About section for more details.";
 			// 
-			// CacheSizeLabel
+			// lblAuto6
 			// 
-			this.CacheSizeLabel.Location = new System.Drawing.Point(216, 152);
-			this.CacheSizeLabel.Name = "lblAuto6";
-			this.CacheSizeLabel.Size = new System.Drawing.Size(96, 16);
-			this.CacheSizeLabel.TabIndex = 12;
-			this.CacheSizeLabel.Text = "minutes";
+			this.lblAuto6.Location = new System.Drawing.Point(216, 152);
+			this.lblAuto6.Name = "lblAuto6";
+			this.lblAuto6.Size = new System.Drawing.Size(96, 16);
+			this.lblAuto6.TabIndex = 12;
+			this.lblAuto6.Text = "minutes";
 			// 
-			// CacheSizeTextBox
+			// txtAutoMinQ
 			// 
-			this.CacheSizeTextBox.Enabled = false;
-			this.CacheSizeTextBox.Location = new System.Drawing.Point(168, 152);
-			this.CacheSizeTextBox.Name = "txtAutoMinQ";
-			this.CacheSizeTextBox.Size = new System.Drawing.Size(40, 20);
-			this.CacheSizeTextBox.TabIndex = 11;
-			this.CacheSizeTextBox.Text = "";
+			this.txtAutoMinQ.Enabled = false;
+			this.txtAutoMinQ.Location = new System.Drawing.Point(168, 152);
+			this.txtAutoMinQ.Name = "txtAutoMinQ";
+			this.txtAutoMinQ.Size = new System.Drawing.Size(40, 20);
+			this.txtAutoMinQ.TabIndex = 11;
+			this.txtAutoMinQ.Text = "";
 			// 
-			// TimeoutLabel
+			// lblAuto5
 			// 
-			this.TimeoutLabel.Location = new System.Drawing.Point(8, 152);
-			this.TimeoutLabel.Name = "lblAuto5";
-			this.TimeoutLabel.Size = new System.Drawing.Size(160, 16);
-			this.TimeoutLabel.TabIndex = 5;
-			this.TimeoutLabel.Text = "Check folder every";
+			this.lblAuto5.Location = new System.Drawing.Point(8, 152);
+			this.lblAuto5.Name = "lblAuto5";
+			this.lblAuto5.Size = new System.Drawing.Size(160, 16);
+			this.lblAuto5.TabIndex = 5;
+			this.lblAuto5.Text = "Check folder every";
 			// 
-			// ClearCacheButton
+			// cmdAutoFolder
 			// 
-			this.ClearCacheButton.Enabled = false;
-			this.ClearCacheButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ClearCacheButton.Location = new System.Drawing.Point(552, 120);
-			this.ClearCacheButton.Name = "cmdAutoFolder";
-			this.ClearCacheButton.Size = new System.Drawing.Size(72, 24);
-			this.ClearCacheButton.TabIndex = 4;
-			this.ClearCacheButton.Text = "Browse";
-			this.ClearCacheButton.Click += new System.EventHandler(this.OnBrowseAutoSaveFolderClick);
+			this.cmdAutoFolder.Enabled = false;
+			this.cmdAutoFolder.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdAutoFolder.Location = new System.Drawing.Point(552, 120);
+			this.cmdAutoFolder.Name = "cmdAutoFolder";
+			this.cmdAutoFolder.Size = new System.Drawing.Size(72, 24);
+			this.cmdAutoFolder.TabIndex = 4;
+			this.cmdAutoFolder.Text = "Browse";
+			this.cmdAutoFolder.Click += new System.EventHandler(this.OnBrowseAutoSaveFolderClick);
 			// 
-			// LogPathTextBox
+			// txtAutoFolder
 			// 
-			this.LogPathTextBox.Enabled = false;
-			this.LogPathTextBox.Location = new System.Drawing.Point(168, 120);
-			this.LogPathTextBox.Name = "txtAutoFolder";
-			this.LogPathTextBox.Size = new System.Drawing.Size(368, 20);
-			this.LogPathTextBox.TabIndex = 3;
-			this.LogPathTextBox.Text = "";
+			this.txtAutoFolder.Enabled = false;
+			this.txtAutoFolder.Location = new System.Drawing.Point(168, 120);
+			this.txtAutoFolder.Name = "txtAutoFolder";
+			this.txtAutoFolder.Size = new System.Drawing.Size(368, 20);
+			this.txtAutoFolder.TabIndex = 3;
+			this.txtAutoFolder.Text = "";
 			// 
-			// MaxRetriesLabel
+			// lblAuto4
 			// 
-			this.MaxRetriesLabel.Location = new System.Drawing.Point(8, 120);
-			this.MaxRetriesLabel.Name = "lblAuto4";
-			this.MaxRetriesLabel.Size = new System.Drawing.Size(160, 16);
-			this.MaxRetriesLabel.TabIndex = 2;
-			this.MaxRetriesLabel.Text = "Folder to check:";
+			this.lblAuto4.Location = new System.Drawing.Point(8, 120);
+			this.lblAuto4.Name = "lblAuto4";
+			this.lblAuto4.Size = new System.Drawing.Size(160, 16);
+			this.lblAuto4.TabIndex = 2;
+			this.lblAuto4.Text = "Folder to check:";
 			// 
-			// VerboseLogCheckBox
+			// chkAutoQueue
 			// 
-			this.VerboseLogCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.VerboseLogCheckBox.Location = new System.Drawing.Point(8, 88);
-			this.VerboseLogCheckBox.Name = "chkAutoQueue";
-			this.VerboseLogCheckBox.Size = new System.Drawing.Size(264, 24);
-			this.VerboseLogCheckBox.TabIndex = 0;
-			this.VerboseLogCheckBox.Text = "Automatically Queue Files to Transcode";
-			this.VerboseLogCheckBox.CheckedChanged += new System.EventHandler(this.OnAutoSaveCheckedChanged);
+			this.chkAutoQueue.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.chkAutoQueue.Location = new System.Drawing.Point(8, 88);
+			this.chkAutoQueue.Name = "chkAutoQueue";
+			this.chkAutoQueue.Size = new System.Drawing.Size(264, 24);
+			this.chkAutoQueue.TabIndex = 0;
+			this.chkAutoQueue.Text = "Automatically Queue Files to Transcode";
+			this.chkAutoQueue.CheckedChanged += new System.EventHandler(this.OnAutoSaveCheckedChanged);
 			// 
-			// LogLevelComboBox
+			// cmbDefProf
 			// 
-			this.LogLevelComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.LogLevelComboBox.Location = new System.Drawing.Point(120, 40);
-			this.LogLevelComboBox.Name = "cmbDefProf";
-			this.LogLevelComboBox.Size = new System.Drawing.Size(312, 21);
-			this.LogLevelComboBox.Sorted = true;
-			this.LogLevelComboBox.TabIndex = 8;
+			this.cmbDefProf.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbDefProf.Location = new System.Drawing.Point(120, 40);
+			this.cmbDefProf.Name = "cmbDefProf";
+			this.cmbDefProf.Size = new System.Drawing.Size(312, 21);
+			this.cmbDefProf.Sorted = true;
+			this.cmbDefProf.TabIndex = 8;
 			// 
-			// ProxyLabel
+			// lblDefProf
 			// 
-			this.ProxyLabel.Location = new System.Drawing.Point(8, 44);
-			this.ProxyLabel.Name = "lblDefProf";
-			this.ProxyLabel.Size = new System.Drawing.Size(112, 16);
-			this.ProxyLabel.TabIndex = 7;
-			this.ProxyLabel.Text = "One-Click Profile:";
+			this.lblDefProf.Location = new System.Drawing.Point(8, 44);
+			this.lblDefProf.Name = "lblDefProf";
+			this.lblDefProf.Size = new System.Drawing.Size(112, 16);
+			this.lblDefProf.TabIndex = 7;
+			this.lblDefProf.Text = "One-Click Profile:";
 			// 
-			// TestConnectionButton
+			// cmdSetSave
 			// 
-			this.TestConnectionButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.TestConnectionButton.Location = new System.Drawing.Point(680, 424);
-			this.TestConnectionButton.Name = "cmdSetSave";
-			this.TestConnectionButton.Size = new System.Drawing.Size(96, 32);
-			this.TestConnectionButton.TabIndex = 6;
-			this.TestConnectionButton.Text = "Save";
-			this.TestConnectionButton.Click += new System.EventHandler(this.SaveSettings);
+			this.cmdSetSave.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdSetSave.Location = new System.Drawing.Point(680, 424);
+			this.cmdSetSave.Name = "cmdSetSave";
+			this.cmdSetSave.Size = new System.Drawing.Size(96, 32);
+			this.cmdSetSave.TabIndex = 6;
+			this.cmdSetSave.Text = "Save";
+			this.cmdSetSave.Click += new System.EventHandler(this.SaveSettings);
 			// 
-			// ConnectionStatusLabel
+			// lblPSPDrive
 			// 
-			this.ConnectionStatusLabel.Location = new System.Drawing.Point(8, 108);
-			this.ConnectionStatusLabel.Name = "lblPSPDrive";
-			this.ConnectionStatusLabel.Size = new System.Drawing.Size(112, 16);
-			this.ConnectionStatusLabel.TabIndex = 3;
-			this.ConnectionStatusLabel.Text = "Device Drive";
+			this.lblPSPDrive.Location = new System.Drawing.Point(8, 108);
+			this.lblPSPDrive.Name = "lblPSPDrive";
+			this.lblPSPDrive.Size = new System.Drawing.Size(112, 16);
+			this.lblPSPDrive.TabIndex = 3;
+			this.lblPSPDrive.Text = "Device Drive";
 			// 
-			// ApplyButton
+			// cmdSetFolder
 			// 
-			this.ApplyButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ApplyButton.Location = new System.Drawing.Point(360, 68);
-			this.ApplyButton.Name = "cmdSetFolder";
-			this.ApplyButton.Size = new System.Drawing.Size(72, 24);
-			this.ApplyButton.TabIndex = 2;
-			this.ApplyButton.Text = "Browse";
-			this.ApplyButton.Click += new System.EventHandler(this.BrowseDownloadFolder);
+			this.cmdSetFolder.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdSetFolder.Location = new System.Drawing.Point(360, 68);
+			this.cmdSetFolder.Name = "cmdSetFolder";
+			this.cmdSetFolder.Size = new System.Drawing.Size(72, 24);
+			this.cmdSetFolder.TabIndex = 2;
+			this.cmdSetFolder.Text = "Browse";
+			this.cmdSetFolder.Click += new System.EventHandler(this.BrowseDownloadFolder);
 			// 
-			// ProxyTextBox
+			// txtOutput
 			// 
-			this.ProxyTextBox.Location = new System.Drawing.Point(120, 72);
-			this.ProxyTextBox.Name = "txtOutput";
-			this.ProxyTextBox.Size = new System.Drawing.Size(232, 20);
-			this.ProxyTextBox.TabIndex = 1;
-			this.ProxyTextBox.Text = "";
+			this.txtOutput.Location = new System.Drawing.Point(120, 72);
+			this.txtOutput.Name = "txtOutput";
+			this.txtOutput.Size = new System.Drawing.Size(232, 20);
+			this.txtOutput.TabIndex = 1;
+			this.txtOutput.Text = "";
 			// 
-			// ProxyPortLabel
+			// lblOutput
 			// 
-			this.ProxyPortLabel.Location = new System.Drawing.Point(8, 76);
-			this.ProxyPortLabel.Name = "lblOutput";
-			this.ProxyPortLabel.Size = new System.Drawing.Size(112, 32);
-			this.ProxyPortLabel.TabIndex = 0;
-			this.ProxyPortLabel.Text = "Output Videos to:";
+			this.lblOutput.Location = new System.Drawing.Point(8, 76);
+			this.lblOutput.Name = "lblOutput";
+			this.lblOutput.Size = new System.Drawing.Size(112, 32);
+			this.lblOutput.TabIndex = 0;
+			this.lblOutput.Text = "Output Videos to:";
 			// 
-			// AboutTab
+			// tabProfiles
 			// 
-			this.AboutTab.BackColor = System.Drawing.Color.White;
-			this.AboutTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					  this.CheckUpdatesButton,
-																					  this.VisitWebsiteButton,
-																					  this.ReportBugButton,
-																					  this.VersionLabel,
-																					  this.LicenseComboBox,
-																					  this.LicenseLabel,
-																					  this.CopyrightTextBox,
-																					  this.ContactGroup,
-																					  this.ExtraGroup});
-			this.AboutTab.Location = new System.Drawing.Point(4, 22);
-			this.AboutTab.Name = "tabProfiles";
-			this.AboutTab.Size = new System.Drawing.Size(816, 624);
-			this.AboutTab.TabIndex = 5;
-			this.AboutTab.Text = "Profiles";
-			this.AboutTab.Visible = false;
+			this.tabProfiles.BackColor = System.Drawing.Color.White;
+			this.tabProfiles.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					  this.cmdSetProf,
+																					  this.cmdDelProf,
+																					  this.cmdNewProf,
+																					  this.lblProfiles,
+																					  this.cmbProfiles,
+																					  this.lblProfileName,
+																					  this.txtProfile,
+																					  this.grpAudSet,
+																					  this.grpVidSet});
+			this.tabProfiles.Location = new System.Drawing.Point(4, 22);
+			this.tabProfiles.Name = "tabProfiles";
+			this.tabProfiles.Size = new System.Drawing.Size(816, 624);
+			this.tabProfiles.TabIndex = 5;
+			this.tabProfiles.Text = "Profiles";
+			this.tabProfiles.Visible = false;
 			// 
-			// CheckUpdatesButton
+			// cmdSetProf
 			// 
-			this.CheckUpdatesButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.CheckUpdatesButton.Location = new System.Drawing.Point(672, 400);
-			this.CheckUpdatesButton.Name = "cmdSetProf";
-			this.CheckUpdatesButton.Size = new System.Drawing.Size(96, 32);
-			this.CheckUpdatesButton.TabIndex = 8;
-			this.CheckUpdatesButton.Text = "Apply";
-			this.CheckUpdatesButton.Click += new System.EventHandler(this.OnSaveProfileClick);
+			this.cmdSetProf.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdSetProf.Location = new System.Drawing.Point(672, 400);
+			this.cmdSetProf.Name = "cmdSetProf";
+			this.cmdSetProf.Size = new System.Drawing.Size(96, 32);
+			this.cmdSetProf.TabIndex = 8;
+			this.cmdSetProf.Text = "Apply";
+			this.cmdSetProf.Click += new System.EventHandler(this.OnSaveProfileClick);
 			// 
-			// VisitWebsiteButton
+			// cmdDelProf
 			// 
-			this.VisitWebsiteButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.VisitWebsiteButton.Location = new System.Drawing.Point(672, 8);
-			this.VisitWebsiteButton.Name = "cmdDelProf";
-			this.VisitWebsiteButton.Size = new System.Drawing.Size(96, 32);
-			this.VisitWebsiteButton.TabIndex = 14;
-			this.VisitWebsiteButton.Text = "Remove Profile";
-			this.VisitWebsiteButton.Click += new System.EventHandler(this.OnDeleteProfileClick);
+			this.cmdDelProf.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdDelProf.Location = new System.Drawing.Point(672, 8);
+			this.cmdDelProf.Name = "cmdDelProf";
+			this.cmdDelProf.Size = new System.Drawing.Size(96, 32);
+			this.cmdDelProf.TabIndex = 14;
+			this.cmdDelProf.Text = "Remove Profile";
+			this.cmdDelProf.Click += new System.EventHandler(this.OnDeleteProfileClick);
 			// 
-			// ReportBugButton
+			// cmdNewProf
 			// 
-			this.ReportBugButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ReportBugButton.Location = new System.Drawing.Point(544, 8);
-			this.ReportBugButton.Name = "cmdNewProf";
-			this.ReportBugButton.Size = new System.Drawing.Size(96, 32);
-			this.ReportBugButton.TabIndex = 13;
-			this.ReportBugButton.Text = "New Profile";
-			this.ReportBugButton.Click += new System.EventHandler(this.OnProfileCleared);
+			this.cmdNewProf.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdNewProf.Location = new System.Drawing.Point(544, 8);
+			this.cmdNewProf.Name = "cmdNewProf";
+			this.cmdNewProf.Size = new System.Drawing.Size(96, 32);
+			this.cmdNewProf.TabIndex = 13;
+			this.cmdNewProf.Text = "New Profile";
+			this.cmdNewProf.Click += new System.EventHandler(this.OnProfileCleared);
 			// 
-			// VersionLabel
+			// lblProfiles
 			// 
-			this.VersionLabel.Location = new System.Drawing.Point(8, 16);
-			this.VersionLabel.Name = "lblProfiles";
-			this.VersionLabel.Size = new System.Drawing.Size(128, 16);
-			this.VersionLabel.TabIndex = 12;
-			this.VersionLabel.Text = "Existing Quality Profiles:";
+			this.lblProfiles.Location = new System.Drawing.Point(8, 16);
+			this.lblProfiles.Name = "lblProfiles";
+			this.lblProfiles.Size = new System.Drawing.Size(128, 16);
+			this.lblProfiles.TabIndex = 12;
+			this.lblProfiles.Text = "Existing Quality Profiles:";
 			// 
-			// LicenseComboBox
+			// cmbProfiles
 			// 
-			this.LicenseComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.LicenseComboBox.Location = new System.Drawing.Point(136, 16);
-			this.LicenseComboBox.Name = "cmbProfiles";
-			this.LicenseComboBox.Size = new System.Drawing.Size(304, 21);
-			this.LicenseComboBox.Sorted = true;
-			this.LicenseComboBox.TabIndex = 11;
-			this.LicenseComboBox.SelectedIndexChanged += new System.EventHandler(this.OnProfileSelected);
+			this.cmbProfiles.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbProfiles.Location = new System.Drawing.Point(136, 16);
+			this.cmbProfiles.Name = "cmbProfiles";
+			this.cmbProfiles.Size = new System.Drawing.Size(304, 21);
+			this.cmbProfiles.Sorted = true;
+			this.cmbProfiles.TabIndex = 11;
+			this.cmbProfiles.SelectedIndexChanged += new System.EventHandler(this.OnProfileSelected);
 			// 
-			// LicenseLabel
+			// lblProfileName
 			// 
-			this.LicenseLabel.Location = new System.Drawing.Point(8, 48);
-			this.LicenseLabel.Name = "lblProfileName";
-			this.LicenseLabel.Size = new System.Drawing.Size(128, 16);
-			this.LicenseLabel.TabIndex = 6;
-			this.LicenseLabel.Text = "Profile Name:";
+			this.lblProfileName.Location = new System.Drawing.Point(8, 48);
+			this.lblProfileName.Name = "lblProfileName";
+			this.lblProfileName.Size = new System.Drawing.Size(128, 16);
+			this.lblProfileName.TabIndex = 6;
+			this.lblProfileName.Text = "Profile Name:";
 			// 
-			// CopyrightTextBox
+			// txtProfile
 			// 
-			this.CopyrightTextBox.Location = new System.Drawing.Point(136, 48);
-			this.CopyrightTextBox.Name = "txtProfile";
-			this.CopyrightTextBox.Size = new System.Drawing.Size(304, 20);
-			this.CopyrightTextBox.TabIndex = 7;
-			this.CopyrightTextBox.Text = "";
+			this.txtProfile.Location = new System.Drawing.Point(136, 48);
+			this.txtProfile.Name = "txtProfile";
+			this.txtProfile.Size = new System.Drawing.Size(304, 20);
+			this.txtProfile.TabIndex = 7;
+			this.txtProfile.Text = "";
 			// 
-			// ContactGroup
+			// grpAudSet
 			// 
-			this.ContactGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					EmailLabel,
-																					LanguagePackComboBox,
-																					VolumeTrackBar,
-																					VolumeLabel,
-																					SkinComboBox,
-																					NotesTextBox,
-																					ContainerComboBox,
-																					ContainerLabel,
-																					CodecLabel});
-			this.ContactGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ContactGroup.Location = new System.Drawing.Point(16, 328);
-			this.ContactGroup.Name = "grpAudSet";
-			this.ContactGroup.Size = new System.Drawing.Size(512, 104);
-			this.ContactGroup.TabIndex = 5;
-			this.ContactGroup.TabStop = false;
-			this.ContactGroup.Text = "Audio Settings";
+			this.grpAudSet.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					lblSample,
+																					cmbSample,
+																					tbVolume,
+																					lblChannels,
+																					cmbASChan,
+																					txtASVolume,
+																					cmbASBitrate,
+																					lblVolume,
+																					lblAudioBR});
+			this.grpAudSet.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpAudSet.Location = new System.Drawing.Point(16, 328);
+			this.grpAudSet.Name = "grpAudSet";
+			this.grpAudSet.Size = new System.Drawing.Size(512, 104);
+			this.grpAudSet.TabIndex = 5;
+			this.grpAudSet.TabStop = false;
+			this.grpAudSet.Text = "Audio Settings";
 			// 
-			// EmailLabel
+			// lblSample
 			// 
-			this.EmailLabel.Location = new System.Drawing.Point(8, 52);
-			this.EmailLabel.Name = "lblSample";
-			this.EmailLabel.Size = new System.Drawing.Size(120, 16);
-			this.EmailLabel.TabIndex = 16;
-			this.EmailLabel.Text = "Sample Rate:";
+			this.lblSample.Location = new System.Drawing.Point(8, 52);
+			this.lblSample.Name = "lblSample";
+			this.lblSample.Size = new System.Drawing.Size(120, 16);
+			this.lblSample.TabIndex = 16;
+			this.lblSample.Text = "Sample Rate:";
 			// 
-			// LanguagePackComboBox
+			// cmbSample
 			// 
-			this.LanguagePackComboBox.Items.AddRange(new object[] {
+			this.cmbSample.Items.AddRange(new object[] {
 														   "24000 Hz"});
-			this.LanguagePackComboBox.Location = new System.Drawing.Point(136, 48);
-			this.LanguagePackComboBox.Name = "cmbSample";
-			this.LanguagePackComboBox.Size = new System.Drawing.Size(80, 21);
-			this.LanguagePackComboBox.TabIndex = 15;
+			this.cmbSample.Location = new System.Drawing.Point(136, 48);
+			this.cmbSample.Name = "cmbSample";
+			this.cmbSample.Size = new System.Drawing.Size(80, 21);
+			this.cmbSample.TabIndex = 15;
 			// 
-			// VolumeTrackBar
+			// tbVolume
 			// 
-			this.VolumeTrackBar.LargeChange = 10;
-			this.VolumeTrackBar.Location = new System.Drawing.Point(288, 48);
-			this.VolumeTrackBar.Maximum = 40;
-			this.VolumeTrackBar.Name = "tbVolume";
-			this.VolumeTrackBar.Size = new System.Drawing.Size(216, 45);
-			this.VolumeTrackBar.SmallChange = 2;
-			this.VolumeTrackBar.TabIndex = 14;
-			this.VolumeTrackBar.TickFrequency = 2;
-			this.VolumeTrackBar.Value = 8;
-			this.VolumeTrackBar.Scroll += new System.EventHandler(this.OnQualityScrolled);
+			this.tbVolume.LargeChange = 10;
+			this.tbVolume.Location = new System.Drawing.Point(288, 48);
+			this.tbVolume.Maximum = 40;
+			this.tbVolume.Name = "tbVolume";
+			this.tbVolume.Size = new System.Drawing.Size(216, 45);
+			this.tbVolume.SmallChange = 2;
+			this.tbVolume.TabIndex = 14;
+			this.tbVolume.TickFrequency = 2;
+			this.tbVolume.Value = 8;
+			this.tbVolume.Scroll += new System.EventHandler(this.OnQualityScrolled);
 			// 
-			// VolumeLabel
+			// lblChannels
 			// 
-			this.VolumeLabel.Location = new System.Drawing.Point(224, 20);
-			this.VolumeLabel.Name = "lblChannels";
-			this.VolumeLabel.Size = new System.Drawing.Size(72, 16);
-			this.VolumeLabel.TabIndex = 13;
-			this.VolumeLabel.Text = "Channels:";
+			this.lblChannels.Location = new System.Drawing.Point(224, 20);
+			this.lblChannels.Name = "lblChannels";
+			this.lblChannels.Size = new System.Drawing.Size(72, 16);
+			this.lblChannels.TabIndex = 13;
+			this.lblChannels.Text = "Channels:";
 			// 
-			// SkinComboBox
+			// cmbASChan
 			// 
-			this.SkinComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.SkinComboBox.Items.AddRange(new object[] {
+			this.cmbASChan.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbASChan.Items.AddRange(new object[] {
 														   "Mono",
 														   "Stereo"});
-			this.SkinComboBox.Location = new System.Drawing.Point(296, 16);
-			this.SkinComboBox.Name = "cmbASChan";
-			this.SkinComboBox.Size = new System.Drawing.Size(136, 21);
-			this.SkinComboBox.TabIndex = 12;
+			this.cmbASChan.Location = new System.Drawing.Point(296, 16);
+			this.cmbASChan.Name = "cmbASChan";
+			this.cmbASChan.Size = new System.Drawing.Size(136, 21);
+			this.cmbASChan.TabIndex = 12;
 			// 
-			// NotesTextBox
+			// txtASVolume
 			// 
-			this.NotesTextBox.Location = new System.Drawing.Point(232, 72);
-			this.NotesTextBox.Name = "txtASVolume";
-			this.NotesTextBox.Size = new System.Drawing.Size(48, 20);
-			this.NotesTextBox.TabIndex = 11;
-			this.NotesTextBox.Text = "100%";
+			this.txtASVolume.Location = new System.Drawing.Point(232, 72);
+			this.txtASVolume.Name = "txtASVolume";
+			this.txtASVolume.Size = new System.Drawing.Size(48, 20);
+			this.txtASVolume.TabIndex = 11;
+			this.txtASVolume.Text = "100%";
 			// 
-			// ContainerComboBox
+			// cmbASBitrate
 			// 
-			this.ContainerComboBox.Items.AddRange(new object[] {
+			this.cmbASBitrate.Items.AddRange(new object[] {
 															  "32 kbps",
 															  "48 kbps",
 															  "64 kbps",
@@ -1858,323 +1855,323 @@ namespace PritaLix
 															  "96 kbps",
 															  "112 kbps",
 															  "128 kbps"});
-			this.ContainerComboBox.Location = new System.Drawing.Point(80, 16);
-			this.ContainerComboBox.Name = "cmbASBitrate";
-			this.ContainerComboBox.Size = new System.Drawing.Size(136, 21);
-			this.ContainerComboBox.TabIndex = 10;
+			this.cmbASBitrate.Location = new System.Drawing.Point(80, 16);
+			this.cmbASBitrate.Name = "cmbASBitrate";
+			this.cmbASBitrate.Size = new System.Drawing.Size(136, 21);
+			this.cmbASBitrate.TabIndex = 10;
 			// 
-			// ContainerLabel
+			// lblVolume
 			// 
-			this.ContainerLabel.Location = new System.Drawing.Point(224, 52);
-			this.ContainerLabel.Name = "lblVolume";
-			this.ContainerLabel.Size = new System.Drawing.Size(64, 16);
-			this.ContainerLabel.TabIndex = 1;
-			this.ContainerLabel.Text = "Volume:";
+			this.lblVolume.Location = new System.Drawing.Point(224, 52);
+			this.lblVolume.Name = "lblVolume";
+			this.lblVolume.Size = new System.Drawing.Size(64, 16);
+			this.lblVolume.TabIndex = 1;
+			this.lblVolume.Text = "Volume:";
 			// 
-			// CodecLabel
+			// lblAudioBR
 			// 
-			this.CodecLabel.Location = new System.Drawing.Point(8, 20);
-			this.CodecLabel.Name = "lblAudioBR";
-			this.CodecLabel.Size = new System.Drawing.Size(64, 16);
-			this.CodecLabel.TabIndex = 0;
-			this.CodecLabel.Text = "Bitrate:";
+			this.lblAudioBR.Location = new System.Drawing.Point(8, 20);
+			this.lblAudioBR.Name = "lblAudioBR";
+			this.lblAudioBR.Size = new System.Drawing.Size(64, 16);
+			this.lblAudioBR.TabIndex = 0;
+			this.lblAudioBR.Text = "Bitrate:";
 			// 
-			// ExtraGroup
+			// grpVidSet
 			// 
-			this.ExtraGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					this.AudioCodecComboBox,
-																					this.AudioCodecLabel,
-																					this.ChannelsLabel,
-																					this.SampleRateTextBox,
-																					this.SampleRateLabel,
-																					this.ChannelsTextBox,
-																					this.BitDepthLabel,
-																					this.BitDepthTextBox,
-																					this.CropLabel,
-																					this.CropComboBox,
-																					this.RotationLabel,
-																					this.FlipLabel,
-																					this.PreviewButton,
-																					this.PreviewPathTextBox,
-																					this.TimingGroup,
-																					this.LoopCheckBox,
-																					this.LoopCountTextBox,
-																					this.LoopCountLabel,
-																					this.DelayLabel,
-																					this.DelayUnitComboBox,
-																					this.FadeComboBox,
-																					this.FadeLabel,
-																					this.TransitionComboBox,
-																					this.TransitionLabel,
-																					this.WatermarkLabel,
-																					this.WatermarkTextBox,
-																					this.WatermarkPositionLabel,
-																					this.WatermarkPathTextBox,
-																					this.WatermarkPositionComboBox});
-			this.ExtraGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ExtraGroup.Location = new System.Drawing.Point(16, 88);
-			this.ExtraGroup.Name = "grpVidSet";
-			this.ExtraGroup.Size = new System.Drawing.Size(752, 216);
-			this.ExtraGroup.TabIndex = 4;
-			this.ExtraGroup.TabStop = false;
-			this.ExtraGroup.Text = "Video Settings";
+			this.grpVidSet.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					this.cmbAspect,
+																					this.lblAspect,
+																					this.lblKeyInt,
+																					this.txtKeyInt,
+																					this.lblQMax,
+																					this.txtQMax,
+																					this.lblQMin,
+																					this.txtQMin,
+																					this.lblVBitrate,
+																					this.cmbVSMode,
+																					this.lblMode,
+																					this.lblAVS,
+																					this.cmdAVS,
+																					this.txtVSavs,
+																					this.grpCrop,
+																					this.chkCrop,
+																					this.txtVSFlags,
+																					this.lblFlags,
+																					this.lblPasses,
+																					this.cmbVSFrame,
+																					this.cmbVSRes,
+																					this.lblFramerate,
+																					this.cmbVSPass,
+																					this.lblRes,
+																					this.lblMin,
+																					this.txtMin,
+																					this.lblMax,
+																					this.txtMax,
+																					this.cmbVSBitrate});
+			this.grpVidSet.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpVidSet.Location = new System.Drawing.Point(16, 88);
+			this.grpVidSet.Name = "grpVidSet";
+			this.grpVidSet.Size = new System.Drawing.Size(752, 216);
+			this.grpVidSet.TabIndex = 4;
+			this.grpVidSet.TabStop = false;
+			this.grpVidSet.Text = "Video Settings";
 			// 
-			// AudioCodecComboBox
+			// cmbAspect
 			// 
-			this.AudioCodecComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.AudioCodecComboBox.Items.AddRange(new object[] {
+			this.cmbAspect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbAspect.Items.AddRange(new object[] {
 														   "1:1",
 														   "16:9"});
-			this.AudioCodecComboBox.Location = new System.Drawing.Point(216, 112);
-			this.AudioCodecComboBox.Name = "cmbAspect";
-			this.AudioCodecComboBox.Size = new System.Drawing.Size(56, 21);
-			this.AudioCodecComboBox.TabIndex = 38;
+			this.cmbAspect.Location = new System.Drawing.Point(216, 112);
+			this.cmbAspect.Name = "cmbAspect";
+			this.cmbAspect.Size = new System.Drawing.Size(56, 21);
+			this.cmbAspect.TabIndex = 38;
 			// 
-			// AudioCodecLabel
+			// lblAspect
 			// 
-			this.AudioCodecLabel.Location = new System.Drawing.Point(136, 108);
-			this.AudioCodecLabel.Name = "lblAspect";
-			this.AudioCodecLabel.Size = new System.Drawing.Size(72, 32);
-			this.AudioCodecLabel.TabIndex = 37;
-			this.AudioCodecLabel.Text = "Aspect Ratio:";
-			this.AudioCodecLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.lblAspect.Location = new System.Drawing.Point(136, 108);
+			this.lblAspect.Name = "lblAspect";
+			this.lblAspect.Size = new System.Drawing.Size(72, 32);
+			this.lblAspect.TabIndex = 37;
+			this.lblAspect.Text = "Aspect Ratio:";
+			this.lblAspect.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// ChannelsLabel
+			// lblKeyInt
 			// 
-			this.ChannelsLabel.Location = new System.Drawing.Point(8, 108);
-			this.ChannelsLabel.Name = "lblKeyInt";
-			this.ChannelsLabel.Size = new System.Drawing.Size(72, 32);
-			this.ChannelsLabel.TabIndex = 36;
-			this.ChannelsLabel.Text = "Keyframe Interval:";
+			this.lblKeyInt.Location = new System.Drawing.Point(8, 108);
+			this.lblKeyInt.Name = "lblKeyInt";
+			this.lblKeyInt.Size = new System.Drawing.Size(72, 32);
+			this.lblKeyInt.TabIndex = 36;
+			this.lblKeyInt.Text = "Keyframe Interval:";
 			// 
-			// SampleRateTextBox
+			// txtKeyInt
 			// 
-			this.SampleRateTextBox.Location = new System.Drawing.Point(80, 112);
-			this.SampleRateTextBox.MaxLength = 4;
-			this.SampleRateTextBox.Name = "txtKeyInt";
-			this.SampleRateTextBox.Size = new System.Drawing.Size(32, 20);
-			this.SampleRateTextBox.TabIndex = 35;
-			this.SampleRateTextBox.Text = "0";
+			this.txtKeyInt.Location = new System.Drawing.Point(80, 112);
+			this.txtKeyInt.MaxLength = 4;
+			this.txtKeyInt.Name = "txtKeyInt";
+			this.txtKeyInt.Size = new System.Drawing.Size(32, 20);
+			this.txtKeyInt.TabIndex = 35;
+			this.txtKeyInt.Text = "0";
 			// 
-			// SampleRateLabel
+			// lblQMax
 			// 
-			this.SampleRateLabel.Location = new System.Drawing.Point(328, 84);
-			this.SampleRateLabel.Name = "lblQMax";
-			this.SampleRateLabel.Size = new System.Drawing.Size(48, 16);
-			this.SampleRateLabel.TabIndex = 34;
-			this.SampleRateLabel.Text = "QMax:";
+			this.lblQMax.Location = new System.Drawing.Point(328, 84);
+			this.lblQMax.Name = "lblQMax";
+			this.lblQMax.Size = new System.Drawing.Size(48, 16);
+			this.lblQMax.TabIndex = 34;
+			this.lblQMax.Text = "QMax:";
 			// 
-			// ChannelsTextBox
+			// txtQMax
 			// 
-			this.ChannelsTextBox.Location = new System.Drawing.Point(384, 80);
-			this.ChannelsTextBox.MaxLength = 4;
-			this.ChannelsTextBox.Name = "txtQMax";
-			this.ChannelsTextBox.Size = new System.Drawing.Size(32, 20);
-			this.ChannelsTextBox.TabIndex = 33;
-			this.ChannelsTextBox.Text = "0";
+			this.txtQMax.Location = new System.Drawing.Point(384, 80);
+			this.txtQMax.MaxLength = 4;
+			this.txtQMax.Name = "txtQMax";
+			this.txtQMax.Size = new System.Drawing.Size(32, 20);
+			this.txtQMax.TabIndex = 33;
+			this.txtQMax.Text = "0";
 			// 
-			// BitDepthLabel
+			// lblQMin
 			// 
-			this.BitDepthLabel.Location = new System.Drawing.Point(232, 84);
-			this.BitDepthLabel.Name = "lblQMin";
-			this.BitDepthLabel.Size = new System.Drawing.Size(48, 16);
-			this.BitDepthLabel.TabIndex = 32;
-			this.BitDepthLabel.Text = "QMin:";
+			this.lblQMin.Location = new System.Drawing.Point(232, 84);
+			this.lblQMin.Name = "lblQMin";
+			this.lblQMin.Size = new System.Drawing.Size(48, 16);
+			this.lblQMin.TabIndex = 32;
+			this.lblQMin.Text = "QMin:";
 			// 
-			// BitDepthTextBox
+			// txtQMin
 			// 
-			this.BitDepthTextBox.Location = new System.Drawing.Point(288, 80);
-			this.BitDepthTextBox.MaxLength = 4;
-			this.BitDepthTextBox.Name = "txtQMin";
-			this.BitDepthTextBox.Size = new System.Drawing.Size(32, 20);
-			this.BitDepthTextBox.TabIndex = 31;
-			this.BitDepthTextBox.Text = "0";
+			this.txtQMin.Location = new System.Drawing.Point(288, 80);
+			this.txtQMin.MaxLength = 4;
+			this.txtQMin.Name = "txtQMin";
+			this.txtQMin.Size = new System.Drawing.Size(32, 20);
+			this.txtQMin.TabIndex = 31;
+			this.txtQMin.Text = "0";
 			// 
-			// CropLabel
+			// lblVBitrate
 			// 
-			this.CropLabel.Location = new System.Drawing.Point(232, 20);
-			this.CropLabel.Name = "lblVBitrate";
-			this.CropLabel.Size = new System.Drawing.Size(88, 16);
-			this.CropLabel.TabIndex = 30;
-			this.CropLabel.Text = "Bitrate:";
+			this.lblVBitrate.Location = new System.Drawing.Point(232, 20);
+			this.lblVBitrate.Name = "lblVBitrate";
+			this.lblVBitrate.Size = new System.Drawing.Size(88, 16);
+			this.lblVBitrate.TabIndex = 30;
+			this.lblVBitrate.Text = "Bitrate:";
 			// 
-			// CropComboBox
+			// cmbVSMode
 			// 
-			this.CropComboBox.Location = new System.Drawing.Point(80, 16);
-			this.CropComboBox.Name = "cmbVSMode";
-			this.CropComboBox.Size = new System.Drawing.Size(136, 21);
-			this.CropComboBox.TabIndex = 29;
-			this.CropComboBox.SelectedIndexChanged += new System.EventHandler(this.OnVideoFormatChanged);
+			this.cmbVSMode.Location = new System.Drawing.Point(80, 16);
+			this.cmbVSMode.Name = "cmbVSMode";
+			this.cmbVSMode.Size = new System.Drawing.Size(136, 21);
+			this.cmbVSMode.TabIndex = 29;
+			this.cmbVSMode.SelectedIndexChanged += new System.EventHandler(this.OnVideoFormatChanged);
 			// 
-			// RotationLabel
+			// lblMode
 			// 
-			this.RotationLabel.Location = new System.Drawing.Point(8, 20);
-			this.RotationLabel.Name = "lblMode";
-			this.RotationLabel.Size = new System.Drawing.Size(56, 16);
-			this.RotationLabel.TabIndex = 28;
-			this.RotationLabel.Text = "Mode:";
+			this.lblMode.Location = new System.Drawing.Point(8, 20);
+			this.lblMode.Name = "lblMode";
+			this.lblMode.Size = new System.Drawing.Size(56, 16);
+			this.lblMode.TabIndex = 28;
+			this.lblMode.Text = "Mode:";
 			// 
-			// FlipLabel
+			// lblAVS
 			// 
-			this.FlipLabel.Location = new System.Drawing.Point(8, 176);
-			this.FlipLabel.Name = "lblAVS";
-			this.FlipLabel.Size = new System.Drawing.Size(128, 16);
-			this.FlipLabel.TabIndex = 27;
-			this.FlipLabel.Text = "AVS Script:";
+			this.lblAVS.Location = new System.Drawing.Point(8, 176);
+			this.lblAVS.Name = "lblAVS";
+			this.lblAVS.Size = new System.Drawing.Size(128, 16);
+			this.lblAVS.TabIndex = 27;
+			this.lblAVS.Text = "AVS Script:";
 			// 
-			// PreviewButton
+			// cmdAVS
 			// 
-			this.PreviewButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.PreviewButton.Location = new System.Drawing.Point(504, 176);
-			this.PreviewButton.Name = "cmdAVS";
-			this.PreviewButton.Size = new System.Drawing.Size(72, 24);
-			this.PreviewButton.TabIndex = 26;
-			this.PreviewButton.Text = "Browse";
-			this.PreviewButton.Click += new System.EventHandler(this.OnBrowseAviSynthClick);
+			this.cmdAVS.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdAVS.Location = new System.Drawing.Point(504, 176);
+			this.cmdAVS.Name = "cmdAVS";
+			this.cmdAVS.Size = new System.Drawing.Size(72, 24);
+			this.cmdAVS.TabIndex = 26;
+			this.cmdAVS.Text = "Browse";
+			this.cmdAVS.Click += new System.EventHandler(this.OnBrowseAviSynthClick);
 			// 
-			// PreviewPathTextBox
+			// txtVSavs
 			// 
-			this.PreviewPathTextBox.Location = new System.Drawing.Point(136, 176);
-			this.PreviewPathTextBox.Name = "txtVSavs";
-			this.PreviewPathTextBox.Size = new System.Drawing.Size(360, 20);
-			this.PreviewPathTextBox.TabIndex = 25;
-			this.PreviewPathTextBox.Text = "";
+			this.txtVSavs.Location = new System.Drawing.Point(136, 176);
+			this.txtVSavs.Name = "txtVSavs";
+			this.txtVSavs.Size = new System.Drawing.Size(360, 20);
+			this.txtVSavs.TabIndex = 25;
+			this.txtVSavs.Text = "";
 			// 
-			// TimingGroup
+			// grpCrop
 			// 
-			this.TimingGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				  this.HoursUpDown,
-																				  this.MinutesUpDown,
-																				  this.SecondsUpDown,
-																				  this.MillisecondsUpDown});
-			this.TimingGroup.Enabled = false;
-			this.TimingGroup.Location = new System.Drawing.Point(600, 56);
-			this.TimingGroup.Name = "grpCrop";
-			this.TimingGroup.Size = new System.Drawing.Size(144, 112);
-			this.TimingGroup.TabIndex = 23;
-			this.TimingGroup.TabStop = false;
+			this.grpCrop.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				  this.nudBottom,
+																				  this.nudRight,
+																				  this.nudTop,
+																				  this.nudLeft});
+			this.grpCrop.Enabled = false;
+			this.grpCrop.Location = new System.Drawing.Point(600, 56);
+			this.grpCrop.Name = "grpCrop";
+			this.grpCrop.Size = new System.Drawing.Size(144, 112);
+			this.grpCrop.TabIndex = 23;
+			this.grpCrop.TabStop = false;
 			// 
-			// HoursUpDown
+			// nudBottom
 			// 
-			this.HoursUpDown.Increment = new System.Decimal(new int[] {
+			this.nudBottom.Increment = new System.Decimal(new int[] {
 																		2,
 																		0,
 																		0,
 																		0});
-			this.HoursUpDown.Location = new System.Drawing.Point(48, 80);
-			this.HoursUpDown.Maximum = new System.Decimal(new int[] {
+			this.nudBottom.Location = new System.Drawing.Point(48, 80);
+			this.nudBottom.Maximum = new System.Decimal(new int[] {
 																	  1000,
 																	  0,
 																	  0,
 																	  0});
-			this.HoursUpDown.Name = "nudBottom";
-			this.HoursUpDown.Size = new System.Drawing.Size(48, 20);
-			this.HoursUpDown.TabIndex = 25;
-			this.HoursUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.nudBottom.Name = "nudBottom";
+			this.nudBottom.Size = new System.Drawing.Size(48, 20);
+			this.nudBottom.TabIndex = 25;
+			this.nudBottom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// MinutesUpDown
+			// nudRight
 			// 
-			this.MinutesUpDown.Increment = new System.Decimal(new int[] {
+			this.nudRight.Increment = new System.Decimal(new int[] {
 																	   2,
 																	   0,
 																	   0,
 																	   0});
-			this.MinutesUpDown.Location = new System.Drawing.Point(88, 48);
-			this.MinutesUpDown.Maximum = new System.Decimal(new int[] {
+			this.nudRight.Location = new System.Drawing.Point(88, 48);
+			this.nudRight.Maximum = new System.Decimal(new int[] {
 																	 1000,
 																	 0,
 																	 0,
 																	 0});
-			this.MinutesUpDown.Name = "nudRight";
-			this.MinutesUpDown.Size = new System.Drawing.Size(48, 20);
-			this.MinutesUpDown.TabIndex = 24;
-			this.MinutesUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.nudRight.Name = "nudRight";
+			this.nudRight.Size = new System.Drawing.Size(48, 20);
+			this.nudRight.TabIndex = 24;
+			this.nudRight.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// SecondsUpDown
+			// nudTop
 			// 
-			this.SecondsUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.SecondsUpDown.Increment = new System.Decimal(new int[] {
+			this.nudTop.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.nudTop.Increment = new System.Decimal(new int[] {
 																	 2,
 																	 0,
 																	 0,
 																	 0});
-			this.SecondsUpDown.Location = new System.Drawing.Point(48, 16);
-			this.SecondsUpDown.Maximum = new System.Decimal(new int[] {
+			this.nudTop.Location = new System.Drawing.Point(48, 16);
+			this.nudTop.Maximum = new System.Decimal(new int[] {
 																   1000,
 																   0,
 																   0,
 																   0});
-			this.SecondsUpDown.Name = "nudTop";
-			this.SecondsUpDown.Size = new System.Drawing.Size(48, 20);
-			this.SecondsUpDown.TabIndex = 23;
-			this.SecondsUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.nudTop.Name = "nudTop";
+			this.nudTop.Size = new System.Drawing.Size(48, 20);
+			this.nudTop.TabIndex = 23;
+			this.nudTop.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// MillisecondsUpDown
+			// nudLeft
 			// 
-			this.MillisecondsUpDown.Increment = new System.Decimal(new int[] {
+			this.nudLeft.Increment = new System.Decimal(new int[] {
 																	  2,
 																	  0,
 																	  0,
 																	  0});
-			this.MillisecondsUpDown.Location = new System.Drawing.Point(8, 48);
-			this.MillisecondsUpDown.Maximum = new System.Decimal(new int[] {
+			this.nudLeft.Location = new System.Drawing.Point(8, 48);
+			this.nudLeft.Maximum = new System.Decimal(new int[] {
 																	1000,
 																	0,
 																	0,
 																	0});
-			this.MillisecondsUpDown.Name = "nudLeft";
-			this.MillisecondsUpDown.Size = new System.Drawing.Size(48, 20);
-			this.MillisecondsUpDown.TabIndex = 22;
-			this.MillisecondsUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.nudLeft.Name = "nudLeft";
+			this.nudLeft.Size = new System.Drawing.Size(48, 20);
+			this.nudLeft.TabIndex = 22;
+			this.nudLeft.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// LoopCheckBox
+			// chkCrop
 			// 
-			this.LoopCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.LoopCheckBox.Location = new System.Drawing.Point(600, 16);
-			this.LoopCheckBox.Name = "chkCrop";
-			this.LoopCheckBox.Size = new System.Drawing.Size(144, 32);
-			this.LoopCheckBox.TabIndex = 21;
-			this.LoopCheckBox.Text = "Crop Input Video (By pixel)";
-			this.LoopCheckBox.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.LoopCheckBox.CheckedChanged += new System.EventHandler(this.OnEnableBitrateChanged);
+			this.chkCrop.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.chkCrop.Location = new System.Drawing.Point(600, 16);
+			this.chkCrop.Name = "chkCrop";
+			this.chkCrop.Size = new System.Drawing.Size(144, 32);
+			this.chkCrop.TabIndex = 21;
+			this.chkCrop.Text = "Crop Input Video (By pixel)";
+			this.chkCrop.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.chkCrop.CheckedChanged += new System.EventHandler(this.OnEnableBitrateChanged);
 			// 
-			// LoopCountTextBox
+			// txtVSFlags
 			// 
-			this.LoopCountTextBox.Location = new System.Drawing.Point(136, 144);
-			this.LoopCountTextBox.Name = "txtVSFlags";
-			this.LoopCountTextBox.Size = new System.Drawing.Size(440, 20);
-			this.LoopCountTextBox.TabIndex = 20;
-			this.LoopCountTextBox.Text = "";
+			this.txtVSFlags.Location = new System.Drawing.Point(136, 144);
+			this.txtVSFlags.Name = "txtVSFlags";
+			this.txtVSFlags.Size = new System.Drawing.Size(440, 20);
+			this.txtVSFlags.TabIndex = 20;
+			this.txtVSFlags.Text = "";
 			// 
-			// LoopCountLabel
+			// lblFlags
 			// 
-			this.LoopCountLabel.Location = new System.Drawing.Point(8, 144);
-			this.LoopCountLabel.Name = "lblFlags";
-			this.LoopCountLabel.Size = new System.Drawing.Size(128, 28);
-			this.LoopCountLabel.TabIndex = 19;
-			this.LoopCountLabel.Text = "Custom FFMPEG Flags:";
+			this.lblFlags.Location = new System.Drawing.Point(8, 144);
+			this.lblFlags.Name = "lblFlags";
+			this.lblFlags.Size = new System.Drawing.Size(128, 28);
+			this.lblFlags.TabIndex = 19;
+			this.lblFlags.Text = "Custom FFMPEG Flags:";
 			// 
-			// DelayLabel
+			// lblPasses
 			// 
-			this.DelayLabel.Location = new System.Drawing.Point(8, 80);
-			this.DelayLabel.Name = "lblPasses";
-			this.DelayLabel.Size = new System.Drawing.Size(72, 16);
-			this.DelayLabel.TabIndex = 17;
-			this.DelayLabel.Text = "Passes:";
+			this.lblPasses.Location = new System.Drawing.Point(8, 80);
+			this.lblPasses.Name = "lblPasses";
+			this.lblPasses.Size = new System.Drawing.Size(72, 16);
+			this.lblPasses.TabIndex = 17;
+			this.lblPasses.Text = "Passes:";
 			// 
-			// DelayUnitComboBox
+			// cmbVSFrame
 			// 
-			this.DelayUnitComboBox.Items.AddRange(new object[] {
+			this.cmbVSFrame.Items.AddRange(new object[] {
 															"14.985 fps",
 															"29.97 fps"});
-			this.DelayUnitComboBox.Location = new System.Drawing.Point(320, 48);
-			this.DelayUnitComboBox.Name = "cmbVSFrame";
-			this.DelayUnitComboBox.Size = new System.Drawing.Size(136, 21);
-			this.DelayUnitComboBox.TabIndex = 9;
+			this.cmbVSFrame.Location = new System.Drawing.Point(320, 48);
+			this.cmbVSFrame.Name = "cmbVSFrame";
+			this.cmbVSFrame.Size = new System.Drawing.Size(136, 21);
+			this.cmbVSFrame.TabIndex = 9;
 			// 
-			// FadeComboBox
+			// cmbVSRes
 			// 
-			this.FadeComboBox.Items.AddRange(new object[] {
+			this.cmbVSRes.Items.AddRange(new object[] {
 														  "176x120",
 														  "240x176",
 														  "320x176",
@@ -2184,75 +2181,75 @@ namespace PritaLix
 														  "416x176",
 														  "400x192",
 														  "480x160"});
-			this.FadeComboBox.Location = new System.Drawing.Point(80, 48);
-			this.FadeComboBox.Name = "cmbVSRes";
-			this.FadeComboBox.Size = new System.Drawing.Size(136, 21);
-			this.FadeComboBox.TabIndex = 7;
+			this.cmbVSRes.Location = new System.Drawing.Point(80, 48);
+			this.cmbVSRes.Name = "cmbVSRes";
+			this.cmbVSRes.Size = new System.Drawing.Size(136, 21);
+			this.cmbVSRes.TabIndex = 7;
 			// 
-			// FadeLabel
+			// lblFramerate
 			// 
-			this.FadeLabel.Location = new System.Drawing.Point(232, 48);
-			this.FadeLabel.Name = "lblFramerate";
-			this.FadeLabel.Size = new System.Drawing.Size(88, 28);
-			this.FadeLabel.TabIndex = 5;
-			this.FadeLabel.Text = "Framerate:";
+			this.lblFramerate.Location = new System.Drawing.Point(232, 48);
+			this.lblFramerate.Name = "lblFramerate";
+			this.lblFramerate.Size = new System.Drawing.Size(88, 28);
+			this.lblFramerate.TabIndex = 5;
+			this.lblFramerate.Text = "Framerate:";
 			// 
-			// TransitionComboBox
+			// cmbVSPass
 			// 
-			this.TransitionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.TransitionComboBox.Items.AddRange(new object[] {
+			this.cmbVSPass.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbVSPass.Items.AddRange(new object[] {
 														   "One",
 														   "Two"});
-			this.TransitionComboBox.Location = new System.Drawing.Point(80, 80);
-			this.TransitionComboBox.Name = "cmbVSPass";
-			this.TransitionComboBox.Size = new System.Drawing.Size(136, 21);
-			this.TransitionComboBox.TabIndex = 4;
+			this.cmbVSPass.Location = new System.Drawing.Point(80, 80);
+			this.cmbVSPass.Name = "cmbVSPass";
+			this.cmbVSPass.Size = new System.Drawing.Size(136, 21);
+			this.cmbVSPass.TabIndex = 4;
 			// 
-			// TransitionLabel
+			// lblRes
 			// 
-			this.TransitionLabel.Location = new System.Drawing.Point(8, 52);
-			this.TransitionLabel.Name = "lblRes";
-			this.TransitionLabel.Size = new System.Drawing.Size(72, 16);
-			this.TransitionLabel.TabIndex = 1;
-			this.TransitionLabel.Text = "Resolution:";
+			this.lblRes.Location = new System.Drawing.Point(8, 52);
+			this.lblRes.Name = "lblRes";
+			this.lblRes.Size = new System.Drawing.Size(72, 16);
+			this.lblRes.TabIndex = 1;
+			this.lblRes.Text = "Resolution:";
 			// 
-			// WatermarkLabel
+			// lblMin
 			// 
-			this.WatermarkLabel.Location = new System.Drawing.Point(472, 20);
-			this.WatermarkLabel.Name = "lblMin";
-			this.WatermarkLabel.Size = new System.Drawing.Size(72, 16);
-			this.WatermarkLabel.TabIndex = 13;
-			this.WatermarkLabel.Text = "Min Rate:";
+			this.lblMin.Location = new System.Drawing.Point(472, 20);
+			this.lblMin.Name = "lblMin";
+			this.lblMin.Size = new System.Drawing.Size(72, 16);
+			this.lblMin.TabIndex = 13;
+			this.lblMin.Text = "Min Rate:";
 			// 
-			// WatermarkTextBox
+			// txtMin
 			// 
-			this.WatermarkTextBox.Location = new System.Drawing.Point(544, 16);
-			this.WatermarkTextBox.MaxLength = 4;
-			this.WatermarkTextBox.Name = "txtMin";
-			this.WatermarkTextBox.Size = new System.Drawing.Size(32, 20);
-			this.WatermarkTextBox.TabIndex = 13;
-			this.WatermarkTextBox.Text = "0";
+			this.txtMin.Location = new System.Drawing.Point(544, 16);
+			this.txtMin.MaxLength = 4;
+			this.txtMin.Name = "txtMin";
+			this.txtMin.Size = new System.Drawing.Size(32, 20);
+			this.txtMin.TabIndex = 13;
+			this.txtMin.Text = "0";
 			// 
-			// WatermarkPositionLabel
+			// lblMax
 			// 
-			this.WatermarkPositionLabel.Location = new System.Drawing.Point(472, 52);
-			this.WatermarkPositionLabel.Name = "lblMax";
-			this.WatermarkPositionLabel.Size = new System.Drawing.Size(64, 16);
-			this.WatermarkPositionLabel.TabIndex = 14;
-			this.WatermarkPositionLabel.Text = "Max Rate:";
+			this.lblMax.Location = new System.Drawing.Point(472, 52);
+			this.lblMax.Name = "lblMax";
+			this.lblMax.Size = new System.Drawing.Size(64, 16);
+			this.lblMax.TabIndex = 14;
+			this.lblMax.Text = "Max Rate:";
 			// 
-			// WatermarkPathTextBox
+			// txtMax
 			// 
-			this.WatermarkPathTextBox.Location = new System.Drawing.Point(544, 48);
-			this.WatermarkPathTextBox.MaxLength = 4;
-			this.WatermarkPathTextBox.Name = "txtMax";
-			this.WatermarkPathTextBox.Size = new System.Drawing.Size(32, 20);
-			this.WatermarkPathTextBox.TabIndex = 14;
-			this.WatermarkPathTextBox.Text = "0";
+			this.txtMax.Location = new System.Drawing.Point(544, 48);
+			this.txtMax.MaxLength = 4;
+			this.txtMax.Name = "txtMax";
+			this.txtMax.Size = new System.Drawing.Size(32, 20);
+			this.txtMax.TabIndex = 14;
+			this.txtMax.Text = "0";
 			// 
-			// WatermarkPositionComboBox
+			// cmbVSBitrate
 			// 
-			this.WatermarkPositionComboBox.Items.AddRange(new object[] {
+			this.cmbVSBitrate.Items.AddRange(new object[] {
 															  "128 kbps",
 															  "256 kbps",
 															  "384 kbps",
@@ -2262,81 +2259,81 @@ namespace PritaLix
 															  "768 kbps",
 															  "900 kbps",
 															  "1500 kbps"});
-			this.WatermarkPositionComboBox.Location = new System.Drawing.Point(320, 16);
-			this.WatermarkPositionComboBox.Name = "cmbVSBitrate";
-			this.WatermarkPositionComboBox.Size = new System.Drawing.Size(136, 21);
-			this.WatermarkPositionComboBox.TabIndex = 8;
+			this.cmbVSBitrate.Location = new System.Drawing.Point(320, 16);
+			this.cmbVSBitrate.Name = "cmbVSBitrate";
+			this.cmbVSBitrate.Size = new System.Drawing.Size(136, 21);
+			this.cmbVSBitrate.TabIndex = 8;
 			// 
-			// EffectsTab
+			// tabPicker
 			// 
-			this.EffectsTab.BackColor = System.Drawing.Color.White;
-			this.EffectsTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					this.VideoEffectsGroup,
-																					this.ApplyEffectsButton,
-																					this.ChannelMixComboBox,
-																					this.ChannelMixLabel});
-			this.EffectsTab.Location = new System.Drawing.Point(4, 22);
-			this.EffectsTab.Name = "tabPicker";
-			this.EffectsTab.Size = new System.Drawing.Size(816, 624);
-			this.EffectsTab.TabIndex = 6;
-			this.EffectsTab.Text = "Profile Picker";
-			this.EffectsTab.Visible = false;
+			this.tabPicker.BackColor = System.Drawing.Color.White;
+			this.tabPicker.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					this.grpPPabout,
+																					this.cmdSetPP,
+																					this.cmbPPprof,
+																					this.lblPP1});
+			this.tabPicker.Location = new System.Drawing.Point(4, 22);
+			this.tabPicker.Name = "tabPicker";
+			this.tabPicker.Size = new System.Drawing.Size(816, 624);
+			this.tabPicker.TabIndex = 6;
+			this.tabPicker.Text = "Profile Picker";
+			this.tabPicker.Visible = false;
 			// 
-			// VideoEffectsGroup
+			// grpPPabout
 			// 
-			this.VideoEffectsGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					 this.AudioEffectsGroup,
-																					 this.SaturationLabel,
-																					 this.HueLabel,
-																					 this.GammaLabel,
-																					 this.SharpenLabel,
-																					 this.BlurLabel,
-																					 this.NoiseLabel,
-																					 this.VolumeGroup});
-			this.VideoEffectsGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.VideoEffectsGroup.Location = new System.Drawing.Point(8, 40);
-			this.VideoEffectsGroup.Name = "grpPPabout";
-			this.VideoEffectsGroup.Size = new System.Drawing.Size(768, 304);
-			this.VideoEffectsGroup.TabIndex = 12;
-			this.VideoEffectsGroup.TabStop = false;
-			this.VideoEffectsGroup.Text = "About Profile";
+			this.grpPPabout.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					 this.grpPPbit,
+																					 this.lblPPaud,
+																					 this.lblPPvid,
+																					 this.lblPP4,
+																					 this.lblPP3,
+																					 this.lblPP2,
+																					 this.lblPPres,
+																					 this.grpPPsize});
+			this.grpPPabout.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpPPabout.Location = new System.Drawing.Point(8, 40);
+			this.grpPPabout.Name = "grpPPabout";
+			this.grpPPabout.Size = new System.Drawing.Size(768, 304);
+			this.grpPPabout.TabIndex = 12;
+			this.grpPPabout.TabStop = false;
+			this.grpPPabout.Text = "About Profile";
 			// 
-			// AudioEffectsGroup
+			// grpPPbit
 			// 
-			this.AudioEffectsGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				   this.BrightnessLabel,
-																				   this.ContrastLabel,
-																				   this.FilterComboBox,
-																				   this.DeinterlaceComboBox,
-																				   this.PreviewEffectButton});
-			this.AudioEffectsGroup.Location = new System.Drawing.Point(616, 96);
-			this.AudioEffectsGroup.Name = "grpPPbit";
-			this.AudioEffectsGroup.Size = new System.Drawing.Size(144, 200);
-			this.AudioEffectsGroup.TabIndex = 14;
-			this.AudioEffectsGroup.TabStop = false;
-			this.AudioEffectsGroup.Text = "Custom Bitrate";
+			this.grpPPbit.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				   this.lblPP11,
+																				   this.lblPP10,
+																				   this.cmbPPab,
+																				   this.cmbPPvb,
+																				   this.cmdCalcPP});
+			this.grpPPbit.Location = new System.Drawing.Point(616, 96);
+			this.grpPPbit.Name = "grpPPbit";
+			this.grpPPbit.Size = new System.Drawing.Size(144, 200);
+			this.grpPPbit.TabIndex = 14;
+			this.grpPPbit.TabStop = false;
+			this.grpPPbit.Text = "Custom Bitrate";
 			// 
-			// BrightnessLabel
+			// lblPP11
 			// 
-			this.BrightnessLabel.Location = new System.Drawing.Point(8, 104);
-			this.BrightnessLabel.Name = "lblPP11";
-			this.BrightnessLabel.Size = new System.Drawing.Size(128, 16);
-			this.BrightnessLabel.TabIndex = 4;
-			this.BrightnessLabel.Text = "Audio";
-			this.BrightnessLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.lblPP11.Location = new System.Drawing.Point(8, 104);
+			this.lblPP11.Name = "lblPP11";
+			this.lblPP11.Size = new System.Drawing.Size(128, 16);
+			this.lblPP11.TabIndex = 4;
+			this.lblPP11.Text = "Audio";
+			this.lblPP11.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// ContrastLabel
+			// lblPP10
 			// 
-			this.ContrastLabel.Location = new System.Drawing.Point(8, 40);
-			this.ContrastLabel.Name = "lblPP10";
-			this.ContrastLabel.Size = new System.Drawing.Size(128, 16);
-			this.ContrastLabel.TabIndex = 3;
-			this.ContrastLabel.Text = "Video";
-			this.ContrastLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.lblPP10.Location = new System.Drawing.Point(8, 40);
+			this.lblPP10.Name = "lblPP10";
+			this.lblPP10.Size = new System.Drawing.Size(128, 16);
+			this.lblPP10.TabIndex = 3;
+			this.lblPP10.Text = "Video";
+			this.lblPP10.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// FilterComboBox
+			// cmbPPab
 			// 
-			this.FilterComboBox.Items.AddRange(new object[] {
+			this.cmbPPab.Items.AddRange(new object[] {
 														  "32 kbps",
 														  "48 kbps",
 														  "64 kbps",
@@ -2344,14 +2341,14 @@ namespace PritaLix
 														  "96 kbps",
 														  "112 kbps",
 														  "128 kbps"});
-			this.FilterComboBox.Location = new System.Drawing.Point(16, 128);
-			this.FilterComboBox.Name = "cmbPPab";
-			this.FilterComboBox.Size = new System.Drawing.Size(112, 21);
-			this.FilterComboBox.TabIndex = 2;
+			this.cmbPPab.Location = new System.Drawing.Point(16, 128);
+			this.cmbPPab.Name = "cmbPPab";
+			this.cmbPPab.Size = new System.Drawing.Size(112, 21);
+			this.cmbPPab.TabIndex = 2;
 			// 
-			// DeinterlaceComboBox
+			// cmbPPvb
 			// 
-			this.DeinterlaceComboBox.Items.AddRange(new object[] {
+			this.cmbPPvb.Items.AddRange(new object[] {
 														 "128 kbps",
 														 "256 kbps",
 														 "384 kbps",
@@ -2361,471 +2358,471 @@ namespace PritaLix
 														 "768 kbps",
 														 "900 kbps",
 														 "1500 kbps"});
-			this.DeinterlaceComboBox.Location = new System.Drawing.Point(16, 64);
-			this.DeinterlaceComboBox.Name = "cmbPPvb";
-			this.DeinterlaceComboBox.Size = new System.Drawing.Size(112, 21);
-			this.DeinterlaceComboBox.TabIndex = 1;
+			this.cmbPPvb.Location = new System.Drawing.Point(16, 64);
+			this.cmbPPvb.Name = "cmbPPvb";
+			this.cmbPPvb.Size = new System.Drawing.Size(112, 21);
+			this.cmbPPvb.TabIndex = 1;
 			// 
-			// PreviewEffectButton
+			// cmdCalcPP
 			// 
-			this.PreviewEffectButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.PreviewEffectButton.Location = new System.Drawing.Point(16, 160);
-			this.PreviewEffectButton.Name = "cmdCalcPP";
-			this.PreviewEffectButton.Size = new System.Drawing.Size(112, 24);
-			this.PreviewEffectButton.TabIndex = 0;
-			this.PreviewEffectButton.Text = "Calculate";
-			this.PreviewEffectButton.Click += new System.EventHandler(this.OnBitrateChanged);
+			this.cmdCalcPP.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdCalcPP.Location = new System.Drawing.Point(16, 160);
+			this.cmdCalcPP.Name = "cmdCalcPP";
+			this.cmdCalcPP.Size = new System.Drawing.Size(112, 24);
+			this.cmdCalcPP.TabIndex = 0;
+			this.cmdCalcPP.Text = "Calculate";
+			this.cmdCalcPP.Click += new System.EventHandler(this.OnBitrateChanged);
 			// 
-			// SaturationLabel
+			// lblPPaud
 			// 
-			this.SaturationLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.SaturationLabel.Location = new System.Drawing.Point(200, 64);
-			this.SaturationLabel.Name = "lblPPaud";
-			this.SaturationLabel.Size = new System.Drawing.Size(560, 24);
-			this.SaturationLabel.TabIndex = 5;
-			this.SaturationLabel.Text = "Medium - Stereo";
+			this.lblPPaud.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPaud.Location = new System.Drawing.Point(200, 64);
+			this.lblPPaud.Name = "lblPPaud";
+			this.lblPPaud.Size = new System.Drawing.Size(560, 24);
+			this.lblPPaud.TabIndex = 5;
+			this.lblPPaud.Text = "Medium - Stereo";
 			// 
-			// HueLabel
+			// lblPPvid
 			// 
-			this.HueLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.HueLabel.Location = new System.Drawing.Point(200, 40);
-			this.HueLabel.Name = "lblPPvid";
-			this.HueLabel.Size = new System.Drawing.Size(560, 24);
-			this.HueLabel.TabIndex = 4;
-			this.HueLabel.Text = "High - (Good Framerate)";
+			this.lblPPvid.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPvid.Location = new System.Drawing.Point(200, 40);
+			this.lblPPvid.Name = "lblPPvid";
+			this.lblPPvid.Size = new System.Drawing.Size(560, 24);
+			this.lblPPvid.TabIndex = 4;
+			this.lblPPvid.Text = "High - (Good Framerate)";
 			// 
-			// GammaLabel
+			// lblPP4
 			// 
-			this.GammaLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.GammaLabel.Location = new System.Drawing.Point(8, 64);
-			this.GammaLabel.Name = "lblPP4";
-			this.GammaLabel.Size = new System.Drawing.Size(192, 24);
-			this.GammaLabel.TabIndex = 3;
-			this.GammaLabel.Text = "Audio Quality:";
+			this.lblPP4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPP4.Location = new System.Drawing.Point(8, 64);
+			this.lblPP4.Name = "lblPP4";
+			this.lblPP4.Size = new System.Drawing.Size(192, 24);
+			this.lblPP4.TabIndex = 3;
+			this.lblPP4.Text = "Audio Quality:";
 			// 
-			// SharpenLabel
+			// lblPP3
 			// 
-			this.SharpenLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.SharpenLabel.Location = new System.Drawing.Point(8, 40);
-			this.SharpenLabel.Name = "lblPP3";
-			this.SharpenLabel.Size = new System.Drawing.Size(192, 24);
-			this.SharpenLabel.TabIndex = 2;
-			this.SharpenLabel.Text = "Video Quality:";
+			this.lblPP3.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPP3.Location = new System.Drawing.Point(8, 40);
+			this.lblPP3.Name = "lblPP3";
+			this.lblPP3.Size = new System.Drawing.Size(192, 24);
+			this.lblPP3.TabIndex = 2;
+			this.lblPP3.Text = "Video Quality:";
 			// 
-			// BlurLabel
+			// lblPP2
 			// 
-			this.BlurLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.BlurLabel.Location = new System.Drawing.Point(8, 16);
-			this.BlurLabel.Name = "lblPP2";
-			this.BlurLabel.Size = new System.Drawing.Size(192, 24);
-			this.BlurLabel.TabIndex = 1;
-			this.BlurLabel.Text = "Resolution:";
+			this.lblPP2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPP2.Location = new System.Drawing.Point(8, 16);
+			this.lblPP2.Name = "lblPP2";
+			this.lblPP2.Size = new System.Drawing.Size(192, 24);
+			this.lblPP2.TabIndex = 1;
+			this.lblPP2.Text = "Resolution:";
 			// 
-			// NoiseLabel
+			// lblPPres
 			// 
-			this.NoiseLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.NoiseLabel.Location = new System.Drawing.Point(200, 16);
-			this.NoiseLabel.Name = "lblPPres";
-			this.NoiseLabel.Size = new System.Drawing.Size(560, 24);
-			this.NoiseLabel.TabIndex = 0;
-			this.NoiseLabel.Text = "Good for 16:9 content (HDTV, PDTV, DS, DVD, Widescreen)";
+			this.lblPPres.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPres.Location = new System.Drawing.Point(200, 16);
+			this.lblPPres.Name = "lblPPres";
+			this.lblPPres.Size = new System.Drawing.Size(560, 24);
+			this.lblPPres.TabIndex = 0;
+			this.lblPPres.Text = "Good for 16:9 content (HDTV, PDTV, DS, DVD, Widescreen)";
 			// 
-			// VolumeGroup
+			// grpPPsize
 			// 
-			this.VolumeGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					BassLabel,
-																					TrebleLabel,
-																					PanLabel,
-																					ReverbLabel,
-																					EqualizerLabel,
-																					NormalizeLabel,
-																					FadeInLabel,
-																					FadeInTextBox,
-																					FadeOutLabel,
-																					FadeOutTextBox,
-																					TrimLabel,
-																					TrimTextBox,
-																					SpeedChangeLabel,
-																					ReverseLabel});
-			this.VolumeGroup.Location = new System.Drawing.Point(8, 96);
-			this.VolumeGroup.Name = "grpPPsize";
-			this.VolumeGroup.Size = new System.Drawing.Size(600, 200);
-			this.VolumeGroup.TabIndex = 13;
-			this.VolumeGroup.TabStop = false;
-			this.VolumeGroup.Text = "Output Filesize Estimate";
+			this.grpPPsize.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					lblPPl120,
+																					lblPPl60,
+																					lblPPl43,
+																					lblPPl30,
+																					lblPPl23,
+																					lblPPtotal,
+																					lblPP9,
+																					txtVlSec,
+																					lblPP8,
+																					txtVlMin,
+																					lblPP7,
+																					txtVlHour,
+																					lblPP6,
+																					lblPP5});
+			this.grpPPsize.Location = new System.Drawing.Point(8, 96);
+			this.grpPPsize.Name = "grpPPsize";
+			this.grpPPsize.Size = new System.Drawing.Size(600, 200);
+			this.grpPPsize.TabIndex = 13;
+			this.grpPPsize.TabStop = false;
+			this.grpPPsize.Text = "Output Filesize Estimate";
 			// 
-			// BassLabel
+			// lblPPl120
 			// 
-			this.BassLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.BassLabel.Location = new System.Drawing.Point(400, 168);
-			this.BassLabel.Name = "lblPPl120";
-			this.BassLabel.Size = new System.Drawing.Size(192, 23);
-			this.BassLabel.TabIndex = 14;
-			this.BassLabel.Text = "2 Hours:";
+			this.lblPPl120.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPl120.Location = new System.Drawing.Point(400, 168);
+			this.lblPPl120.Name = "lblPPl120";
+			this.lblPPl120.Size = new System.Drawing.Size(192, 23);
+			this.lblPPl120.TabIndex = 14;
+			this.lblPPl120.Text = "2 Hours:";
 			// 
-			// TrebleLabel
+			// lblPPl60
 			// 
-			this.TrebleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.TrebleLabel.Location = new System.Drawing.Point(400, 144);
-			this.TrebleLabel.Name = "lblPPl60";
-			this.TrebleLabel.Size = new System.Drawing.Size(192, 23);
-			this.TrebleLabel.TabIndex = 13;
-			this.TrebleLabel.Text = "1 Hour: ";
+			this.lblPPl60.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPl60.Location = new System.Drawing.Point(400, 144);
+			this.lblPPl60.Name = "lblPPl60";
+			this.lblPPl60.Size = new System.Drawing.Size(192, 23);
+			this.lblPPl60.TabIndex = 13;
+			this.lblPPl60.Text = "1 Hour: ";
 			// 
-			// PanLabel
+			// lblPPl43
 			// 
-			this.PanLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.PanLabel.Location = new System.Drawing.Point(400, 120);
-			this.PanLabel.Name = "lblPPl43";
-			this.PanLabel.Size = new System.Drawing.Size(192, 23);
-			this.PanLabel.TabIndex = 12;
-			this.PanLabel.Text = "43 Minutes:";
+			this.lblPPl43.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPl43.Location = new System.Drawing.Point(400, 120);
+			this.lblPPl43.Name = "lblPPl43";
+			this.lblPPl43.Size = new System.Drawing.Size(192, 23);
+			this.lblPPl43.TabIndex = 12;
+			this.lblPPl43.Text = "43 Minutes:";
 			// 
-			// ReverbLabel
+			// lblPPl30
 			// 
-			this.ReverbLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ReverbLabel.Location = new System.Drawing.Point(400, 96);
-			this.ReverbLabel.Name = "lblPPl30";
-			this.ReverbLabel.Size = new System.Drawing.Size(192, 23);
-			this.ReverbLabel.TabIndex = 11;
-			this.ReverbLabel.Text = "30 Minutes:";
+			this.lblPPl30.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPl30.Location = new System.Drawing.Point(400, 96);
+			this.lblPPl30.Name = "lblPPl30";
+			this.lblPPl30.Size = new System.Drawing.Size(192, 23);
+			this.lblPPl30.TabIndex = 11;
+			this.lblPPl30.Text = "30 Minutes:";
 			// 
-			// EqualizerLabel
+			// lblPPl23
 			// 
-			this.EqualizerLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.EqualizerLabel.Location = new System.Drawing.Point(400, 72);
-			this.EqualizerLabel.Name = "lblPPl23";
-			this.EqualizerLabel.Size = new System.Drawing.Size(192, 23);
-			this.EqualizerLabel.TabIndex = 10;
-			this.EqualizerLabel.Text = "23 Minutes:";
+			this.lblPPl23.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPl23.Location = new System.Drawing.Point(400, 72);
+			this.lblPPl23.Name = "lblPPl23";
+			this.lblPPl23.Size = new System.Drawing.Size(192, 23);
+			this.lblPPl23.TabIndex = 10;
+			this.lblPPl23.Text = "23 Minutes:";
 			// 
-			// NormalizeLabel
+			// lblPPtotal
 			// 
-			this.NormalizeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.NormalizeLabel.Location = new System.Drawing.Point(88, 168);
-			this.NormalizeLabel.Name = "lblPPtotal";
-			this.NormalizeLabel.Size = new System.Drawing.Size(232, 24);
-			this.NormalizeLabel.TabIndex = 9;
-			this.NormalizeLabel.Text = "Total Size:";
+			this.lblPPtotal.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPPtotal.Location = new System.Drawing.Point(88, 168);
+			this.lblPPtotal.Name = "lblPPtotal";
+			this.lblPPtotal.Size = new System.Drawing.Size(232, 24);
+			this.lblPPtotal.TabIndex = 9;
+			this.lblPPtotal.Text = "Total Size:";
 			// 
-			// FadeInLabel
+			// lblPP9
 			// 
-			this.FadeInLabel.Location = new System.Drawing.Point(160, 124);
-			this.FadeInLabel.Name = "lblPP9";
-			this.FadeInLabel.Size = new System.Drawing.Size(72, 16);
-			this.FadeInLabel.TabIndex = 8;
-			this.FadeInLabel.Text = "Seconds";
+			this.lblPP9.Location = new System.Drawing.Point(160, 124);
+			this.lblPP9.Name = "lblPP9";
+			this.lblPP9.Size = new System.Drawing.Size(72, 16);
+			this.lblPP9.TabIndex = 8;
+			this.lblPP9.Text = "Seconds";
 			// 
-			// FadeInTextBox
+			// txtVlSec
 			// 
-			this.FadeInTextBox.Location = new System.Drawing.Point(128, 120);
-			this.FadeInTextBox.MaxLength = 2;
-			this.FadeInTextBox.Name = "txtVlSec";
-			this.FadeInTextBox.Size = new System.Drawing.Size(24, 20);
-			this.FadeInTextBox.TabIndex = 7;
-			this.FadeInTextBox.Text = "0";
+			this.txtVlSec.Location = new System.Drawing.Point(128, 120);
+			this.txtVlSec.MaxLength = 2;
+			this.txtVlSec.Name = "txtVlSec";
+			this.txtVlSec.Size = new System.Drawing.Size(24, 20);
+			this.txtVlSec.TabIndex = 7;
+			this.txtVlSec.Text = "0";
 			// 
-			// FadeOutLabel
+			// lblPP8
 			// 
-			this.FadeOutLabel.Location = new System.Drawing.Point(160, 100);
-			this.FadeOutLabel.Name = "lblPP8";
-			this.FadeOutLabel.Size = new System.Drawing.Size(72, 16);
-			this.FadeOutLabel.TabIndex = 6;
-			this.FadeOutLabel.Text = "Minutes";
+			this.lblPP8.Location = new System.Drawing.Point(160, 100);
+			this.lblPP8.Name = "lblPP8";
+			this.lblPP8.Size = new System.Drawing.Size(72, 16);
+			this.lblPP8.TabIndex = 6;
+			this.lblPP8.Text = "Minutes";
 			// 
-			// FadeOutTextBox
+			// txtVlMin
 			// 
-			this.FadeOutTextBox.Location = new System.Drawing.Point(128, 96);
-			this.FadeOutTextBox.MaxLength = 2;
-			this.FadeOutTextBox.Name = "txtVlMin";
-			this.FadeOutTextBox.Size = new System.Drawing.Size(24, 20);
-			this.FadeOutTextBox.TabIndex = 5;
-			this.FadeOutTextBox.Text = "0";
+			this.txtVlMin.Location = new System.Drawing.Point(128, 96);
+			this.txtVlMin.MaxLength = 2;
+			this.txtVlMin.Name = "txtVlMin";
+			this.txtVlMin.Size = new System.Drawing.Size(24, 20);
+			this.txtVlMin.TabIndex = 5;
+			this.txtVlMin.Text = "0";
 			// 
-			// TrimLabel
+			// lblPP7
 			// 
-			this.TrimLabel.Location = new System.Drawing.Point(160, 76);
-			this.TrimLabel.Name = "lblPP7";
-			this.TrimLabel.Size = new System.Drawing.Size(72, 16);
-			this.TrimLabel.TabIndex = 4;
-			this.TrimLabel.Text = "Hours";
+			this.lblPP7.Location = new System.Drawing.Point(160, 76);
+			this.lblPP7.Name = "lblPP7";
+			this.lblPP7.Size = new System.Drawing.Size(72, 16);
+			this.lblPP7.TabIndex = 4;
+			this.lblPP7.Text = "Hours";
 			// 
-			// TrimTextBox
+			// txtVlHour
 			// 
-			this.TrimTextBox.Location = new System.Drawing.Point(128, 72);
-			this.TrimTextBox.MaxLength = 3;
-			this.TrimTextBox.Name = "txtVlHour";
-			this.TrimTextBox.Size = new System.Drawing.Size(24, 20);
-			this.TrimTextBox.TabIndex = 3;
-			this.TrimTextBox.Text = "0";
+			this.txtVlHour.Location = new System.Drawing.Point(128, 72);
+			this.txtVlHour.MaxLength = 3;
+			this.txtVlHour.Name = "txtVlHour";
+			this.txtVlHour.Size = new System.Drawing.Size(24, 20);
+			this.txtVlHour.TabIndex = 3;
+			this.txtVlHour.Text = "0";
 			// 
-			// SpeedChangeLabel
+			// lblPP6
 			// 
-			this.SpeedChangeLabel.Location = new System.Drawing.Point(8, 72);
-			this.SpeedChangeLabel.Name = "lblPP6";
-			this.SpeedChangeLabel.Size = new System.Drawing.Size(120, 32);
-			this.SpeedChangeLabel.TabIndex = 2;
-			this.SpeedChangeLabel.Text = "Video Length:";
+			this.lblPP6.Location = new System.Drawing.Point(8, 72);
+			this.lblPP6.Name = "lblPP6";
+			this.lblPP6.Size = new System.Drawing.Size(120, 32);
+			this.lblPP6.TabIndex = 2;
+			this.lblPP6.Text = "Video Length:";
 			// 
-			// ReverseLabel
+			// lblPP5
 			// 
-			this.ReverseLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ReverseLabel.Location = new System.Drawing.Point(8, 16);
-			this.ReverseLabel.Name = "lblPP5";
-			this.ReverseLabel.Size = new System.Drawing.Size(576, 48);
-			this.ReverseLabel.TabIndex = 1;
-			this.ReverseLabel.Text = "These are ESTIMATES. Actual size may be a bit larger or smaller.";
+			this.lblPP5.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblPP5.Location = new System.Drawing.Point(8, 16);
+			this.lblPP5.Name = "lblPP5";
+			this.lblPP5.Size = new System.Drawing.Size(576, 48);
+			this.lblPP5.TabIndex = 1;
+			this.lblPP5.Text = "These are ESTIMATES. Actual size may be a bit larger or smaller.";
 			// 
-			// ApplyEffectsButton
+			// cmdSetPP
 			// 
-			this.ApplyEffectsButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ApplyEffectsButton.Location = new System.Drawing.Point(560, 8);
-			this.ApplyEffectsButton.Name = "cmdSetPP";
-			this.ApplyEffectsButton.Size = new System.Drawing.Size(80, 24);
-			this.ApplyEffectsButton.TabIndex = 11;
-			this.ApplyEffectsButton.Text = "Save";
-			this.ApplyEffectsButton.Click += new System.EventHandler(this.ApplyProfileDefaults);
+			this.cmdSetPP.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdSetPP.Location = new System.Drawing.Point(560, 8);
+			this.cmdSetPP.Name = "cmdSetPP";
+			this.cmdSetPP.Size = new System.Drawing.Size(80, 24);
+			this.cmdSetPP.TabIndex = 11;
+			this.cmdSetPP.Text = "Save";
+			this.cmdSetPP.Click += new System.EventHandler(this.ApplyProfileDefaults);
 			// 
-			// ChannelMixComboBox
+			// cmbPPprof
 			// 
-			this.ChannelMixComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.ChannelMixComboBox.Location = new System.Drawing.Point(232, 8);
-			this.ChannelMixComboBox.Name = "cmbPPprof";
-			this.ChannelMixComboBox.Size = new System.Drawing.Size(312, 21);
-			this.ChannelMixComboBox.Sorted = true;
-			this.ChannelMixComboBox.TabIndex = 10;
-			this.ChannelMixComboBox.SelectedIndexChanged += new System.EventHandler(this.OnProfileChanged);
+			this.cmbPPprof.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbPPprof.Location = new System.Drawing.Point(232, 8);
+			this.cmbPPprof.Name = "cmbPPprof";
+			this.cmbPPprof.Size = new System.Drawing.Size(312, 21);
+			this.cmbPPprof.Sorted = true;
+			this.cmbPPprof.TabIndex = 10;
+			this.cmbPPprof.SelectedIndexChanged += new System.EventHandler(this.OnProfileChanged);
 			// 
-			// ChannelMixLabel
+			// lblPP1
 			// 
-			this.ChannelMixLabel.Location = new System.Drawing.Point(48, 12);
-			this.ChannelMixLabel.Name = "lblPP1";
-			this.ChannelMixLabel.Size = new System.Drawing.Size(176, 16);
-			this.ChannelMixLabel.TabIndex = 9;
-			this.ChannelMixLabel.Text = "One-Click Profile:";
-			this.ChannelMixLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblPP1.Location = new System.Drawing.Point(48, 12);
+			this.lblPP1.Name = "lblPP1";
+			this.lblPP1.Size = new System.Drawing.Size(176, 16);
+			this.lblPP1.TabIndex = 9;
+			this.lblPP1.Text = "One-Click Profile:";
+			this.lblPP1.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			// 
-			// LogTab
+			// tabLog
 			// 
-			this.LogTab.BackColor = System.Drawing.Color.White;
-			this.LogTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				 this.OpenLogButton,
-																				 this.AutoScrollCheckBox,
-																				 this.LogTextBox});
-			this.LogTab.Location = new System.Drawing.Point(4, 22);
-			this.LogTab.Name = "tabLog";
-			this.LogTab.Size = new System.Drawing.Size(816, 624);
-			this.LogTab.TabIndex = 3;
-			this.LogTab.Text = "Console";
-			this.LogTab.Visible = false;
+			this.tabLog.BackColor = System.Drawing.Color.White;
+			this.tabLog.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				 this.cmdClear,
+																				 this.chkLogging,
+																				 this.rtbLog});
+			this.tabLog.Location = new System.Drawing.Point(4, 22);
+			this.tabLog.Name = "tabLog";
+			this.tabLog.Size = new System.Drawing.Size(816, 624);
+			this.tabLog.TabIndex = 3;
+			this.tabLog.Text = "Console";
+			this.tabLog.Visible = false;
 			// 
-			// OpenLogButton
+			// cmdClear
 			// 
-			this.OpenLogButton.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-			this.OpenLogButton.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.OpenLogButton.Location = new System.Drawing.Point(704, 8);
-			this.OpenLogButton.Name = "cmdClear";
-			this.OpenLogButton.Size = new System.Drawing.Size(96, 32);
-			this.OpenLogButton.TabIndex = 2;
-			this.OpenLogButton.Text = "Clear Console";
-			this.OpenLogButton.Click += new System.EventHandler(this.ClearOutputName);
+			this.cmdClear.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+			this.cmdClear.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.cmdClear.Location = new System.Drawing.Point(704, 8);
+			this.cmdClear.Name = "cmdClear";
+			this.cmdClear.Size = new System.Drawing.Size(96, 32);
+			this.cmdClear.TabIndex = 2;
+			this.cmdClear.Text = "Clear Console";
+			this.cmdClear.Click += new System.EventHandler(this.ClearOutputName);
 			// 
-			// AutoScrollCheckBox
+			// chkLogging
 			// 
-			this.AutoScrollCheckBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.AutoScrollCheckBox.Location = new System.Drawing.Point(16, 8);
-			this.AutoScrollCheckBox.Name = "chkLogging";
-			this.AutoScrollCheckBox.Size = new System.Drawing.Size(240, 24);
-			this.AutoScrollCheckBox.TabIndex = 1;
-			this.AutoScrollCheckBox.Text = "Enable Debug Console";
+			this.chkLogging.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.chkLogging.Location = new System.Drawing.Point(16, 8);
+			this.chkLogging.Name = "chkLogging";
+			this.chkLogging.Size = new System.Drawing.Size(240, 24);
+			this.chkLogging.TabIndex = 1;
+			this.chkLogging.Text = "Enable Debug Console";
 			// 
-			// LogTextBox
+			// rtbLog
 			// 
-			this.LogTextBox.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.rtbLog.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right);
-			this.LogTextBox.HideSelection = false;
-			this.LogTextBox.Location = new System.Drawing.Point(8, 48);
-			this.LogTextBox.Name = "rtbLog";
-			this.LogTextBox.ReadOnly = true;
-			this.LogTextBox.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.Vertical;
-			this.LogTextBox.Size = new System.Drawing.Size(800, 572);
-			this.LogTextBox.TabIndex = 0;
-			this.LogTextBox.TabStop = false;
-			this.LogTextBox.Text = "";
+			this.rtbLog.HideSelection = false;
+			this.rtbLog.Location = new System.Drawing.Point(8, 48);
+			this.rtbLog.Name = "rtbLog";
+			this.rtbLog.ReadOnly = true;
+			this.rtbLog.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.Vertical;
+			this.rtbLog.Size = new System.Drawing.Size(800, 572);
+			this.rtbLog.TabIndex = 0;
+			this.rtbLog.TabStop = false;
+			this.rtbLog.Text = "";
 			// 
-			// HelpTab
+			// tabAbout
 			// 
-			this.HelpTab.BackColor = System.Drawing.Color.White;
-			this.HelpTab.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				   this.HelpPanel});
-			this.HelpTab.Location = new System.Drawing.Point(4, 22);
-			this.HelpTab.Name = "tabAbout";
-			this.HelpTab.Size = new System.Drawing.Size(824, 650);
-			this.HelpTab.TabIndex = 3;
-			this.HelpTab.Text = "About";
-			this.HelpTab.Visible = false;
+			this.tabAbout.BackColor = System.Drawing.Color.White;
+			this.tabAbout.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				   this.pnlAbout});
+			this.tabAbout.Location = new System.Drawing.Point(4, 22);
+			this.tabAbout.Name = "tabAbout";
+			this.tabAbout.Size = new System.Drawing.Size(824, 650);
+			this.tabAbout.TabIndex = 3;
+			this.tabAbout.Text = "About";
+			this.tabAbout.Visible = false;
 			// 
-			// HelpPanel
+			// pnlAbout
 			// 
-			this.HelpPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlAbout.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.HelpPanel.BackColor = System.Drawing.Color.White;
-			this.HelpPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				   this.ShortcutsGroup,
-																				   this.LinksGroup,
-																				   this.AboutPictureBox});
-			this.HelpPanel.Name = "pnlAbout";
-			this.HelpPanel.Size = new System.Drawing.Size(824, 650);
-			this.HelpPanel.TabIndex = 6;
+			this.pnlAbout.BackColor = System.Drawing.Color.White;
+			this.pnlAbout.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				   this.grpAbout,
+																				   this.grpDonate,
+																				   this.picZalnetra});
+			this.pnlAbout.Name = "pnlAbout";
+			this.pnlAbout.Size = new System.Drawing.Size(824, 650);
+			this.pnlAbout.TabIndex = 6;
 			// 
-			// ShortcutsGroup
+			// grpAbout
 			// 
-			this.ShortcutsGroup.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.ShortcutsGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				   this.ShortcutLabel,
-																				   this.ShortcutKeyLabel,
-																				   this.ShortcutDescriptionLabel,
-																				   this.ContactLabel,
-																				   this.FaqLabel});
-			this.ShortcutsGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ShortcutsGroup.Location = new System.Drawing.Point(416, 8);
-			this.ShortcutsGroup.Name = "grpAbout";
-			this.ShortcutsGroup.Size = new System.Drawing.Size(384, 224);
-			this.ShortcutsGroup.TabIndex = 2;
-			this.ShortcutsGroup.TabStop = false;
-			this.ShortcutsGroup.Text = "About";
+			this.grpAbout.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.grpAbout.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				   this.lblAbout3,
+																				   this.lblCopyright,
+																				   this.lblAbout2,
+																				   this.lblAbout1,
+																				   this.lblVersion});
+			this.grpAbout.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpAbout.Location = new System.Drawing.Point(416, 8);
+			this.grpAbout.Name = "grpAbout";
+			this.grpAbout.Size = new System.Drawing.Size(384, 224);
+			this.grpAbout.TabIndex = 2;
+			this.grpAbout.TabStop = false;
+			this.grpAbout.Text = "About";
 			// 
-			// ShortcutLabel
+			// lblAbout3
 			// 
-			this.ShortcutLabel.Location = new System.Drawing.Point(16, 184);
-			this.ShortcutLabel.Name = "lblAbout3";
-			this.ShortcutLabel.Size = new System.Drawing.Size(360, 16);
-			this.ShortcutLabel.TabIndex = 9;
-			this.ShortcutLabel.Text = "All trademarks and copyrights are owned by their respective owners";
-			this.ShortcutLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.lblAbout3.Location = new System.Drawing.Point(16, 184);
+			this.lblAbout3.Name = "lblAbout3";
+			this.lblAbout3.Size = new System.Drawing.Size(360, 16);
+			this.lblAbout3.TabIndex = 9;
+			this.lblAbout3.Text = "All trademarks and copyrights are owned by their respective owners";
+			this.lblAbout3.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// ShortcutKeyLabel
+			// lblCopyright
 			// 
-			this.ShortcutKeyLabel.BackColor = System.Drawing.Color.Transparent;
-			this.ShortcutKeyLabel.Location = new System.Drawing.Point(16, 200);
-			this.ShortcutKeyLabel.Name = "lblCopyright";
-			this.ShortcutKeyLabel.Size = new System.Drawing.Size(360, 16);
-			this.ShortcutKeyLabel.TabIndex = 8;
-			this.ShortcutKeyLabel.Text = "© 2005 Zalnetra Holdings. All Rights Reserved. ";
-			this.ShortcutKeyLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.lblCopyright.BackColor = System.Drawing.Color.Transparent;
+			this.lblCopyright.Location = new System.Drawing.Point(16, 200);
+			this.lblCopyright.Name = "lblCopyright";
+			this.lblCopyright.Size = new System.Drawing.Size(360, 16);
+			this.lblCopyright.TabIndex = 8;
+			this.lblCopyright.Text = "© 2005 Zalnetra Holdings. All Rights Reserved. ";
+			this.lblCopyright.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// ShortcutDescriptionLabel
+			// lblAbout2
 			// 
-			this.ShortcutDescriptionLabel.Location = new System.Drawing.Point(16, 80);
-			this.ShortcutDescriptionLabel.Name = "lblAbout2";
-			this.ShortcutDescriptionLabel.Size = new System.Drawing.Size(360, 72);
-			this.ShortcutDescriptionLabel.TabIndex = 2;
-			this.ShortcutDescriptionLabel.Text = "Dana Whitfield, FFMPEG Team,  x264 Team, MobileHackers";
+			this.lblAbout2.Location = new System.Drawing.Point(16, 80);
+			this.lblAbout2.Name = "lblAbout2";
+			this.lblAbout2.Size = new System.Drawing.Size(360, 72);
+			this.lblAbout2.TabIndex = 2;
+			this.lblAbout2.Text = "Dana Whitfield, FFMPEG Team,  x264 Team, MobileHackers";
 			// 
-			// ContactLabel
+			// lblAbout1
 			// 
-			this.ContactLabel.Location = new System.Drawing.Point(16, 48);
-			this.ContactLabel.Name = "lblAbout1";
-			this.ContactLabel.Size = new System.Drawing.Size(360, 32);
-			this.ContactLabel.TabIndex = 0;
-			this.ContactLabel.Text = "The Zalnetra iPod Converter was developed by the Zalnetra Development Team. We\'d lik" +
+			this.lblAbout1.Location = new System.Drawing.Point(16, 48);
+			this.lblAbout1.Name = "lblAbout1";
+			this.lblAbout1.Size = new System.Drawing.Size(360, 32);
+			this.lblAbout1.TabIndex = 0;
+			this.lblAbout1.Text = "The Zalnetra iPod Converter was developed by the Zalnetra Development Team. We\'d lik" +
 				"e to thank following individuals/groups:";
 			// 
-			// FaqLabel
+			// lblVersion
 			// 
-			this.FaqLabel.BackColor = System.Drawing.Color.White;
-			this.FaqLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.FaqLabel.ForeColor = System.Drawing.Color.Black;
-			this.FaqLabel.Location = new System.Drawing.Point(16, 16);
-			this.FaqLabel.Name = "lblVersion";
-			this.FaqLabel.Size = new System.Drawing.Size(360, 24);
-			this.FaqLabel.TabIndex = 1;
-			this.FaqLabel.Text = "Version";
-			this.FaqLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.lblVersion.BackColor = System.Drawing.Color.White;
+			this.lblVersion.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblVersion.ForeColor = System.Drawing.Color.Black;
+			this.lblVersion.Location = new System.Drawing.Point(16, 16);
+			this.lblVersion.Name = "lblVersion";
+			this.lblVersion.Size = new System.Drawing.Size(360, 24);
+			this.lblVersion.TabIndex = 1;
+			this.lblVersion.Text = "Version";
+			this.lblVersion.TextAlign = System.Drawing.ContentAlignment.TopCenter;
 			// 
-			// LinksGroup
+			// grpDonate
 			// 
-			this.LinksGroup.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.LinksGroup.Controls.AddRange(new System.Windows.Forms.Control[] {
-																					this.WebsiteLinkLabel,
-																					this.SupportLabel});
-			this.LinksGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.LinksGroup.Location = new System.Drawing.Point(24, 8);
-			this.LinksGroup.Name = "grpDonate";
-			this.LinksGroup.Size = new System.Drawing.Size(384, 224);
-			this.LinksGroup.TabIndex = 1;
-			this.LinksGroup.TabStop = false;
-			this.LinksGroup.Text = "Donations";
+			this.grpDonate.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.grpDonate.Controls.AddRange(new System.Windows.Forms.Control[] {
+																					this.llDonate1,
+																					this.lblDonate1});
+			this.grpDonate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.grpDonate.Location = new System.Drawing.Point(24, 8);
+			this.grpDonate.Name = "grpDonate";
+			this.grpDonate.Size = new System.Drawing.Size(384, 224);
+			this.grpDonate.TabIndex = 1;
+			this.grpDonate.TabStop = false;
+			this.grpDonate.Text = "Donations";
 			// 
-			// WebsiteLinkLabel
+			// llDonate1
 			// 
-			this.WebsiteLinkLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.WebsiteLinkLabel.Location = new System.Drawing.Point(8, 104);
-			this.WebsiteLinkLabel.Name = "llDonate1";
-			this.WebsiteLinkLabel.Size = new System.Drawing.Size(368, 32);
-			this.WebsiteLinkLabel.TabIndex = 1;
-			this.WebsiteLinkLabel.TabStop = true;
-			this.WebsiteLinkLabel.Text = "Click Here to Donate";
-			this.WebsiteLinkLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.WebsiteLinkLabel.VisitedLinkColor = System.Drawing.Color.Blue;
-			this.WebsiteLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnDonateLinkClicked);
+			this.llDonate1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.llDonate1.Location = new System.Drawing.Point(8, 104);
+			this.llDonate1.Name = "llDonate1";
+			this.llDonate1.Size = new System.Drawing.Size(368, 32);
+			this.llDonate1.TabIndex = 1;
+			this.llDonate1.TabStop = true;
+			this.llDonate1.Text = "Click Here to Donate";
+			this.llDonate1.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.llDonate1.VisitedLinkColor = System.Drawing.Color.Blue;
+			this.llDonate1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnDonateLinkClicked);
 			// 
-			// SupportLabel
+			// lblDonate1
 			// 
-			this.SupportLabel.Location = new System.Drawing.Point(16, 16);
-			this.SupportLabel.Name = "lblDonate1";
-			this.SupportLabel.Size = new System.Drawing.Size(360, 48);
-			this.SupportLabel.TabIndex = 0;
-			this.SupportLabel.Text = "The Zalnetra iPod Converter is freeware. If you enjoy using this software and woul" +
+			this.lblDonate1.Location = new System.Drawing.Point(16, 16);
+			this.lblDonate1.Name = "lblDonate1";
+			this.lblDonate1.Size = new System.Drawing.Size(360, 48);
+			this.lblDonate1.TabIndex = 0;
+			this.lblDonate1.Text = "The Zalnetra iPod Converter is freeware. If you enjoy using this software and woul" +
 				"d like to help support its development, please consider making a donation.";
 			// 
-			// AboutPictureBox
+			// picZalnetra
 			// 
-			this.AboutPictureBox.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.AboutPictureBox.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.AboutPictureBox.Image = ((System.Drawing.Image)(resources.GetObject("picZalnetra.Image")));
-			this.AboutPictureBox.Location = new System.Drawing.Point(24, 242);
-			this.AboutPictureBox.Name = "picZalnetra";
-			this.AboutPictureBox.Size = new System.Drawing.Size(776, 220);
-			this.AboutPictureBox.TabIndex = 0;
-			this.AboutPictureBox.TabStop = false;
-			this.AboutPictureBox.Click += new System.EventHandler(this.OnWebsiteLinkClick);
+			this.picZalnetra.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.picZalnetra.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.picZalnetra.Image = ((System.Drawing.Image)(resources.GetObject("picZalnetra.Image")));
+			this.picZalnetra.Location = new System.Drawing.Point(24, 242);
+			this.picZalnetra.Name = "picZalnetra";
+			this.picZalnetra.Size = new System.Drawing.Size(776, 220);
+			this.picZalnetra.TabIndex = 0;
+			this.picZalnetra.TabStop = false;
+			this.picZalnetra.Click += new System.EventHandler(this.OnWebsiteLinkClick);
 			// 
-			// MainSplitter
+			// splMenu
 			// 
-			this.MainSplitter.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(202)), ((System.Byte)(229)), ((System.Byte)(252)));
-			this.MainSplitter.Location = new System.Drawing.Point(180, 0);
-			this.MainSplitter.Name = "splMenu";
-			this.MainSplitter.Size = new System.Drawing.Size(4, 676);
-			this.MainSplitter.TabIndex = 1;
-			this.MainSplitter.TabStop = false;
-			this.MainSplitter.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.OnSplitterMoved);
+			this.splMenu.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(202)), ((System.Byte)(229)), ((System.Byte)(252)));
+			this.splMenu.Location = new System.Drawing.Point(180, 0);
+			this.splMenu.Name = "splMenu";
+			this.splMenu.Size = new System.Drawing.Size(4, 676);
+			this.splMenu.TabIndex = 1;
+			this.splMenu.TabStop = false;
+			this.splMenu.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.OnSplitterMoved);
 			// 
-			// StatusPanel
+			// pnlMenu
 			// 
-			this.StatusPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-																				  this.TreeLabel,
-																				  this.ProfileTreeView});
-			this.StatusPanel.Dock = System.Windows.Forms.DockStyle.Left;
-			this.StatusPanel.Name = "pnlMenu";
-			this.StatusPanel.Size = new System.Drawing.Size(180, 676);
-			this.StatusPanel.TabIndex = 0;
+			this.pnlMenu.Controls.AddRange(new System.Windows.Forms.Control[] {
+																				  this.lblMenuCover,
+																				  this.tlvMenu});
+			this.pnlMenu.Dock = System.Windows.Forms.DockStyle.Left;
+			this.pnlMenu.Name = "pnlMenu";
+			this.pnlMenu.Size = new System.Drawing.Size(180, 676);
+			this.pnlMenu.TabIndex = 0;
 			// 
-			// TreeLabel
+			// lblMenuCover
 			// 
-			this.TreeLabel.Name = "lblMenuCover";
-			this.TreeLabel.Size = new System.Drawing.Size(180, 34);
-			this.TreeLabel.TabIndex = 1;
+			this.lblMenuCover.Name = "lblMenuCover";
+			this.lblMenuCover.Size = new System.Drawing.Size(180, 34);
+			this.lblMenuCover.TabIndex = 1;
 			// 
-			// ProfileTreeView
+			// tlvMenu
 			// 
-			this.ProfileTreeView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.tlvMenu.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 				| System.Windows.Forms.AnchorStyles.Left) 
 				| System.Windows.Forms.AnchorStyles.Right)));
-			this.ProfileTreeView.BackColor = System.Drawing.SystemColors.Window;
-			this.ProfileTreeView.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.tlvMenu.BackColor = System.Drawing.SystemColors.Window;
+			this.tlvMenu.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			toggleColumnHeader1.Hovered = false;
 			toggleColumnHeader1.Image = null;
 			toggleColumnHeader1.Index = 0;
@@ -2836,18 +2833,18 @@ namespace PritaLix
 			toggleColumnHeader1.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
 			toggleColumnHeader1.Visible = true;
 			toggleColumnHeader1.Width = 174;
-			this.ProfileTreeView.Columns.AddRange(new ZalnetraUI.Controls.ListViewEx.ToggleColumnHeader[] {
+			this.tlvMenu.Columns.AddRange(new ZalnetraUI.Controls.ListViewEx.ToggleColumnHeader[] {
 																									 toggleColumnHeader1});
-			this.ProfileTreeView.ColumnSortColor = System.Drawing.Color.Gainsboro;
-			this.ProfileTreeView.ColumnTrackColor = System.Drawing.Color.WhiteSmoke;
-			this.ProfileTreeView.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
-			this.ProfileTreeView.GridLineColor = System.Drawing.Color.WhiteSmoke;
-			this.ProfileTreeView.HeaderMenu = null;
-			this.ProfileTreeView.ItemHeight = 20;
-			this.ProfileTreeView.ItemMenu = null;
-			this.ProfileTreeView.LabelEdit = false;
-			this.ProfileTreeView.Location = new System.Drawing.Point(0, 12);
-			this.ProfileTreeView.Name = "tlvMenu";
+			this.tlvMenu.ColumnSortColor = System.Drawing.Color.Gainsboro;
+			this.tlvMenu.ColumnTrackColor = System.Drawing.Color.WhiteSmoke;
+			this.tlvMenu.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.tlvMenu.GridLineColor = System.Drawing.Color.WhiteSmoke;
+			this.tlvMenu.HeaderMenu = null;
+			this.tlvMenu.ItemHeight = 20;
+			this.tlvMenu.ItemMenu = null;
+			this.tlvMenu.LabelEdit = false;
+			this.tlvMenu.Location = new System.Drawing.Point(0, 12);
+			this.tlvMenu.Name = "tlvMenu";
 			treeListNode1.BackColor = System.Drawing.SystemColors.Window;
 			treeListNode1.Checked = false;
 			treeListNode1.Focused = false;
@@ -2900,28 +2897,28 @@ namespace PritaLix
 			treeListNode4.Tag = null;
 			treeListNode4.Text = "About";
 			treeListNode4.UseItemStyleForSubItems = false;
-			this.ProfileTreeView.Nodes.AddRange(new ZalnetraUI.Controls.ListViewEx.TreeListNode[] {
+			this.tlvMenu.Nodes.AddRange(new ZalnetraUI.Controls.ListViewEx.TreeListNode[] {
 																							 treeListNode1,
 																							 treeListNode2,
 																							 treeListNode3,
 																							 treeListNode4});
-			this.ProfileTreeView.RowSelectColor = System.Drawing.SystemColors.Highlight;
-			this.ProfileTreeView.RowTrackColor = System.Drawing.Color.WhiteSmoke;
-			this.ProfileTreeView.ShowLines = true;
-			this.ProfileTreeView.ShowRootLines = true;
-			this.ProfileTreeView.Size = new System.Drawing.Size(180, 656);
-			this.ProfileTreeView.SmallImageList = this.IconImageList;
-			this.ProfileTreeView.StateImageList = null;
-			this.ProfileTreeView.TabIndex = 0;
-			this.ProfileTreeView.Text = "treeListView1";
-			this.ProfileTreeView.SelectedItemChanged += new System.EventHandler(this.OnMenuSelectionChanged);
+			this.tlvMenu.RowSelectColor = System.Drawing.SystemColors.Highlight;
+			this.tlvMenu.RowTrackColor = System.Drawing.Color.WhiteSmoke;
+			this.tlvMenu.ShowLines = true;
+			this.tlvMenu.ShowRootLines = true;
+			this.tlvMenu.Size = new System.Drawing.Size(180, 656);
+			this.tlvMenu.SmallImageList = this.ilMain;
+			this.tlvMenu.StateImageList = null;
+			this.tlvMenu.TabIndex = 0;
+			this.tlvMenu.Text = "treeListView1";
+			this.tlvMenu.SelectedItemChanged += new System.EventHandler(this.OnMenuSelectionChanged);
 			// 
-			// IconImageList
+			// ilMain
 			// 
-			this.IconImageList.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-			this.IconImageList.ImageSize = new System.Drawing.Size(16, 16);
-			this.IconImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ilMain.ImageStream")));
-			this.IconImageList.TransparentColor = System.Drawing.Color.Transparent;
+			this.ilMain.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+			this.ilMain.ImageSize = new System.Drawing.Size(16, 16);
+			this.ilMain.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ilMain.ImageStream")));
+			this.ilMain.TransparentColor = System.Drawing.Color.Transparent;
 			// 
 			// MainForm
 			// 
@@ -2929,56 +2926,56 @@ namespace PritaLix
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(1016, 704);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
-																		  this.HeaderPanel,
-																		  this.TopPanel});
+																		  this.pnlHeader,
+																		  this.pnlProgram});
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "PritaLix";
 			this.Text = "PritaLix";
 			this.Resize += new System.EventHandler(this.OnFormResize);
 			this.Closing += new System.ComponentModel.CancelEventHandler(this.OnFormClosing);
 			this.Load += new System.EventHandler(this.OnFormLoad);
-			this.HeaderPanel.ResumeLayout(false);
-			this.TopPanel.ResumeLayout(false);
-			this.MainTabs.ResumeLayout(false);
-			this.ConvertTab.ResumeLayout(false);
-			this.ConvertPanel.ResumeLayout(false);
-			this.SourceGroup.ResumeLayout(false);
-			this.OutputGroup.ResumeLayout(false);
-			this.OptionsGroup.ResumeLayout(false);
-			this.ProfilesTab.ResumeLayout(false);
-			this.ProfilesPanel.ResumeLayout(false);
-			this.ProfileTabs.ResumeLayout(false);
-			this.ProfileEditTab.ResumeLayout(false);
-			this.ProfileInfoGroup.ResumeLayout(false);
-			this.StatisticsTab.ResumeLayout(false);
-			this.DateRangeGroup.ResumeLayout(false);
-			this.StatsPanel.ResumeLayout(false);
-			this.HistoryPanel.ResumeLayout(false);
-			this.SettingsTab.ResumeLayout(false);
-			this.SettingsPanel.ResumeLayout(false);
-			this.SettingsTabs.ResumeLayout(false);
-			this.GeneralSettingsTab.ResumeLayout(false);
-			this.StartupGroup.ResumeLayout(false);
-			this.AdvancedGroup.ResumeLayout(false);
-			this.AboutTab.ResumeLayout(false);
-			this.ContactGroup.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.VolumeTrackBar)).EndInit();
-			this.ExtraGroup.ResumeLayout(false);
-			this.TimingGroup.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.HoursUpDown)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.MinutesUpDown)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.SecondsUpDown)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.MillisecondsUpDown)).EndInit();
-			this.EffectsTab.ResumeLayout(false);
-			this.VideoEffectsGroup.ResumeLayout(false);
-			this.AudioEffectsGroup.ResumeLayout(false);
-			this.VolumeGroup.ResumeLayout(false);
-			this.LogTab.ResumeLayout(false);
-			this.HelpTab.ResumeLayout(false);
-			this.HelpPanel.ResumeLayout(false);
-			this.ShortcutsGroup.ResumeLayout(false);
-			this.LinksGroup.ResumeLayout(false);
-			this.StatusPanel.ResumeLayout(false);
+			this.pnlHeader.ResumeLayout(false);
+			this.pnlProgram.ResumeLayout(false);
+			this.tabProgram.ResumeLayout(false);
+			this.tabConvert.ResumeLayout(false);
+			this.pnlConvert.ResumeLayout(false);
+			this.grpQueue.ResumeLayout(false);
+			this.grpEditJob.ResumeLayout(false);
+			this.grpCurrJob.ResumeLayout(false);
+			this.tabCopyPSP.ResumeLayout(false);
+			this.pnlCopy.ResumeLayout(false);
+			this.tabCopy.ResumeLayout(false);
+			this.tabCopyMain.ResumeLayout(false);
+			this.grpMemStick.ResumeLayout(false);
+			this.tabCopyFile.ResumeLayout(false);
+			this.grpFileProp.ResumeLayout(false);
+			this.pnlPSPcopy.ResumeLayout(false);
+			this.pnlPCcopy.ResumeLayout(false);
+			this.tabSetup.ResumeLayout(false);
+			this.pnlSetup.ResumeLayout(false);
+			this.tabMain.ResumeLayout(false);
+			this.tabSettings.ResumeLayout(false);
+			this.grpSetApp.ResumeLayout(false);
+			this.grpPSPCast.ResumeLayout(false);
+			this.tabProfiles.ResumeLayout(false);
+			this.grpAudSet.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.tbVolume)).EndInit();
+			this.grpVidSet.ResumeLayout(false);
+			this.grpCrop.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.nudBottom)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudRight)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudTop)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.nudLeft)).EndInit();
+			this.tabPicker.ResumeLayout(false);
+			this.grpPPabout.ResumeLayout(false);
+			this.grpPPbit.ResumeLayout(false);
+			this.grpPPsize.ResumeLayout(false);
+			this.tabLog.ResumeLayout(false);
+			this.tabAbout.ResumeLayout(false);
+			this.pnlAbout.ResumeLayout(false);
+			this.grpAbout.ResumeLayout(false);
+			this.grpDonate.ResumeLayout(false);
+			this.pnlMenu.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}

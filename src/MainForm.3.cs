@@ -29,11 +29,11 @@ namespace PritaLix {
 				if (AppSettings.GetLang()==null) {
 					AppSettings.SetLang("English - United States [en-US]");
 				}
-				ThemeComboBox.Text = AppSettings.GetLang();
+				cmbLang.Text = AppSettings.GetLang();
 				ConversionMap = new Hashtable();
 				// English uses the built-in strings, and any other language goes through
 				// ApplyLanguage.
-				if (ThemeComboBox.Text !="English - United States [en-US]") {
+				if (cmbLang.Text !="English - United States [en-US]") {
 					ApplyLanguage();
 				} else {
 					LoadStrings();
@@ -47,10 +47,10 @@ namespace PritaLix {
 				if (Profiles==null) {
 					Profiles = new ProfileList(Application.StartupPath);                     
 				} else {
-                    FillProfileList(LicenseComboBox, Profiles.GetProfiles());
-                    FillProfileList(LogLevelComboBox, Profiles.GetProfiles());
-                    FillProfileList(ResolutionComboBox, Profiles.GetProfiles());
-                    FillProfileList(ChannelMixComboBox, Profiles.GetProfiles());
+                    FillProfileList(cmbProfiles, Profiles.GetProfiles());
+                    FillProfileList(cmbDefProf, Profiles.GetProfiles());
+                    FillProfileList(cmbQEdit, Profiles.GetProfiles());
+                    FillProfileList(cmbPPprof, Profiles.GetProfiles());
 				}
 
 				// Load scripts
@@ -69,36 +69,36 @@ namespace PritaLix {
 				}
 				
 				// Populate paths for convert to text-boxes				
-                ProxyTextBox.Text = AppSettings.GetOutputDir();
-                HistoryCountLabel.Text = AppSettings.GetOutputDir();
-                SearchTextBox.Text = AppSettings.GetPspDir();
-                TotalTimeLabel.Text = AppSettings.GetPspDir();
-				HistoryCountLabel.Text = ProxyTextBox.Text;
+                txtOutput.Text = AppSettings.GetOutputDir();
+                lblDirPC.Text = AppSettings.GetOutputDir();
+                txtPspDir.Text = AppSettings.GetPspDir();
+                lblDirPSP.Text = AppSettings.GetPspDir();
+				lblDirPC.Text = txtOutput.Text;
 
-				LogLevelComboBox.Text = AppSettings.GetDefaultProfile();
-				ResolutionComboBox.Text = AppSettings.GetDefaultProfile();
-				ChannelMixComboBox.Text = AppSettings.GetDefaultProfile();
+				cmbDefProf.Text = AppSettings.GetDefaultProfile();
+				cmbQEdit.Text = AppSettings.GetDefaultProfile();
+				cmbPPprof.Text = AppSettings.GetDefaultProfile();
 
 				
 				// Globe Options
-                LanguageComboBox.Text = AppSettings.GetPriority();
-                ShowHiddenCheckBox.Checked = AppSettings.GetAutoM();
-                VerboseLogCheckBox.Checked = AppSettings.GetAutoQ();
-                LogPathTextBox.Text = AppSettings.GetAutoQDir();
-                CacheSizeTextBox.Text = AppSettings.GetAutoQTime();
+                cmbPriority.Text = AppSettings.GetPriority();
+                chkAutoMove.Checked = AppSettings.GetAutoM();
+                chkAutoQueue.Checked = AppSettings.GetAutoQ();
+                txtAutoFolder.Text = AppSettings.GetAutoQDir();
+                txtAutoMinQ.Text = AppSettings.GetAutoQTime();
 				if (AppSettings.GetAutoQTime() != "") {
 					// The setting is in minutes, so "5" becomes 5 * 60 * 1000 = 300000 ms. An
 					// empty value keeps the timer's existing interval. A non-numeric value throws
 					// into the catch below.
-					UpdateTimer.Interval = int.Parse(AppSettings.GetAutoQTime()) * 60 * 1000;
+					tmrAutoQueue.Interval = int.Parse(AppSettings.GetAutoQTime()) * 60 * 1000;
 				}
 				// The handler is attached on every load, but the timer only runs when the
 				// auto-queue box is checked.
-				UpdateTimer.Tick += new EventHandler(OnAutoQueueTick);
-				if (VerboseLogCheckBox.Checked) {
-					UpdateTimer.Start();
+				tmrAutoQueue.Tick += new EventHandler(OnAutoQueueTick);
+				if (chkAutoQueue.Checked) {
+					tmrAutoQueue.Start();
 				}
-                TempFolderTextBox.Text = AppSettings.GetZalneTraDir();
+                txtZalnetra.Text = AppSettings.GetZalneTraDir();
 				UpdateAutoQueueState();
 				
 				StartupRegistryChecker startupChecker = new StartupRegistryChecker();
@@ -107,9 +107,9 @@ namespace PritaLix {
 				// Run-at-startup is read from whether the value named "ZalnetraTiVoConverter",
 				// which SaveSettings writes, exists, not from its contents.
 				if (startupChecker.GetValue("Zalnetra" + device + "Converter") ==null) {
-					RunAtStartupCheckBox.Checked = false;
+					chkStartup.Checked = false;
 				} else {
-					RunAtStartupCheckBox.Checked = true;
+					chkStartup.Checked = true;
 				}
 				
 				// Position and resize Form and column widths
@@ -128,37 +128,37 @@ namespace PritaLix {
 				// - Restore List Columns Size
 				if (AppSettings.GetColWidth() !=null) {
 					string[] widths = AppSettings.GetColWidth().Split(new char[] {','});
-					NameColumn.Width = int.Parse(widths[0]);
-					SizeColumn.Width = int.Parse(widths[1]);
-					DurationColumn.Width = int.Parse(widths[2]);
-					TypeColumn.Width = int.Parse(widths[3]);
-					ErrorColumn.Width = int.Parse(widths[4]);
-					CodecColumn.Width = int.Parse(widths[5]);
-					CountColumn.Width = int.Parse(widths[6]);
-					StatusColumn.Width = int.Parse(widths[7]);
-					ProgressColumn.Width = int.Parse(widths[8]);
-					PathColumn.Width = int.Parse(widths[9]);
-					DateColumn.Width = int.Parse(widths[10]);
-					FormatColumn.Width = int.Parse(widths[11]);
+					chQFile.Width = int.Parse(widths[0]);
+					chQTitle.Width = int.Parse(widths[1]);
+					chQProfile.Width = int.Parse(widths[2]);
+					chPCFile.Width = int.Parse(widths[3]);
+					chPCSize.Width = int.Parse(widths[4]);
+					chPCTitle.Width = int.Parse(widths[5]);
+					chPCDate.Width = int.Parse(widths[6]);
+					chPSPFile.Width = int.Parse(widths[7]);
+					chPSPSize.Width = int.Parse(widths[8]);
+					chPSPTitle.Width = int.Parse(widths[9]);
+					chPSPDate.Width = int.Parse(widths[10]);
+					chQDevice.Width = int.Parse(widths[11]);
 					// The tree column is kept 10 pixels narrower than the panel, so a saved 200
 					// gives a column of 190.
-					ProfileTreeView.Columns[0].Width = int.Parse(widths[12]) - 10;
-					StatusPanel.Width = int.Parse(widths[12]);
+					tlvMenu.Columns[0].Width = int.Parse(widths[12]) - 10;
+					pnlMenu.Width = int.Parse(widths[12]);
 				}
 
 				// - Resize controls (Transcode - ListView & TextBox)
 
-				HistoryPanel.Height = (ProfilesPanel.Height - 144);
-				StatsPanel.Height = (ProfilesPanel.Height - 144);
+				pnlPCcopy.Height = (pnlCopy.Height - 144);
+				pnlPSPcopy.Height = (pnlCopy.Height - 144);
 
 				ShowTab(3);
 				if (startMinimized) {
 					// OnMinimizeToTray runs on a 50 ms timer tick from the message loop, not
 					// inside this Load handler.
-					ProgressTimer = new System.Windows.Forms.Timer();
-					ProgressTimer.Interval = 50;
-					ProgressTimer.Tick += new EventHandler(OnMinimizeToTray);
-					ProgressTimer.Start();
+					tmrMinimize = new System.Windows.Forms.Timer();
+					tmrMinimize.Interval = 50;
+					tmrMinimize.Tick += new EventHandler(OnMinimizeToTray);
+					tmrMinimize.Start();
 				}
 				// This needs the strings loaded above, since it calls GetString.
 				ApplyLocalizedText();
@@ -171,20 +171,20 @@ namespace PritaLix {
 
 		private void ApplyLocalizedText() {
 			Text = "Videora TiVo Converter";
-			ProfileTreeView.Nodes[1].ImageIndex = 5;
-			PriorityComboBox.Text = "TiVo";
-			AverageTimeLabel.Text = "My TiVo Folder (on PC)";
-			ProfileInfoGroup.Text = "PC Disk Space";
-			DeleteProfileButton.Text = "Copy Video to TiVo Folder";
-			ImportProfileButton.Text = "Move Video to TiVo Folder";
-			FaqLabel.Text = GetString("aboutText3") + ": 0.80";
-			CropComboBox.Items.AddRange(new object[] { "MPEG-2 > CBR", "MPEG-2 > FQ-VBR", "MPEG-2 > A-VBR", "MPEG-2 > QC-VBR" });
-			if (ThemeComboBox.Text.StartsWith("English")) {
-				SupportLabel.Text = "The " + Text + " is freeware. If you enjoy using this software and would like to help support its development, please consider making a donation.";
-				ContactLabel.Text = "The " + Text + " was developed by the Videora Development Team. We'd like to thank following individuals/groups:";
+			tlvMenu.Nodes[1].ImageIndex = 5;
+			cmbDevice.Text = "TiVo";
+			lblMyPSP.Text = "My TiVo Folder (on PC)";
+			grpMemStick.Text = "PC Disk Space";
+			cmdCopyPSP.Text = "Copy Video to TiVo Folder";
+			cmdMovePSP.Text = "Move Video to TiVo Folder";
+			lblVersion.Text = GetString("aboutText3") + ": 0.80";
+			cmbVSMode.Items.AddRange(new object[] { "MPEG-2 > CBR", "MPEG-2 > FQ-VBR", "MPEG-2 > A-VBR", "MPEG-2 > QC-VBR" });
+			if (cmbLang.Text.StartsWith("English")) {
+				lblDonate1.Text = "The " + Text + " is freeware. If you enjoy using this software and would like to help support its development, please consider making a donation.";
+				lblAbout1.Text = "The " + Text + " was developed by the Videora Development Team. We'd like to thank following individuals/groups:";
 			}
 			// This needs at least two profiles in the list, or it throws.
-			LicenseComboBox.SelectedItem = LicenseComboBox.Items[1];
+			cmbProfiles.SelectedItem = cmbProfiles.Items[1];
 		}
 
 		private void OnFormClosing(object sender, CancelEventArgs e) {
@@ -208,13 +208,13 @@ namespace PritaLix {
 				}
 
 				// The order here must match the indices read back in OnFormLoad: twelve column
-				// widths, then StatusPanel.Width as entry 12.
+				// widths, then pnlMenu.Width as entry 12.
 				string columnWidths =
-					NameColumn.Width + "," + SizeColumn.Width + "," + DurationColumn.Width + "," + TypeColumn.Width +
-					"," + ErrorColumn.Width + "," + CodecColumn.Width + "," + CountColumn.Width + "," + StatusColumn.Width +
-					"," + ProgressColumn.Width + "," + PathColumn.Width + "," + DateColumn.Width + "," + FormatColumn.Width + "," + StatusPanel.Width;
+					chQFile.Width + "," + chQTitle.Width + "," + chQProfile.Width + "," + chPCFile.Width +
+					"," + chPCSize.Width + "," + chPCTitle.Width + "," + chPCDate.Width + "," + chPSPFile.Width +
+					"," + chPSPSize.Width + "," + chPSPTitle.Width + "," + chPSPDate.Width + "," + chQDevice.Width + "," + pnlMenu.Width;
 				// Argument order must match Settings.Update's parameter list.
-				AppSettings.Update(ProxyTextBox.Text, LogLevelComboBox.Text, SearchTextBox.Text, ShowHiddenCheckBox.Checked, VerboseLogCheckBox.Checked, CacheSizeTextBox.Text, LogPathTextBox.Text, TempFolderTextBox.Text, windowState, columnWidths, ThemeComboBox.Text, LanguageComboBox.Text);
+				AppSettings.Update(txtOutput.Text, cmbDefProf.Text, txtPspDir.Text, chkAutoMove.Checked, chkAutoQueue.Checked, txtAutoMinQ.Text, txtAutoFolder.Text, txtZalnetra.Text, windowState, columnWidths, cmbLang.Text, cmbPriority.Text);
 				
 				// Settings are saved before profiles, so a failure in Profiles.Save leaves the
 				// settings file written.
@@ -231,19 +231,19 @@ namespace PritaLix {
 			// Minimizing hides the form behind the tray icon and skips the layout below, except
 			// while the tray restores the form.
 			if (FormWindowState.Minimized == WindowState && !isRestoring) {
-				TrayIcon.Visible = true;
+				trayIcon.Visible = true;
 				Hide();
 				return;
 			}
 			// The two panels share the form width less 8 and 184. A 1000-pixel form gives 808, so
-			// each panel is 396 wide, and StatsPanel starts 8 pixels after HistoryPanel.
+			// each panel is 396 wide, and pnlPSPcopy starts 8 pixels after pnlPCcopy.
 			int width = Size.Width - 8 - 184;
-			HistoryPanel.Width = width / 2 - 8;
-			HistoryPanel.Height = ProfilesPanel.Height - 144;
+			pnlPCcopy.Width = width / 2 - 8;
+			pnlPCcopy.Height = pnlCopy.Height - 144;
 
-			StatsPanel.Location = new Point(HistoryPanel.Width + 8, StatsPanel.Location.Y);
-			StatsPanel.Width = width / 2 - 8;
-			StatsPanel.Height = ProfilesPanel.Height - 144;
+			pnlPSPcopy.Location = new Point(pnlPCcopy.Width + 8, pnlPSPcopy.Location.Y);
+			pnlPSPcopy.Width = width / 2 - 8;
+			pnlPSPcopy.Height = pnlCopy.Height - 144;
 
 		}
 
@@ -296,16 +296,16 @@ namespace PritaLix {
 			
 			// Menu nodes are matched by their localized text, so node captions must equal these
 			// strings. A selected node must exist.
-			if (ProfileTreeView.SelectedNodes[0].Text ==GetString("menuTitle1")) {
+			if (tlvMenu.SelectedNodes[0].Text ==GetString("menuTitle1")) {
 				ShowTab(0);
 			}
-			if (ProfileTreeView.SelectedNodes[0].Text ==GetString("menuTitle2")) {
+			if (tlvMenu.SelectedNodes[0].Text ==GetString("menuTitle2")) {
 				ShowTab(1);
 			}
-			if (ProfileTreeView.SelectedNodes[0].Text ==GetString("menuTitle3")) {
+			if (tlvMenu.SelectedNodes[0].Text ==GetString("menuTitle3")) {
 				ShowTab(2);
 			}
-			if (ProfileTreeView.SelectedNodes[0].Text ==GetString("menuTitle4")) {
+			if (tlvMenu.SelectedNodes[0].Text ==GetString("menuTitle4")) {
 				ShowTab(3);
 			}
 		}
@@ -319,28 +319,28 @@ namespace PritaLix {
 				conversionCount = tab;
 			switch (conversionCount) {
 				case 0:
-					MainTabs.SelectedTab = ConvertTab;
+					tabProgram.SelectedTab = tabConvert;
 				break;
 				case 1:
 					// Entering this tab reloads both folder listings and the disk usage every
 					// time.
-					PopulateFileList(0, HistoryCountLabel.Text);
-					PopulateFileList(1, TotalTimeLabel.Text);
+					PopulateFileList(0, lblDirPC.Text);
+					PopulateFileList(1, lblDirPSP.Text);
 					UpdateDiskUsage();
-					MainTabs.SelectedTab = ProfilesTab;
+					tabProgram.SelectedTab = tabCopyPSP;
 				break;
 				case 2:
-					MainTabs.SelectedTab = SettingsTab;
+					tabProgram.SelectedTab = tabSetup;
 				break;
 				case 3:
-					MainTabs.SelectedTab = HelpTab;
+					tabProgram.SelectedTab = tabAbout;
 				break;
 			}
 		}
 
 		private void OnSplitterMoved(object sender, SplitterEventArgs e) {
 			// The tree column stays 6 pixels narrower than the splitter's X position.
-			ProfileTreeView.Columns[0].Width = MainSplitter.Location.X - 6;
+			tlvMenu.Columns[0].Width = splMenu.Location.X - 6;
 		}
 
                 #endregion
@@ -349,8 +349,8 @@ namespace PritaLix {
 		/// Text is only added while the auto-scroll box is checked, and the log is never trimmed.
 		/// </summary>
 		public void AppendLog(string text) {
-			if (AutoScrollCheckBox.Checked) {
-				LogTextBox.Text += text + Environment.NewLine;
+			if (chkLogging.Checked) {
+				rtbLog.Text += text + Environment.NewLine;
 			}
 		}
 
@@ -359,64 +359,64 @@ namespace PritaLix {
 		/// </summary>
 		public void SetStatusText(int field, string text) {
 			if (field ==1) {
-				DurationTextBox.Text = text;
+				txtCurFrame.Text = text;
 			}
 			if (field ==2) {
-				FrameRateTextBox.Text = text;
+				txtCurSize.Text = text;
 			}
 			if (field ==3) {
-				HeightTextBox.Text = text;
+				txtCurSec.Text = text;
 			}
 			if (field ==4) {
-				WidthTextBox.Text = text;
+				txtCurBitrate.Text = text;
 			}
 			if (field ==5) {
-				EndTimeTextBox.Text = text;
+				txtTimeDone.Text = text;
 			}
 			if (field ==6) {
-				StartTimeTextBox.Text = text;
+				txtTimeLeft.Text = text;
 			}
 			if (field ==7) {
-				DurationLabel.Text = text;
+				lblProgress.Text = text;
 			}
 		}
 
 		public int GetNumericValue() {
-			return ConversionProgressBar.Value;
+			return pbTrans.Value;
 		}
 
 		/// <summary>
 		/// The value must lie within the progress bar's Minimum..Maximum or the setter throws.
 		/// </summary>
 		public void SetNumericValue(int value) {
-			ConversionProgressBar.Value = value;
+			pbTrans.Value = value;
 		}
 
 		public string GetOutputFolder() {
 			// The output folder is stored only as this label's text.
-			return ElapsedLabel.Text;
+			return lblTrans.Text;
 		}
 
 		public void SetOutputFolder(string folder) {
-			ElapsedLabel.Text = folder;
+			lblTrans.Text = folder;
 		}
 
                 #endregion
 		#region Methods - Conversion Tab                                            
 		private void OnQueueSelectionChanged(object sender, EventArgs e) {
-			if (FileListView.SelectedItems.Count == 0) {
-				ClearButton.Enabled = false;
+			if (lvQJob.SelectedItems.Count == 0) {
+				cmdQDel.Enabled = false;
 				return;
 			}
 
 			// Unlock GUI for editing
-			OutputGroup.Text = GetString("convertGroup3");
-			BrowseButton.Text = GetString("convertButton5");
-			OutputPathTextBox.Text = FileListView.SelectedItems[0].SubItems[1].Text;
-			ResolutionComboBox.Text = FileListView.SelectedItems[0].SubItems[2].Text;
-			FormatComboBox.Text = FileListView.SelectedItems[0].SubItems[3].Text;
-			ClearButton.Enabled = true;
-			OutputGroup.Enabled = true;      
+			grpEditJob.Text = GetString("convertGroup3");
+			cmdQEdit.Text = GetString("convertButton5");
+			txtQTitle.Text = lvQJob.SelectedItems[0].SubItems[1].Text;
+			cmbQEdit.Text = lvQJob.SelectedItems[0].SubItems[2].Text;
+			cmbQDevice.Text = lvQJob.SelectedItems[0].SubItems[3].Text;
+			cmdQDel.Enabled = true;
+			grpEditJob.Enabled = true;      
 		}
 
 		private void OnAddFilesClick(object sender, EventArgs e) {
@@ -430,7 +430,7 @@ namespace PritaLix {
 			string[] files = dialog.FileNames;
 			if (files.Length == 1) {
 				string script;
-				string profileScript = Profiles.GetProfile(LogLevelComboBox.Text).GetAvsFile();
+				string profileScript = Profiles.GetProfile(cmbDefProf.Text).GetAvsFile();
 				OutputPathBuilder scriptBuilder;
 				OutputPathBuilder profileBuilder;
 
@@ -453,8 +453,8 @@ namespace PritaLix {
                 
 				if (errorCount!=0) {
 					// Write Status Entry
-					if (AutoScrollCheckBox.Checked) 
-						LogTextBox.Text += "*** Queueing: " + dialog.FileName + Environment.NewLine;
+					if (chkLogging.Checked) 
+						rtbLog.Text += "*** Queueing: " + dialog.FileName + Environment.NewLine;
 										
 					// Setup ListViewItem Columns
 					ListViewItem item = new ListViewItem(dialog.FileName);
@@ -462,22 +462,22 @@ namespace PritaLix {
 					// title "show". The name must be at least four characters long.
 					string title = GetFileName(dialog.FileName).Substring(0, GetFileName(dialog.FileName).Length - 4);   
 					ListViewItem.ListViewSubItem titleItem = new ListViewItem.ListViewSubItem(item, title);
-					ListViewItem.ListViewSubItem profileItem  = new ListViewItem.ListViewSubItem(item, LogLevelComboBox.Text);
-					ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem(item, PriorityComboBox.Text);
+					ListViewItem.ListViewSubItem profileItem  = new ListViewItem.ListViewSubItem(item, cmbDefProf.Text);
+					ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem(item, cmbDevice.Text);
 					// Add ListViewItem Columns and Add to List
 					item.SubItems.Add(titleItem);           
 					item.SubItems.Add(profileItem);
 					item.SubItems.Add(deviceItem);
-					FileListView.Items.Add(item);
+					lvQJob.Items.Add(item);
 					// Set Indicator
 					hasQueuedItems = true;
 				} else {
 					// Write Status Entry
-					if (AutoScrollCheckBox.Checked) {
+					if (chkLogging.Checked) {
 						AppendLog("*** Queue Empty");
 						AppendLog("*** Transcoding: " + dialog.FileName);
 					}                                                               
-					StartTranscoding(dialog.FileName, LogLevelComboBox.Text, PriorityComboBox.Text);
+					StartTranscoding(dialog.FileName, cmbDefProf.Text, cmbDevice.Text);
 				}
 				return;
 			}
@@ -488,7 +488,7 @@ namespace PritaLix {
 				string firstScript;
 				OutputPathBuilder firstBuilder, firstProfileBuilder;
 				// Add Shows to Transcoding
-				firstScript = Profiles.GetProfile(LogLevelComboBox.Text).GetAvsFile();
+				firstScript = Profiles.GetProfile(cmbDefProf.Text).GetAvsFile();
 				if (ResultGrid.Find(GetFileExtension(files[0])) != null) {
 					string scriptPath = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(files[0])).GetScriptFile();
 
@@ -502,15 +502,15 @@ namespace PritaLix {
 					files[0] = firstProfileBuilder.GetOutputPath();
 				}
 
-				if (AutoScrollCheckBox.Checked) {
+				if (chkLogging.Checked) {
 					AppendLog("*** Queue Empty");
 					AppendLog("*** Transcoding: " + files[0]);	
 				}				
-				StartTranscoding(files[0], LogLevelComboBox.Text, PriorityComboBox.Text);
+				StartTranscoding(files[0], cmbDefProf.Text, cmbDevice.Text);
 				firstQueued++;
 			}
 			for (int index=firstQueued; index < files.Length; index++) {
-				string profileScript = Profiles.GetProfile(LogLevelComboBox.Text).GetAvsFile();
+				string profileScript = Profiles.GetProfile(cmbDefProf.Text).GetAvsFile();
 				
 				if (ResultGrid.Find(GetFileExtension(files[index])) != null) {
 
@@ -527,121 +527,121 @@ namespace PritaLix {
 				}
 				
 
-				if (AutoScrollCheckBox.Checked) 
-					LogTextBox.Text += "*** Queueing: " + files[index] + Environment.NewLine;
+				if (chkLogging.Checked) 
+					rtbLog.Text += "*** Queueing: " + files[index] + Environment.NewLine;
 								
 				ListViewItem item = new ListViewItem(files[index]);
 				string title = GetFileName(files[index]).Substring(0, GetFileName(files[index]).Length - 4);   
 				ListViewItem.ListViewSubItem titleItem = new ListViewItem.ListViewSubItem(item, title);
-				ListViewItem.ListViewSubItem profileItem = new ListViewItem.ListViewSubItem(item, LogLevelComboBox.Text);
-				ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem(item, PriorityComboBox.Text);
+				ListViewItem.ListViewSubItem profileItem = new ListViewItem.ListViewSubItem(item, cmbDefProf.Text);
+				ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem(item, cmbDevice.Text);
 				item.SubItems.Add(titleItem);
 				item.SubItems.Add(profileItem);
 				item.SubItems.Add(deviceItem);
-				FileListView.Items.Add(item);
+				lvQJob.Items.Add(item);
 				hasQueuedItems = true;
 			}
 		}
 
 		private void OnRemoveQueueItemClick(object sender, EventArgs e) {
 			// Needs a selected queue entry. The first selected item is the one removed.
-			DialogResult result = MessageBox.Show(GetString("convertMsgBoxText2") + FileListView.SelectedItems[0].Text, GetString("convertMsgBoxTitle2"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			DialogResult result = MessageBox.Show(GetString("convertMsgBoxText2") + lvQJob.SelectedItems[0].Text, GetString("convertMsgBoxTitle2"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			if (result ==DialogResult.Yes) {
-				FileListView.Items.Remove(FileListView.SelectedItems[0]);
+				lvQJob.Items.Remove(lvQJob.SelectedItems[0]);
 				// The queued flag is only cleared once the list is empty.
-				if (FileListView.Items.Count == 0) {
+				if (lvQJob.Items.Count == 0) {
 					hasQueuedItems = false;
 				}
-				ClearButton.Enabled = false;
-				ResolutionComboBox.Text = AppSettings.GetDefaultProfile();
-				OutputGroup.Enabled = false;
+				cmdQDel.Enabled = false;
+				cmbQEdit.Text = AppSettings.GetDefaultProfile();
+				grpEditJob.Enabled = false;
 			}
 		}
 
 		private void OnAddSingleFileClick(object sender, EventArgs e) {
-			OutputGroup.Text = GetString("convertGroup4");
-			BrowseButton.Text = GetString("convertButton6");
-			OutputPathTextBox.Text = "";
-			ResolutionComboBox.Text = LogLevelComboBox.Text;
-			OutputGroup.Enabled = true;
+			grpEditJob.Text = GetString("convertGroup4");
+			cmdQEdit.Text = GetString("convertButton6");
+			txtQTitle.Text = "";
+			cmbQEdit.Text = cmbDefProf.Text;
+			grpEditJob.Enabled = true;
 			
 			OpenFileDialog dialog = new OpenFileDialog();
 			dialog.Filter = "Media Files|*.avi;*.mpg;*.wmv;*.wma;*.asf;*.vob;*.mov;*.tivo;*.avs;|AVI Files|*.avi|MPEG Files|*.mpg|WMV Files|*.wmv;*.wma;*.asf;|VOB Files|*.vob|QuickTime Files|*.mov|TivoToGo Files|*.tivo|AviSynth Files|*.avs|All Files|*.*";
 			dialog.Title = GetString("convertOpenDlgTitle");
 			if (dialog.ShowDialog() == DialogResult.OK) {
-				FormatLabel.Text = dialog.FileName;
-				OutputPathTextBox.Text = GetFileName(FormatLabel.Text).Substring(0, GetFileName(FormatLabel.Text).Length - 4);
+				lblQFilename.Text = dialog.FileName;
+				txtQTitle.Text = GetFileName(lblQFilename.Text).Substring(0, GetFileName(lblQFilename.Text).Length - 4);
 			}
 		}
 
 		private void OnConvertButtonClick(object sender, EventArgs e) {
 			// The button's localized text serves as the mode. convertButton5 edits the selected
 			// queue entry, and convertButton6 adds the single file picked earlier.
-			if (BrowseButton.Text == GetString("convertButton5")) {
-				if (FileListView.SelectedItems.Count == 0 || FileListView.Items.Count == 0) {
-					ResolutionComboBox.Text = AppSettings.GetDefaultProfile();
-					OutputGroup.Enabled = false;
+			if (cmdQEdit.Text == GetString("convertButton5")) {
+				if (lvQJob.SelectedItems.Count == 0 || lvQJob.Items.Count == 0) {
+					cmbQEdit.Text = AppSettings.GetDefaultProfile();
+					grpEditJob.Enabled = false;
 					return;
 				}
 				// Subitem indices follow the order in which the add handlers append them: 1 title,
 				// 2 profile, 3 device.
-				FileListView.SelectedItems[0].SubItems[1].Text = OutputPathTextBox.Text;
-				FileListView.SelectedItems[0].SubItems[2].Text = ResolutionComboBox.Text;
-				FileListView.SelectedItems[0].SubItems[3].Text = FormatComboBox.Text;
+				lvQJob.SelectedItems[0].SubItems[1].Text = txtQTitle.Text;
+				lvQJob.SelectedItems[0].SubItems[2].Text = cmbQEdit.Text;
+				lvQJob.SelectedItems[0].SubItems[3].Text = cmbQDevice.Text;
 				return;
 			}
-			if (BrowseButton.Text == GetString("convertButton6")) {
-				string profileScript = Profiles.GetProfile(ResolutionComboBox.Text).GetAvsFile();
+			if (cmdQEdit.Text == GetString("convertButton6")) {
+				string profileScript = Profiles.GetProfile(cmbQEdit.Text).GetAvsFile();
 				
-				if (ResultGrid.Find(GetFileExtension(FormatLabel.Text)) != null) {
-					string scriptPath = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(FormatLabel.Text)).GetScriptFile();
+				if (ResultGrid.Find(GetFileExtension(lblQFilename.Text)) != null) {
+					string scriptPath = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(lblQFilename.Text)).GetScriptFile();
 					
 					if (profileScript != "" && profileScript != null) {
 						scriptPath = profileScript;
 					}
-					OutputPathBuilder scriptBuilder = new OutputPathBuilder(FormatLabel.Text, scriptPath);
-					FormatLabel.Text = scriptBuilder.GetOutputPath();
+					OutputPathBuilder scriptBuilder = new OutputPathBuilder(lblQFilename.Text, scriptPath);
+					lblQFilename.Text = scriptBuilder.GetOutputPath();
 				} else if (profileScript != "" && profileScript != null) {
-					OutputPathBuilder profileBuilder = new OutputPathBuilder(FormatLabel.Text, profileScript);
-					FormatLabel.Text = profileBuilder.GetOutputPath();
+					OutputPathBuilder profileBuilder = new OutputPathBuilder(lblQFilename.Text, profileScript);
+					lblQFilename.Text = profileBuilder.GetOutputPath();
 				}
 
 
 				if (errorCount!=0) {
 					// Write Status Entry
-					if (AutoScrollCheckBox.Checked) {
-						LogTextBox.Text += "*** Queueing: " + FormatLabel.Text + Environment.NewLine;
+					if (chkLogging.Checked) {
+						rtbLog.Text += "*** Queueing: " + lblQFilename.Text + Environment.NewLine;
 					}
 				
 					// Setup ListViewItem Columns
-					ListViewItem item = new ListViewItem(FormatLabel.Text);
-					ListViewItem.ListViewSubItem titleItem = new ListViewItem.ListViewSubItem(item, OutputPathTextBox.Text);
-					ListViewItem.ListViewSubItem profileItem = new ListViewItem.ListViewSubItem(item, ResolutionComboBox.Text);
-					ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem(item, PriorityComboBox.Text);
+					ListViewItem item = new ListViewItem(lblQFilename.Text);
+					ListViewItem.ListViewSubItem titleItem = new ListViewItem.ListViewSubItem(item, txtQTitle.Text);
+					ListViewItem.ListViewSubItem profileItem = new ListViewItem.ListViewSubItem(item, cmbQEdit.Text);
+					ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem(item, cmbDevice.Text);
 					// Add ListViewItem Columns and Add to List
 					item.SubItems.Add(titleItem);
 					item.SubItems.Add(profileItem);
 					item.SubItems.Add(deviceItem);
-					FileListView.Items.Add(item);
+					lvQJob.Items.Add(item);
 					hasQueuedItems = true;
 				} else {
 					// Write Status Entry
 
-					if (AutoScrollCheckBox.Checked) {
-						LogTextBox.Text += "*** Queue Empty" + Environment.NewLine;
-						LogTextBox.Text += "*** Transcoding: " + FormatLabel.Text + Environment.NewLine;
+					if (chkLogging.Checked) {
+						rtbLog.Text += "*** Queue Empty" + Environment.NewLine;
+						rtbLog.Text += "*** Transcoding: " + lblQFilename.Text + Environment.NewLine;
 					}
 					// The title comes from the text box here, unlike StartTranscoding, which
 					// derives it from the file name.
-					QueueJob(FormatLabel.Text, OutputPathTextBox.Text, ResolutionComboBox.Text, FormatComboBox.Text);
+					QueueJob(lblQFilename.Text, txtQTitle.Text, cmbQEdit.Text, cmbQDevice.Text);
 				}
                 // Resets the group to edit mode and disables it until a queue entry is selected
                 // again.
-                OutputGroup.Text = GetString("convertGroup3");
-				OutputPathTextBox.Text = "";
-				ResolutionComboBox.Text = AppSettings.GetDefaultProfile();
-                BrowseButton.Text = GetString("convertButton5");
-				OutputGroup.Enabled = false;
+                grpEditJob.Text = GetString("convertGroup3");
+				txtQTitle.Text = "";
+				cmbQEdit.Text = AppSettings.GetDefaultProfile();
+                cmdQEdit.Text = GetString("convertButton5");
+				grpEditJob.Enabled = false;
 			}
 		}
         /// <summary>

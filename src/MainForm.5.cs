@@ -14,7 +14,7 @@ namespace PritaLix
     {
         private void SaveSettings(object sender, EventArgs e)
         {
-            // Validation may create folders or reset the cache-size field. Nothing is saved unless
+            // Validation may create folders or reset the auto-queue minutes. Nothing is saved unless
             // it passes.
             if (!this.ValidateInputs2())
             {
@@ -26,11 +26,11 @@ namespace PritaLix
                 // This must be read before AppSettings.Update. It is true only when no auto-queue
                 // time and no auto-queue folder were saved before, so the timer is started below
                 // only the first time the option is turned on.
-                if (this.VerboseLogCheckBox.Checked && (this.AppSettings.GetAutoQTime() == "") && (this.AppSettings.GetAutoQDir() == ""))
+                if (this.chkAutoQueue.Checked && (this.AppSettings.GetAutoQTime() == "") && (this.AppSettings.GetAutoQDir() == ""))
                 {
                     enabled = true;
                 }
-                if (this.AppSettings.GetLang() != this.ThemeComboBox.Text)
+                if (this.AppSettings.GetLang() != this.cmbLang.Text)
                 {
                     MessageBox.Show(GetString("setMsgBoxText1"), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -39,22 +39,22 @@ namespace PritaLix
                 string str = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
                 // Twelve column widths and the menu width, comma separated, in the order that
                 // OnFormLoad reads back and OnFormClosing writes.
-                string str2 = this.NameColumn.Width + "," + this.SizeColumn.Width + "," + this.DurationColumn.Width + "," + this.TypeColumn.Width + "," + this.ErrorColumn.Width + "," + this.CodecColumn.Width + "," + this.CountColumn.Width + "," + this.StatusColumn.Width + "," + this.ProgressColumn.Width + "," + this.PathColumn.Width + "," + this.DateColumn.Width + "," + this.FormatColumn.Width + "," + this.StatusPanel.Width;
-                this.AppSettings.Update(this.ProxyTextBox.Text, this.LogLevelComboBox.Text, this.SearchTextBox.Text, this.ShowHiddenCheckBox.Checked, this.VerboseLogCheckBox.Checked, this.CacheSizeTextBox.Text, this.LogPathTextBox.Text, this.TempFolderTextBox.Text, str, str2, this.ThemeComboBox.Text, this.LanguageComboBox.Text);
+                string str2 = this.chQFile.Width + "," + this.chQTitle.Width + "," + this.chQProfile.Width + "," + this.chPCFile.Width + "," + this.chPCSize.Width + "," + this.chPCTitle.Width + "," + this.chPCDate.Width + "," + this.chPSPFile.Width + "," + this.chPSPSize.Width + "," + this.chPSPTitle.Width + "," + this.chPSPDate.Width + "," + this.chQDevice.Width + "," + this.pnlMenu.Width;
+                this.AppSettings.Update(this.txtOutput.Text, this.cmbDefProf.Text, this.txtPspDir.Text, this.chkAutoMove.Checked, this.chkAutoQueue.Checked, this.txtAutoMinQ.Text, this.txtAutoFolder.Text, this.txtZalnetra.Text, str, str2, this.cmbLang.Text, this.cmbPriority.Text);
                 Settings.Save(Application.StartupPath, this.AppSettings);
-                this.HistoryCountLabel.Text = this.ProxyTextBox.Text;
-                this.TotalTimeLabel.Text = this.SearchTextBox.Text;
-                this.ResolutionComboBox.Text = this.AppSettings.GetDefaultProfile();
-                this.ChannelMixComboBox.Text = this.AppSettings.GetDefaultProfile();
+                this.lblDirPC.Text = this.txtOutput.Text;
+                this.lblDirPSP.Text = this.txtPspDir.Text;
+                this.cmbQEdit.Text = this.AppSettings.GetDefaultProfile();
+                this.cmbPPprof.Text = this.AppSettings.GetDefaultProfile();
                 if (this.AppSettings.GetAutoQTime() != "")
                 {
                     // Converts minutes to milliseconds, so 5 becomes 300000. A non-numeric saved
                     // value throws here and is reported by the catch below.
-                    this.UpdateTimer.Interval = (int.Parse(this.AppSettings.GetAutoQTime()) * 60) * 0x3e8;
+                    this.tmrAutoQueue.Interval = (int.Parse(this.AppSettings.GetAutoQTime()) * 60) * 0x3e8;
                 }
                 if (enabled)
                 {
-                    this.UpdateTimer.Start();
+                    this.tmrAutoQueue.Start();
                 }
             }
             catch (Exception exception)
@@ -63,7 +63,7 @@ namespace PritaLix
             }
             // This runs even when the save above failed, because validation has already passed at
             // this point.
-            if (this.RunAtStartupCheckBox.Checked)
+            if (this.chkStartup.Checked)
             {
                 StartupRegistryChecker class2 = new StartupRegistryChecker();
                 string str3 = "";
@@ -87,7 +87,7 @@ namespace PritaLix
             Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
             if (folder != null)
             {
-                this.ProxyTextBox.Text = folder.Self.Path;
+                this.txtOutput.Text = folder.Self.Path;
             }
         }
 
@@ -97,13 +97,13 @@ namespace PritaLix
             Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
             if (folder != null)
             {
-                this.SearchTextBox.Text = folder.Self.Path;
+                this.txtPspDir.Text = folder.Self.Path;
             }
         }
 
         private void ClearOutputName(object sender, EventArgs e)
         {
-            this.LogTextBox.Text = "";
+            this.rtbLog.Text = "";
         }
 
         /// <summary>
@@ -112,23 +112,23 @@ namespace PritaLix
         /// </summary>
         public void ApplyFolderPath(string path)
         {
-            this.SearchTextBox.Text = path;
-            this.TotalTimeLabel.Text = this.SearchTextBox.Text;
+            this.txtPspDir.Text = path;
+            this.lblDirPSP.Text = this.txtPspDir.Text;
             this.AppSettings.SetPspDir(path);
         }
 
         /// <summary>
-        /// Checks the settings before they are saved. It creates the download folder if it is
-        /// missing. When the verbose-log box is checked, the cache size must parse as an integer
-        /// and the log folder must exist or be creatable.
+        /// Checks the settings before they are saved. It creates the output folder if it is
+        /// missing. When the auto-queue box is checked, the minutes must parse as an integer
+        /// and the auto-queue folder must exist or be creatable.
         /// </summary>
         private bool ValidateInputs2()
         {
-            if (!Directory.Exists(this.ProxyTextBox.Text))
+            if (!Directory.Exists(this.txtOutput.Text))
             {
                 try
                 {
-                    Directory.CreateDirectory(this.ProxyTextBox.Text);
+                    Directory.CreateDirectory(this.txtOutput.Text);
                 }
                 catch (Exception)
                 {
@@ -139,7 +139,7 @@ namespace PritaLix
             try
             {
                 // A time below one minute is refused as a non-number is.
-                if (this.VerboseLogCheckBox.Checked && int.Parse(this.CacheSizeTextBox.Text) < 1)
+                if (this.chkAutoQueue.Checked && int.Parse(this.txtAutoMinQ.Text) < 1)
                 {
                     throw new FormatException();
                 }
@@ -149,18 +149,18 @@ namespace PritaLix
                 MessageBox.Show(GetString("setMsgBoxText6"), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 // Restores the last saved auto-queue time. If none was saved, the option is
                 // unchecked so the invalid state cannot be saved.
-                this.CacheSizeTextBox.Text = this.AppSettings.GetAutoQTime();
-                if (this.CacheSizeTextBox.Text == "")
+                this.txtAutoMinQ.Text = this.AppSettings.GetAutoQTime();
+                if (this.txtAutoMinQ.Text == "")
                 {
-                    this.VerboseLogCheckBox.Checked = false;
+                    this.chkAutoQueue.Checked = false;
                 }
                 return false;
             }
-            if (!Directory.Exists(this.LogPathTextBox.Text) && this.VerboseLogCheckBox.Checked)
+            if (!Directory.Exists(this.txtAutoFolder.Text) && this.chkAutoQueue.Checked)
             {
                 try
                 {
-                    Directory.CreateDirectory(this.LogPathTextBox.Text);
+                    Directory.CreateDirectory(this.txtAutoFolder.Text);
                 }
                 catch (Exception)
                 {
@@ -179,11 +179,11 @@ namespace PritaLix
         {
             if (device == "PC")
             {
-                this.PopulateFileList(listIndex, this.HistoryCountLabel.Text);
+                this.PopulateFileList(listIndex, this.lblDirPC.Text);
             }
             if (device == "PSP")
             {
-                this.PopulateFileList(listIndex, this.TotalTimeLabel.Text);
+                this.PopulateFileList(listIndex, this.lblDirPSP.Text);
             }
         }
 
@@ -197,11 +197,11 @@ namespace PritaLix
             string[] strArray = new string[4];
             if (listIndex == 0)
             {
-                this.ErrorListView.Items.Clear();
+                this.lvPCFiles.Items.Clear();
             }
             else if (listIndex == 1)
             {
-                this.HistoryListView.Items.Clear();
+                this.lvPSPFiles.Items.Clear();
             }
             else
             {
@@ -260,11 +260,11 @@ namespace PritaLix
                         ListViewItem item = new ListViewItem(strArray, 0);
                         if (listIndex == 0)
                         {
-                            this.ErrorListView.Items.Add(item);
+                            this.lvPCFiles.Items.Add(item);
                         }
                         if (listIndex == 1)
                         {
-                            this.HistoryListView.Items.Add(item);
+                            this.lvPSPFiles.Items.Add(item);
                         }
                     }
                 }
@@ -329,43 +329,43 @@ namespace PritaLix
 
         private void UpdateDiskUsage()
         {
-            if (Directory.Exists(this.TotalTimeLabel.Text))
+            if (Directory.Exists(this.lblDirPSP.Text))
             {
                 // GetDiskFreeSpaceEx takes any folder on the disk, so the device folder itself is
                 // passed. It fills in the free bytes available to the caller, the total bytes and
                 // the total free bytes, in that order.
-                string rootPathName = this.TotalTimeLabel.Text;
+                string rootPathName = this.lblDirPSP.Text;
                 ulong num = 0L;
                 ulong num2 = 0L;
                 ulong num3 = 0L;
                 GetDiskFreeSpaceEx(rootPathName, out num, out num2, out num3);
-                this.ProfileNotesLabel.Text = GetString("msTitle3") + ": " + this.FormatFileSize((long) num);
-                this.ProfileTagsLabel.Text = GetString("msTitle4") + ": " + this.FormatFileSize((long) num2);
-                long size = this.GetDirectorySize(this.TotalTimeLabel.Text);
-                this.ProfileAuthorLabel.Text = GetString("msTitle1") + ": " + this.FormatFileSize(size);
+                this.lblMSFree.Text = GetString("msTitle3") + ": " + this.FormatFileSize((long) num);
+                this.lblMSTotal.Text = GetString("msTitle4") + ": " + this.FormatFileSize((long) num2);
+                long size = this.GetDirectorySize(this.lblDirPSP.Text);
+                this.lblMSMovies.Text = GetString("msTitle1") + ": " + this.FormatFileSize(size);
                 // Space on the drive not taken by free space or by this folder: total minus free
                 // minus folder size. For a 1000-byte drive with 400 free and a 250-byte folder
                 // this is 350.
                 long num5 = ((long) (num2 - num)) - size;
-                this.ProfileDateLabel.Text = GetString("msTitle2") + ": " + this.FormatFileSize(num5);
+                this.lblMSOther.Text = GetString("msTitle2") + ": " + this.FormatFileSize(num5);
                 // The three percentages are free, folder and other, and they sum to 100. With the
                 // numbers above they are 40, 25 and 35. Values, Colors and ToolTips are matched by
                 // index, so all three arrays must keep this same order.
                 decimal num6 = ((((decimal) num2) - ((decimal) size)) - ((decimal) num5)) / ((decimal) num2) * new decimal(100);
                 decimal num7 = (((decimal) size) / ((decimal) num2)) * new decimal(100);
                 decimal num8 = (((decimal) num5) / ((decimal) num2)) * new decimal(100);
-                this.SizePieChart.Values = new decimal[] { num6, num7, num8 };
-                this.SizePieChart.Colors = new Color[] { Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue };
-                this.SizePieChart.SliceRelativeDisplacements = new float[] { 0.05f, 0.2f, 0.05f };
-                this.SizePieChart.ToolTips = new string[] { GetString("msTitle3"), GetString("msTitle1"), GetString("msTitle2") };
-                this.SizePieChart.LeftMargin = 1f;
-                this.SizePieChart.RightMargin = 1f;
-                this.SizePieChart.TopMargin = 10f;
-                this.SizePieChart.BottomMargin = 1f;
-                this.SizePieChart.SliceRelativeHeight = 0.25f;
-                this.SizePieChart.InitialAngle = -90f;
-                this.SizePieChart.ShadowStyle = ShadowStyle.GradualShadow;
-                this.SizePieChart.EdgeLineWidth = 1f;
+                this.pieChart.Values = new decimal[] { num6, num7, num8 };
+                this.pieChart.Colors = new Color[] { Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue };
+                this.pieChart.SliceRelativeDisplacements = new float[] { 0.05f, 0.2f, 0.05f };
+                this.pieChart.ToolTips = new string[] { GetString("msTitle3"), GetString("msTitle1"), GetString("msTitle2") };
+                this.pieChart.LeftMargin = 1f;
+                this.pieChart.RightMargin = 1f;
+                this.pieChart.TopMargin = 10f;
+                this.pieChart.BottomMargin = 1f;
+                this.pieChart.SliceRelativeHeight = 0.25f;
+                this.pieChart.InitialAngle = -90f;
+                this.pieChart.ShadowStyle = ShadowStyle.GradualShadow;
+                this.pieChart.EdgeLineWidth = 1f;
             }
         }
 
@@ -510,27 +510,27 @@ namespace PritaLix
             {
                 return;
             }
-            if (this.ErrorListView.SelectedItems.Count != 0)
+            if (this.lvPCFiles.SelectedItems.Count != 0)
             {
-                if (this.ErrorListView.SelectedItems.Count > 0)
+                if (this.lvPCFiles.SelectedItems.Count > 0)
                 {
                     // Clearing the other list means only one list has a selection at a time, which
                     // the delete handler relies on.
                     this.isClearingSelection = true;
-                    this.HistoryListView.SelectedItems.Clear();
+                    this.lvPSPFiles.SelectedItems.Clear();
                     this.isClearingSelection = false;
                 }
-                this.NewProfileButton.Enabled = true;
-                this.ResetProfileButton.Enabled = true;
-                this.DeleteProfileButton.Enabled = true;
-                this.ImportProfileButton.Enabled = true;
-                this.SaveProfileButton.Enabled = false;
-                this.ExportProfileButton.Enabled = false;
-                this.StatsFilterTextBox.Text = this.ErrorListView.SelectedItems[0].Text;
-                FileInfo info = new FileInfo(this.HistoryCountLabel.Text + @"\" + this.ErrorListView.SelectedItems[0].Text);
-                this.EndDatePicker.Value = info.CreationTime;
-                this.StartDatePicker.Value = info.CreationTime;
-                this.EndDateLabel.Text = this.GetString("copyText4") + ": " + this.FormatFileSize(info.Length);
+                this.cmdPlayVid.Enabled = true;
+                this.cmdDelVid.Enabled = true;
+                this.cmdCopyPSP.Enabled = true;
+                this.cmdMovePSP.Enabled = true;
+                this.cmdCopyPC.Enabled = false;
+                this.cmdMovePC.Enabled = false;
+                this.txtPropFile.Text = this.lvPCFiles.SelectedItems[0].Text;
+                FileInfo info = new FileInfo(this.lblDirPC.Text + @"\" + this.lvPCFiles.SelectedItems[0].Text);
+                this.dtpPropDate.Value = info.CreationTime;
+                this.dtpPropTime.Value = info.CreationTime;
+                this.lblPropSize.Text = this.GetString("copyText4") + ": " + this.FormatFileSize(info.Length);
             }
         }
 
@@ -540,36 +540,36 @@ namespace PritaLix
             {
                 return;
             }
-            if (this.HistoryListView.SelectedItems.Count != 0)
+            if (this.lvPSPFiles.SelectedItems.Count != 0)
             {
-                if (this.HistoryListView.SelectedItems.Count > 0)
+                if (this.lvPSPFiles.SelectedItems.Count > 0)
                 {
                     this.isClearingSelection = true;
-                    this.ErrorListView.SelectedItems.Clear();
+                    this.lvPCFiles.SelectedItems.Clear();
                     this.isClearingSelection = false;
                 }
-                this.NewProfileButton.Enabled = false;
-                this.ResetProfileButton.Enabled = true;
-                this.DeleteProfileButton.Enabled = false;
-                this.ImportProfileButton.Enabled = false;
-                this.SaveProfileButton.Enabled = true;
-                this.ExportProfileButton.Enabled = true;
-                this.StatsFilterTextBox.Text = this.HistoryListView.SelectedItems[0].Text;
-                FileInfo info = new FileInfo(this.TotalTimeLabel.Text + @"\" + this.HistoryListView.SelectedItems[0].Text);
-                this.EndDatePicker.Value = info.CreationTime;
-                this.StartDatePicker.Value = info.CreationTime;
-                this.EndDateLabel.Text = this.GetString("copyText4") + ": " + this.FormatFileSize(info.Length);
+                this.cmdPlayVid.Enabled = false;
+                this.cmdDelVid.Enabled = true;
+                this.cmdCopyPSP.Enabled = false;
+                this.cmdMovePSP.Enabled = false;
+                this.cmdCopyPC.Enabled = true;
+                this.cmdMovePC.Enabled = true;
+                this.txtPropFile.Text = this.lvPSPFiles.SelectedItems[0].Text;
+                FileInfo info = new FileInfo(this.lblDirPSP.Text + @"\" + this.lvPSPFiles.SelectedItems[0].Text);
+                this.dtpPropDate.Value = info.CreationTime;
+                this.dtpPropTime.Value = info.CreationTime;
+                this.lblPropSize.Text = this.GetString("copyText4") + ": " + this.FormatFileSize(info.Length);
             }
         }
 
         private void OnRefreshPcClick(object sender, EventArgs e)
         {
-            this.PopulateFileList(0, this.HistoryCountLabel.Text);
+            this.PopulateFileList(0, this.lblDirPC.Text);
         }
 
         private void OnRefreshPspClick(object sender, EventArgs e)
         {
-            this.PopulateFileList(1, this.TotalTimeLabel.Text);
+            this.PopulateFileList(1, this.lblDirPSP.Text);
             this.UpdateDiskUsage();
         }
 
@@ -577,15 +577,15 @@ namespace PritaLix
         {
             // Opens only a single selection, using the associated program with the computer folder
             // as the working directory. Failures to start are ignored.
-            if (this.ErrorListView.SelectedItems.Count != 1)
+            if (this.lvPCFiles.SelectedItems.Count != 1)
             {
-                this.NewProfileButton.Enabled = false;
+                this.cmdPlayVid.Enabled = false;
             }
             else
             {
                 Process process = new Process();
-                process.StartInfo.FileName = this.ErrorListView.SelectedItems[0].Text;
-                process.StartInfo.WorkingDirectory = this.HistoryCountLabel.Text;
+                process.StartInfo.FileName = this.lvPCFiles.SelectedItems[0].Text;
+                process.StartInfo.WorkingDirectory = this.lblDirPC.Text;
                 try
                 {
                     process.Start();
@@ -600,15 +600,15 @@ namespace PritaLix
         {
             // Deletes only when exactly one of the two lists has a selection. Deleting from the
             // device also refreshes the space figures.
-            if ((this.HistoryListView.SelectedItems.Count == 0) && (this.ErrorListView.SelectedItems.Count != 0))
+            if ((this.lvPSPFiles.SelectedItems.Count == 0) && (this.lvPCFiles.SelectedItems.Count != 0))
             {
-                this.CopyOrMoveSelected(2, this.ErrorListView, this.HistoryCountLabel.Text, "");
-                this.PopulateFileList(0, this.HistoryCountLabel.Text);
+                this.CopyOrMoveSelected(2, this.lvPCFiles, this.lblDirPC.Text, "");
+                this.PopulateFileList(0, this.lblDirPC.Text);
             }
-            else if ((this.HistoryListView.SelectedItems.Count != 0) && (this.ErrorListView.SelectedItems.Count == 0))
+            else if ((this.lvPSPFiles.SelectedItems.Count != 0) && (this.lvPCFiles.SelectedItems.Count == 0))
             {
-                this.CopyOrMoveSelected(2, this.HistoryListView, this.TotalTimeLabel.Text, "");
-                this.PopulateFileList(1, this.TotalTimeLabel.Text);
+                this.CopyOrMoveSelected(2, this.lvPSPFiles, this.lblDirPSP.Text, "");
+                this.PopulateFileList(1, this.lblDirPSP.Text);
                 this.UpdateDiskUsage();
             }
             // Turns all file buttons off because the selection no longer exists after the delete.
@@ -617,31 +617,31 @@ namespace PritaLix
 
         private void OnCopyToPspClick(object sender, EventArgs e)
         {
-            this.CopyOrMoveSelected(0, this.ErrorListView, this.HistoryCountLabel.Text, this.TotalTimeLabel.Text);
-            this.PopulateFileList(1, this.TotalTimeLabel.Text);
+            this.CopyOrMoveSelected(0, this.lvPCFiles, this.lblDirPC.Text, this.lblDirPSP.Text);
+            this.PopulateFileList(1, this.lblDirPSP.Text);
             this.UpdateDiskUsage();
         }
 
         private void OnMoveToPspClick(object sender, EventArgs e)
         {
-            this.CopyOrMoveSelected(1, this.ErrorListView, this.HistoryCountLabel.Text, this.TotalTimeLabel.Text);
-            this.PopulateFileList(0, this.HistoryCountLabel.Text);
-            this.PopulateFileList(1, this.TotalTimeLabel.Text);
+            this.CopyOrMoveSelected(1, this.lvPCFiles, this.lblDirPC.Text, this.lblDirPSP.Text);
+            this.PopulateFileList(0, this.lblDirPC.Text);
+            this.PopulateFileList(1, this.lblDirPSP.Text);
             this.UpdateDiskUsage();
             this.SetButtonsEnabled(false);
         }
 
         private void OnCopyToPcClick(object sender, EventArgs e)
         {
-            this.CopyOrMoveSelected(0, this.HistoryListView, this.TotalTimeLabel.Text, this.HistoryCountLabel.Text);
-            this.PopulateFileList(0, this.HistoryCountLabel.Text);
+            this.CopyOrMoveSelected(0, this.lvPSPFiles, this.lblDirPSP.Text, this.lblDirPC.Text);
+            this.PopulateFileList(0, this.lblDirPC.Text);
         }
 
         private void OnMoveToPcClick(object sender, EventArgs e)
         {
-            this.CopyOrMoveSelected(1, this.HistoryListView, this.TotalTimeLabel.Text, this.HistoryCountLabel.Text);
-            this.PopulateFileList(0, this.HistoryCountLabel.Text);
-            this.PopulateFileList(1, this.TotalTimeLabel.Text);
+            this.CopyOrMoveSelected(1, this.lvPSPFiles, this.lblDirPSP.Text, this.lblDirPC.Text);
+            this.PopulateFileList(0, this.lblDirPC.Text);
+            this.PopulateFileList(1, this.lblDirPSP.Text);
             this.UpdateDiskUsage();
             this.SetButtonsEnabled(false);
         }
@@ -651,12 +651,12 @@ namespace PritaLix
         /// </summary>
         public void SetButtonsEnabled(bool enabled)
         {
-            this.NewProfileButton.Enabled = enabled;
-            this.ResetProfileButton.Enabled = enabled;
-            this.DeleteProfileButton.Enabled = enabled;
-            this.ImportProfileButton.Enabled = enabled;
-            this.SaveProfileButton.Enabled = enabled;
-            this.ExportProfileButton.Enabled = enabled;
+            this.cmdPlayVid.Enabled = enabled;
+            this.cmdDelVid.Enabled = enabled;
+            this.cmdCopyPSP.Enabled = enabled;
+            this.cmdMovePSP.Enabled = enabled;
+            this.cmdCopyPC.Enabled = enabled;
+            this.cmdMovePC.Enabled = enabled;
         }
 
         private void OnPcListMouseDown(object sender, MouseEventArgs e)
@@ -668,7 +668,7 @@ namespace PritaLix
         {
             if (this.isConverting && (e.Button == MouseButtons.Left))
             {
-                this.HistoryListView.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
+                this.lvPSPFiles.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 
@@ -676,8 +676,8 @@ namespace PritaLix
         {
             if (e.Data.GetData(DataFormats.Text).ToString() == "PC")
             {
-                this.CopyOrMoveSelected(0, this.ErrorListView, this.HistoryCountLabel.Text, this.TotalTimeLabel.Text);
-                this.PopulateFileList(1, this.TotalTimeLabel.Text);
+                this.CopyOrMoveSelected(0, this.lvPCFiles, this.lblDirPC.Text, this.lblDirPSP.Text);
+                this.PopulateFileList(1, this.lblDirPSP.Text);
                 this.UpdateDiskUsage();
             }
             // Both drag flags are cleared on any drop, so a later mouse move needs a fresh
@@ -711,7 +711,7 @@ namespace PritaLix
         {
             if (this.isClosing && (e.Button == MouseButtons.Left))
             {
-                this.HistoryListView.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);
+                this.lvPSPFiles.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 
@@ -719,8 +719,8 @@ namespace PritaLix
         {
             if (e.Data.GetData(DataFormats.Text).ToString() == "PSP")
             {
-                this.CopyOrMoveSelected(0, this.HistoryListView, this.TotalTimeLabel.Text, this.HistoryCountLabel.Text);
-                this.PopulateFileList(0, this.HistoryCountLabel.Text);
+                this.CopyOrMoveSelected(0, this.lvPSPFiles, this.lblDirPSP.Text, this.lblDirPC.Text);
+                this.PopulateFileList(0, this.lblDirPC.Text);
             }
             this.isConverting = false;
             this.isClosing = false;
@@ -742,7 +742,7 @@ namespace PritaLix
         {
             // The tray icon is hidden before the window is shown again, so the icon and the window
             // are not both visible.
-            this.TrayIcon.Visible = false;
+            this.trayIcon.Visible = false;
             this.isRestoring = true;
             base.Show();
             base.WindowState = FormWindowState.Normal;
@@ -751,7 +751,7 @@ namespace PritaLix
 
         private void OnRestoreMenuClick(object sender, EventArgs e)
         {
-            this.TrayIcon.Visible = false;
+            this.trayIcon.Visible = false;
             this.isRestoring = true;
             base.Show();
             base.WindowState = FormWindowState.Normal;
@@ -769,17 +769,17 @@ namespace PritaLix
         /// </summary>
         private void OnMinimizeToTray(object sender, EventArgs e)
         {
-            this.ProgressTimer.Stop();
+            this.tmrMinimize.Stop();
             if (this.startMinimized)
             {
-                this.TrayIcon.Visible = true;
+                this.trayIcon.Visible = true;
                 base.Hide();
             }
         }
 
         public void SetTrayText(string text)
         {
-            this.TrayIcon.Text = text;
+            this.trayIcon.Text = text;
         }
 
         private void OnWebsiteLinkClick(object sender, EventArgs e)
@@ -794,30 +794,30 @@ namespace PritaLix
 
         private void OnAutoSaveCheckedChanged(object sender, EventArgs e)
         {
-            this.LogPathTextBox.Enabled = this.VerboseLogCheckBox.Checked;
-            this.ClearCacheButton.Enabled = this.VerboseLogCheckBox.Checked;
-            this.CacheSizeTextBox.Enabled = this.VerboseLogCheckBox.Checked;
+            this.txtAutoFolder.Enabled = this.chkAutoQueue.Checked;
+            this.cmdAutoFolder.Enabled = this.chkAutoQueue.Checked;
+            this.txtAutoMinQ.Enabled = this.chkAutoQueue.Checked;
             // The timer is touched only when one of the two fields has text. When no auto-queue
-            // time is saved, the interval comes from the cache-size field in minutes, so 2 becomes
+            // time is saved, the interval comes from the minutes field, so 2 becomes
             // 120000 ms, and the timer stays off until that field holds a whole number from 1.
-            if (this.CacheSizeTextBox.Text != "" || this.LogPathTextBox.Text != "")
+            if (this.txtAutoMinQ.Text != "" || this.txtAutoFolder.Text != "")
             {
-                if (this.VerboseLogCheckBox.Checked)
+                if (this.chkAutoQueue.Checked)
                 {
                     if (this.AppSettings.GetAutoQTime() == "")
                     {
                         int minutes;
-                        if (!int.TryParse(this.CacheSizeTextBox.Text, out minutes) || minutes < 1)
+                        if (!int.TryParse(this.txtAutoMinQ.Text, out minutes) || minutes < 1)
                         {
                             return;
                         }
-                        this.UpdateTimer.Interval = (minutes * 60) * 0x3e8;
+                        this.tmrAutoQueue.Interval = (minutes * 60) * 0x3e8;
                     }
-                    this.UpdateTimer.Start();
+                    this.tmrAutoQueue.Start();
                 }
                 else
                 {
-                    this.UpdateTimer.Stop();
+                    this.tmrAutoQueue.Stop();
                 }
             }
         }
@@ -828,7 +828,7 @@ namespace PritaLix
             Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
             if (folder != null)
             {
-                this.LogPathTextBox.Text = folder.Self.Path;
+                this.txtAutoFolder.Text = folder.Self.Path;
             }
         }
     }

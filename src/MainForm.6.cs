@@ -18,8 +18,8 @@ namespace PritaLix
 			ArrayList sourceList = new ArrayList();
 			ArrayList destinationList = new ArrayList();
 
-			sourceList.Add( this.HistoryCountLabel.Text + @"\" + fileName );
-			destinationList.Add( this.TotalTimeLabel.Text + @"\" + fileName );
+			sourceList.Add( this.lblDirPC.Text + @"\" + fileName );
+			destinationList.Add( this.lblDirPSP.Text + @"\" + fileName );
 
 			// Drops the last four characters, so "clip.avi" pairs with "clip.THM"; a name shorter
 			// than four characters throws here.
@@ -27,10 +27,10 @@ namespace PritaLix
 
 			// The thumbnail goes along only when it sits beside the source, so the two arrays hold
 			// one or two paths, matched by index.
-			if ( File.Exists( this.HistoryCountLabel.Text + @"\" + thumbnailName ) )
+			if ( File.Exists( this.lblDirPC.Text + @"\" + thumbnailName ) )
 			{
-				sourceList.Add(this.HistoryCountLabel.Text + @"\" + thumbnailName);
-				destinationList.Add(this.TotalTimeLabel.Text + @"\" + thumbnailName);
+				sourceList.Add(this.lblDirPC.Text + @"\" + thumbnailName);
+				destinationList.Add(this.lblDirPSP.Text + @"\" + thumbnailName);
 			}
 
 			string[] sourcePaths = new string[(int)sourceList.Count];
@@ -52,7 +52,7 @@ namespace PritaLix
 
 			// Runs even after a failed copy, so the list matches what actually reached the
 			// destination.
-			this.PopulateFileList(1, TotalTimeLabel.Text);
+			this.PopulateFileList(1, lblDirPSP.Text);
 			this.UpdateDiskUsage();
 		}
 
@@ -60,20 +60,20 @@ namespace PritaLix
 		{
 			// Stopped for the whole scan so a slow folder or an open message box cannot let the
 			// next tick start on top of this one.
-			this.UpdateTimer.Stop();
+			this.tmrAutoQueue.Stop();
 
-			if ( AutoScrollCheckBox.Checked==true)
+			if ( chkLogging.Checked==true)
 			{
-				this.LogTextBox.Text = this.LogTextBox.Text + "*** Automatic Queue Tick" + Environment.NewLine;
+				this.rtbLog.Text = this.rtbLog.Text + "*** Automatic Queue Tick" + Environment.NewLine;
 			}
 
-			string watchFolder = LogPathTextBox.Text;
+			string watchFolder = txtAutoFolder.Text;
 
 			try
 			{
 				if ( Directory.Exists(watchFolder) == false )
 				{
-					UpdateTimer.Start();
+					tmrAutoQueue.Start();
 					return;
 				}
 					
@@ -127,7 +127,7 @@ namespace PritaLix
 
 						// With 10 in the box, only files touched in the last 10 minutes qualify; a
 						// non-number throws and the generic handler reports it.
-						DateTime threshold = DateTime.Now.AddMinutes( -int.Parse( CacheSizeTextBox.Text ) );
+						DateTime threshold = DateTime.Now.AddMinutes( -int.Parse( txtAutoMinQ.Text ) );
 
 						if ( DateTime.Compare( newest, threshold )>0 )
 						{
@@ -135,9 +135,9 @@ namespace PritaLix
 							// which the log calls an empty queue.
 							if ( errorCount!=0 )
 							{
-								if ( AutoScrollCheckBox.Checked==true )
+								if ( chkLogging.Checked==true )
 								{
-									this.LogTextBox.Text = this.LogTextBox.Text + "*** Queueing: " + filePath + Environment.NewLine;
+									this.rtbLog.Text = this.rtbLog.Text + "*** Queueing: " + filePath + Environment.NewLine;
 								}
 
 								ListViewItem item = new ListViewItem( filePath );
@@ -145,25 +145,25 @@ namespace PritaLix
 								string title = this.GetFileName( filePath ).Substring( 0, this.GetFileName( filePath ).Length-4 );
 
 								ListViewItem.ListViewSubItem titleItem = new ListViewItem.ListViewSubItem( item, title );
-								ListViewItem.ListViewSubItem profileItem = new ListViewItem.ListViewSubItem( item, LogLevelComboBox.Text );
-								ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem( item, this.PriorityComboBox.Text );
+								ListViewItem.ListViewSubItem profileItem = new ListViewItem.ListViewSubItem( item, cmbDefProf.Text );
+								ListViewItem.ListViewSubItem deviceItem = new ListViewItem.ListViewSubItem( item, this.cmbDevice.Text );
 
 								item.SubItems.Add( titleItem );
 								item.SubItems.Add( profileItem );
 								item.SubItems.Add( deviceItem );
-								FileListView.Items.Add( item );
+								lvQJob.Items.Add( item );
 
 								hasQueuedItems = true;
 							}
 							else
 							{
-								if ( AutoScrollCheckBox.Checked==true )
+								if ( chkLogging.Checked==true )
 								{
-									this.LogTextBox.Text = this.LogTextBox.Text + "*** Queue Empty" + Environment.NewLine;
-									this.LogTextBox.Text = this.LogTextBox.Text + "*** Transcoding: " + filePath + Environment.NewLine;
+									this.rtbLog.Text = this.rtbLog.Text + "*** Queue Empty" + Environment.NewLine;
+									this.rtbLog.Text = this.rtbLog.Text + "*** Transcoding: " + filePath + Environment.NewLine;
 								}
 
-								StartTranscoding( filePath, LogLevelComboBox.Text, this.PriorityComboBox.Text );
+								StartTranscoding( filePath, cmbDefProf.Text, this.cmbDevice.Text );
 							}
 						}
 					}
@@ -182,7 +182,7 @@ namespace PritaLix
 				MessageBox.Show( GetString( "autoQMsgBoxText1" ) + ex );
 			}
 
-			UpdateTimer.Start();
+			tmrAutoQueue.Start();
 		}
 
 		private void OnBrowseFolderClick(object sender, System.EventArgs e)
@@ -191,7 +191,7 @@ namespace PritaLix
 			Shell32.Folder2 folder = (Shell32.Folder2)shell.BrowseForFolder( 0, "Select a directory.", 0,  System.Reflection.Missing.Value);
 
 			if ( folder!=null )
-				TempFolderTextBox.Text = folder.Self.Path;
+				txtZalnetra.Text = folder.Self.Path;
 
 			this.UpdateAutoQueueState();
 		}
@@ -199,27 +199,27 @@ namespace PritaLix
 		private void UpdateAutoQueueState()
 		{
 			// The two options are enabled only when the chosen folder contains videora.exe.
-			if ( Directory.Exists( this.TempFolderTextBox.Text ) && File.Exists( this.TempFolderTextBox.Text + @"\videora.exe" ) )
+			if ( Directory.Exists( this.txtZalnetra.Text ) && File.Exists( this.txtZalnetra.Text + @"\videora.exe" ) )
 			{
-				this.LogLevelLabel.Visible = false;
-				this.ThreadsLabel.Visible = false;
+				this.lblAuto8.Visible = false;
+				this.lblAuto9.Visible = false;
 
-				VerboseLogCheckBox.Enabled = true;
-				ShowHiddenCheckBox.Enabled = true;
+				chkAutoQueue.Enabled = true;
+				chkAutoMove.Enabled = true;
 			}
 			else
 			{
-				this.LogLevelLabel.Visible = true;
-				this.ThreadsLabel.Visible = true;
+				this.lblAuto8.Visible = true;
+				this.lblAuto9.Visible = true;
 
-				VerboseLogCheckBox.Enabled = false;
-				ShowHiddenCheckBox.Enabled = false;
+				chkAutoQueue.Enabled = false;
+				chkAutoMove.Enabled = false;
 			}
 		}
 
 		private void OnProfileChanged(object sender, System.EventArgs e)
 		{
-			string  profileName= (string)this.ChannelMixComboBox.SelectedItem;
+			string  profileName= (string)this.cmbPPprof.SelectedItem;
 			if ( profileName==null )
 				return;
 
@@ -227,17 +227,17 @@ namespace PritaLix
 
 			// The " kbps" suffix is five characters, which UpdateSizeEstimates strips before
 			// parsing.
-			DeinterlaceComboBox.Text = profile.GetVBitrate().ToString() + " kbps";
-			FilterComboBox.Text = profile.GetABitrate().ToString() + " kbps";
+			cmbPPvb.Text = profile.GetVBitrate().ToString() + " kbps";
+			cmbPPab.Text = profile.GetABitrate().ToString() + " kbps";
 
 			if ( profile.GetResolution()=="368x208" )
-				NoiseLabel.Text = GetString( "picText13" );
+				lblPPres.Text = GetString( "picText13" );
 			else
 			if ( profile.GetResolution()=="320x240" )
-				NoiseLabel.Text = GetString( "picText14" );
+				lblPPres.Text = GetString( "picText14" );
 
-			this.VolumeGroup.Enabled = true;
-			this.AudioEffectsGroup.Enabled = true;
+			this.grpPPsize.Enabled = true;
+			this.grpPPbit.Enabled = true;
 
 			string quality;
 
@@ -256,8 +256,8 @@ namespace PritaLix
 				// With no fixed bitrate there is nothing to estimate from, so the size labels are
 				// cleared and stay so.
 				this.ResetSizeLabels ( );
-				this.VolumeGroup.Enabled = false;
-				this.AudioEffectsGroup.Enabled = false;
+				this.grpPPsize.Enabled = false;
+				this.grpPPbit.Enabled = false;
 			}
 			else
 			if ( profile.GetVBitrate() < 512 )
@@ -273,7 +273,7 @@ namespace PritaLix
 			else
 				quality = quality + " - " + GetString( "picText19" );
 
-			this.HueLabel.Text = quality;
+			this.lblPPvid.Text = quality;
 
 			if ( profile.GetABitrate()<64 )
 				quality = GetString( "picText15" );
@@ -288,7 +288,7 @@ namespace PritaLix
 			else
 				quality = quality + " - " + GetString( "picText21" );
 
-			this.SaturationLabel.Text = quality;
+			this.lblPPaud.Text = quality;
 
 			if ( profile.GetVBitrate()!=0 )
 				this.UpdateSizeEstimates();
@@ -296,11 +296,11 @@ namespace PritaLix
 
 		private void ApplyProfileDefaults(object sender, System.EventArgs e)
 		{
-			AppSettings.SetDefaultProfile( this.ChannelMixComboBox.Text );
+			AppSettings.SetDefaultProfile( this.cmbPPprof.Text );
 			// Read back from settings so all three boxes show the stored value.
-			this.LogLevelComboBox.Text = AppSettings.GetDefaultProfile();
-			this.ResolutionComboBox.Text = AppSettings.GetDefaultProfile();
-			this.ChannelMixComboBox.Text = AppSettings.GetDefaultProfile();
+			this.cmbDefProf.Text = AppSettings.GetDefaultProfile();
+			this.cmbQEdit.Text = AppSettings.GetDefaultProfile();
+			this.cmbPPprof.Text = AppSettings.GetDefaultProfile();
 		}
 
 		private void OnBitrateChanged(object sender, System.EventArgs e)
@@ -311,8 +311,8 @@ namespace PritaLix
 		private void UpdateSizeEstimates()
 		{
 			int bitrate = 0;
-			bitrate = bitrate + int.Parse( DeinterlaceComboBox.Text.Substring(0, DeinterlaceComboBox.Text.Length-5) );
-			bitrate = bitrate + int.Parse( this.FilterComboBox.Text.Substring(0, this.FilterComboBox.Text.Length-5) );
+			bitrate = bitrate + int.Parse( cmbPPvb.Text.Substring(0, cmbPPvb.Text.Length-5) );
+			bitrate = bitrate + int.Parse( this.cmbPPab.Text.Substring(0, this.cmbPPab.Text.Length-5) );
 
 			// Must stay in step with the label texts below, which spell out these durations.
 			int[] minutes = new int[5]{ 23, 30, 43, 60, 120};
@@ -331,30 +331,30 @@ namespace PritaLix
 				sizeMb = Math.Round( sizeMb, 2 );
 
 				if ( index==0 )
-					this.EqualizerLabel.Text = "23 " + GetString( "picText4" ) + ": " + sizeMb.ToString() + " MB";
+					this.lblPPl23.Text = "23 " + GetString( "picText4" ) + ": " + sizeMb.ToString() + " MB";
 				else
 				if ( index==1 )
-					this.ReverbLabel.Text = "30 " + GetString( "picText4" ) + ": " + sizeMb.ToString() + " MB";
+					this.lblPPl30.Text = "30 " + GetString( "picText4" ) + ": " + sizeMb.ToString() + " MB";
 				else
 				if ( index==2 )
-					this.PanLabel.Text = "43 " + GetString( "picText4" ) + ": " + sizeMb.ToString() + " MB";
+					this.lblPPl43.Text = "43 " + GetString( "picText4" ) + ": " + sizeMb.ToString() + " MB";
 				else
 				if ( index==3 )
-					this.TrebleLabel.Text = "1 " + GetString( "picText12" ) + ": " + sizeMb.ToString() + " MB";
+					this.lblPPl60.Text = "1 " + GetString( "picText12" ) + ": " + sizeMb.ToString() + " MB";
 				else
 				if ( index==4 )
-					this.BassLabel.Text = "2 " + GetString( "picText3" ) + ": " + sizeMb.ToString() + " MB";
+					this.lblPPl120.Text = "2 " + GetString( "picText3" ) + ": " + sizeMb.ToString() + " MB";
 			}
 
 			try
 			{
 				// Hours, minutes and seconds from three boxes; 1, 30 and 0 give 5400 seconds, and
 				// any non-number shows the warning.
-				totalSeconds = int.Parse( TrimTextBox.Text )*60*60 + int.Parse( FadeOutTextBox.Text )*60 + int.Parse( FadeInTextBox.Text );
+				totalSeconds = int.Parse( txtVlHour.Text )*60*60 + int.Parse( txtVlMin.Text )*60 + int.Parse( txtVlSec.Text );
 				totalMb = totalSeconds*bitrate/8/1024.0;
 				totalMb = Math.Round( totalMb, 2 );
 
-				NormalizeLabel.Text = GetString( "picText11" ) + ": " + totalMb.ToString() + " MB";
+				lblPPtotal.Text = GetString( "picText11" ) + ": " + totalMb.ToString() + " MB";
 			}
 			catch( Exception )
 			{
@@ -364,12 +364,12 @@ namespace PritaLix
 
 		private void ResetSizeLabels()
 		{
-			this.NormalizeLabel.Text = GetString( "picText11" ) + ":";
-			this.EqualizerLabel.Text = "23 " + GetString( "picText4" ) + ":";
-			this.ReverbLabel.Text = "30 " + GetString( "picText4" ) + ":";
-			this.PanLabel.Text = "43 " + GetString( "picText4" ) + ":";
-			this.TrebleLabel.Text = "1 " + GetString( "picText12" ) + ":";
-			this.BassLabel.Text = "2 " + GetString( "picText3" ) + ":";
+			this.lblPPtotal.Text = GetString( "picText11" ) + ":";
+			this.lblPPl23.Text = "23 " + GetString( "picText4" ) + ":";
+			this.lblPPl30.Text = "30 " + GetString( "picText4" ) + ":";
+			this.lblPPl43.Text = "43 " + GetString( "picText4" ) + ":";
+			this.lblPPl60.Text = "1 " + GetString( "picText12" ) + ":";
+			this.lblPPl120.Text = "2 " + GetString( "picText3" ) + ":";
 		}
 
 		private void OnApplyCreationDate(object sender, System.EventArgs e)
@@ -383,33 +383,33 @@ namespace PritaLix
 				// One of the two lists is expected to hold the selection; it decides the folder
 				// and which list is refreshed afterwards. With neither selected the index throws
 				// and the generic handler reports it.
-				if ( ErrorListView.SelectedItems.Count==0 )
+				if ( lvPCFiles.SelectedItems.Count==0 )
 				{
-					folder = this.TotalTimeLabel.Text + @"\";
-					selectedName = HistoryListView.SelectedItems[0].Text;
-					string details = HistoryListView.SelectedItems[0].SubItems[2].Text;
+					folder = this.lblDirPSP.Text + @"\";
+					selectedName = lvPSPFiles.SelectedItems[0].Text;
+					string details = lvPSPFiles.SelectedItems[0].SubItems[2].Text;
 					fromFirstList = false;
 				}
 
-				if ( HistoryListView.SelectedItems.Count==0 )
+				if ( lvPSPFiles.SelectedItems.Count==0 )
 				{
-					folder = this.HistoryCountLabel.Text + @"\";
-					selectedName = ErrorListView.SelectedItems[0].Text;
-					string details = ErrorListView.SelectedItems[0].SubItems[2].Text;
+					folder = this.lblDirPC.Text + @"\";
+					selectedName = lvPCFiles.SelectedItems[0].Text;
+					string details = lvPCFiles.SelectedItems[0].SubItems[2].Text;
 					fromFirstList = true;
 				}
 
 				// A changed name must start with "M4V" or "MAQ" and end with ".MP4",
 				// case-sensitive, and must not already exist; the file is then copied under that
 				// name before its date is set.
-				if ( StatsFilterTextBox.Text!=selectedName )
+				if ( txtPropFile.Text!=selectedName )
 				{
-					if( StatsFilterTextBox.Text.StartsWith( "M4V" ) || StatsFilterTextBox.Text.StartsWith( "MAQ" ) )
+					if( txtPropFile.Text.StartsWith( "M4V" ) || txtPropFile.Text.StartsWith( "MAQ" ) )
 					{
-						if ( StatsFilterTextBox.Text.EndsWith( ".MP4" ) )
+						if ( txtPropFile.Text.EndsWith( ".MP4" ) )
 						{
-							if ( File.Exists( folder + StatsFilterTextBox.Text )==false )
-								CopySingleFile( folder, selectedName, StatsFilterTextBox.Text );
+							if ( File.Exists( folder + txtPropFile.Text )==false )
+								CopySingleFile( folder, selectedName, txtPropFile.Text );
 							else
 							{
 								MessageBox.Show( GetString( "fileInfoMsgBox3" ), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Warning );
@@ -430,34 +430,34 @@ namespace PritaLix
 				}
 
 				// Date from one picker, time of day from the other.
-				DateTime creationTime = new DateTime( EndDatePicker.Value.Year, EndDatePicker.Value.Month, EndDatePicker.Value.Day, StartDatePicker.Value.Hour, StartDatePicker.Value.Minute, StartDatePicker.Value.Second );
-				FileInfo fileInfo = new FileInfo( folder + StatsFilterTextBox.Text );
+				DateTime creationTime = new DateTime( dtpPropDate.Value.Year, dtpPropDate.Value.Month, dtpPropDate.Value.Day, dtpPropTime.Value.Hour, dtpPropTime.Value.Minute, dtpPropTime.Value.Second );
+				FileInfo fileInfo = new FileInfo( folder + txtPropFile.Text );
 				fileInfo.CreationTime = creationTime;
 
 				if ( fromFirstList==true )
 				{
-					this.PopulateFileList( 0, HistoryCountLabel.Text );
+					this.PopulateFileList( 0, lblDirPC.Text );
 
 					// After the refresh the file is found again by name and reselected.
-					for ( int index=0; index < ErrorListView.Items.Count; index++ )
+					for ( int index=0; index < lvPCFiles.Items.Count; index++ )
 					{
-						if ( ErrorListView.Items[index].Text==StatsFilterTextBox.Text )
+						if ( lvPCFiles.Items[index].Text==txtPropFile.Text )
 						{
-							ErrorListView.Focus();
-							ErrorListView.Items[index].Selected = true;
+							lvPCFiles.Focus();
+							lvPCFiles.Items[index].Selected = true;
 						}
 					}
 				}
 				else
 				{
-					this.PopulateFileList( 1, TotalTimeLabel.Text );
+					this.PopulateFileList( 1, lblDirPSP.Text );
 
-					for ( int index=0; index < HistoryListView.Items.Count; index++ )
+					for ( int index=0; index < lvPSPFiles.Items.Count; index++ )
 					{
-						if ( HistoryListView.Items[index].Text==StatsFilterTextBox.Text )
+						if ( lvPSPFiles.Items[index].Text==txtPropFile.Text )
 						{
-							HistoryListView.Focus();
-							HistoryListView.Items[index].Selected = true;
+							lvPSPFiles.Focus();
+							lvPSPFiles.Items[index].Selected = true;
 						}
 					}
 				}

@@ -44,15 +44,15 @@ namespace PritaLix
         /// </summary>
         private IContainer components;
 
-        private Panel HeaderPanel;
+        private Panel pnlHeader;
 
-        private PictureBox LogoPictureBox;
+        private PictureBox picLogo;
 
         /// <summary>
         /// A NotifyIcon that is not disposed can stay visible in the notification area after the
         /// process ends. It has to be released along with the form.
         /// </summary>
-        private NotifyIcon TrayIcon;
+        private NotifyIcon trayIcon;
 
         private ContextMenu TrayMenu;
 
@@ -64,471 +64,471 @@ namespace PritaLix
         /// Windows Forms timers raise Tick on the UI thread. Handlers may update controls directly,
         /// but long work inside a tick freezes the window.
         /// </summary>
-        private System.Windows.Forms.Timer UpdateTimer;
+        private System.Windows.Forms.Timer tmrAutoQueue;
 
-        private System.Windows.Forms.Timer ProgressTimer;
+        private System.Windows.Forms.Timer tmrMinimize;
 
-        private Panel TopPanel;
+        private Panel pnlProgram;
 
-        private Panel StatusPanel;
+        private Panel pnlMenu;
 
-        private Splitter MainSplitter;
+        private Splitter splMenu;
 
-        private TabControl MainTabs;
+        private TabControl tabProgram;
 
-        private TabPage ConvertTab;
+        private TabPage tabConvert;
 
-        private Panel ConvertPanel;
+        private Panel pnlConvert;
 
-        private GroupBox SourceGroup;
+        private GroupBox grpQueue;
 
-        private Button AddFilesButton;
+        private Button cmdQNewJob;
 
-        private ListView FileListView;
+        private ListView lvQJob;
 
-        private Button RemoveButton;
+        private Button cmdQAdd;
 
-        private Button ClearButton;
+        private Button cmdQDel;
 
-        private GroupBox OutputGroup;
+        private GroupBox grpEditJob;
 
-        private Label OutputFolderLabel;
+        private Label lblQDevice;
 
-        private ComboBox FormatComboBox;
+        private ComboBox cmbQDevice;
 
-        private Label FormatLabel;
+        private Label lblQFilename;
 
-        private Label QualityLabel;
+        private Label lblQTitle;
 
-        private TextBox OutputPathTextBox;
+        private TextBox txtQTitle;
 
-        private Button BrowseButton;
+        private Button cmdQEdit;
 
-        private Label ResolutionLabel;
+        private Label lblQProfile;
 
-        private ComboBox ResolutionComboBox;
+        private ComboBox cmbQEdit;
 
-        private GroupBox OptionsGroup;
+        private GroupBox grpCurrJob;
 
-        private Label BitrateLabel;
+        private Label lblCurPriority;
 
-        private ComboBox BitrateComboBox;
+        private ComboBox cmbCurPriority;
 
-        private TextBox WidthTextBox;
+        private TextBox txtCurBitrate;
 
-        private TextBox HeightTextBox;
+        private TextBox txtCurSec;
 
-        private TextBox FrameRateTextBox;
+        private TextBox txtCurSize;
 
-        private TextBox DurationTextBox;
+        private TextBox txtCurFrame;
 
-        private Label DurationLabel;
+        private Label lblProgress;
 
-        private TextBox StartTimeTextBox;
+        private TextBox txtTimeLeft;
 
-        private TextBox EndTimeTextBox;
+        private TextBox txtTimeDone;
 
-        private Label StartTimeLabel;
+        private Label lblTimeLeft;
 
-        private Label EndTimeLabel;
+        private Label lblTimeDone;
 
-        private Label ProgressLabel;
+        private Label lblBitrate;
 
-        private Button StartButton;
+        private Button cmdAbort;
 
-        private Label StatusLabel;
+        private Label lblSize;
 
-        private Label SpeedLabel;
+        private Label lblTime;
 
-        private Label EtaLabel;
+        private Label lblFrame;
 
-        private Label ElapsedLabel;
+        private Label lblTrans;
 
-        private ProgressBar ConversionProgressBar;
+        private ProgressBar pbTrans;
 
-        private TabPage ProfilesTab;
+        private TabPage tabCopyPSP;
 
-        private Panel ProfilesPanel;
+        private Panel pnlCopy;
 
-        private TabControl ProfileTabs;
+        private TabControl tabCopy;
 
-        private TabPage ProfileEditTab;
+        private TabPage tabCopyMain;
 
-        private Button NewProfileButton;
+        private Button cmdPlayVid;
 
-        private Button DeleteProfileButton;
+        private Button cmdCopyPSP;
 
-        private Button SaveProfileButton;
+        private Button cmdCopyPC;
 
-        private GroupBox ProfileInfoGroup;
+        private GroupBox grpMemStick;
 
-        private Label ProfileNameLabel;
+        private Label lblPieColor3;
 
-        private Label ProfileCodecLabel;
+        private Label lblPieColor2;
 
-        private Label ProfileSizeLabel;
+        private Label lblPieColor1;
 
-        private Label ProfileDateLabel;
+        private Label lblMSOther;
 
-        private Label ProfileAuthorLabel;
+        private Label lblMSMovies;
 
-        private Label ProfileTagsLabel;
+        private Label lblMSTotal;
 
-        private Label ProfileNotesLabel;
+        private Label lblMSFree;
 
-        private PieChartControl SizePieChart;
+        private PieChartControl pieChart;
 
-        private Button ExportProfileButton;
+        private Button cmdMovePC;
 
-        private Button ImportProfileButton;
+        private Button cmdMovePSP;
 
-        private Button ResetProfileButton;
+        private Button cmdDelVid;
 
-        private TabPage StatisticsTab;
+        private TabPage tabCopyFile;
 
-        private GroupBox DateRangeGroup;
+        private GroupBox grpFileProp;
 
-        private DateTimePicker StartDatePicker;
+        private DateTimePicker dtpPropTime;
 
-        private DateTimePicker EndDatePicker;
+        private DateTimePicker dtpPropDate;
 
-        private Label StartDateLabel;
+        private Label lblPropTime;
 
-        private Label EndDateLabel;
+        private Label lblPropSize;
 
-        private Button ShowStatsButton;
+        private Button cmdProp;
 
-        private TextBox StatsFilterTextBox;
+        private TextBox txtPropFile;
 
-        private Label TotalFilesLabel;
+        private Label lblProp2;
 
-        private Label TotalSizeLabel;
+        private Label lblProp3;
 
-        private Panel StatsPanel;
+        private Panel pnlPSPcopy;
 
-        private PictureBox StatsPictureBox;
+        private PictureBox picPSP;
 
-        private Label AverageTimeLabel;
+        private Label lblMyPSP;
 
-        private Label TotalTimeLabel;
+        private Label lblDirPSP;
 
-        private Button ExportStatsButton;
+        private Button cmdRefreshPSP;
 
-        private ListView HistoryListView;
+        private ListView lvPSPFiles;
 
-        private Panel HistoryPanel;
+        private Panel pnlPCcopy;
 
-        private ListView ErrorListView;
+        private ListView lvPCFiles;
 
-        private PictureBox HistoryPictureBox;
+        private PictureBox picPC;
 
-        private Label HistoryCountLabel;
+        private Label lblDirPC;
 
-        private Label HistoryTotalLabel;
+        private Label lblMyPC;
 
-        private Button ClearHistoryButton;
+        private Button cmdRefreshPC;
 
-        private TabPage SettingsTab;
+        private TabPage tabSetup;
 
-        private Panel SettingsPanel;
+        private Panel pnlSetup;
 
-        private TabControl SettingsTabs;
+        private TabControl tabMain;
 
-        private TabPage GeneralSettingsTab;
+        private TabPage tabSettings;
 
-        private Label LanguageLabel;
+        private Label lblPriority;
 
-        private ComboBox LanguageComboBox;
+        private ComboBox cmbPriority;
 
-        private GroupBox StartupGroup;
+        private GroupBox grpSetApp;
 
-        private Label StartupLabel;
+        private Label lblSettingsS;
 
-        private CheckBox RunAtStartupCheckBox;
+        private CheckBox chkStartup;
 
-        private Label TempFolderLabel;
+        private Label lblLang;
 
-        private ComboBox ThemeComboBox;
+        private ComboBox cmbLang;
 
-        private Label ThemeLabel;
+        private Label lblDevice;
 
-        private ComboBox PriorityComboBox;
+        private ComboBox cmbDevice;
 
-        private Button ResetSettingsButton;
+        private Button cmdPspDrive;
 
-        private GroupBox AdvancedGroup;
+        private GroupBox grpPSPCast;
 
-        private Label ThreadsLabel;
+        private Label lblAuto9;
 
-        private Button BrowseTempButton;
+        private Button cmdZalnetraF;
 
-        private TextBox TempFolderTextBox;
+        private TextBox txtZalnetra;
 
-        private Label LogPathLabel;
+        private Label lblAuto7;
 
-        private Label LogLevelLabel;
+        private Label lblAuto8;
 
-        private Label CacheSizeLabel;
+        private Label lblAuto6;
 
-        private TextBox CacheSizeTextBox;
+        private TextBox txtAutoMinQ;
 
-        private Label TimeoutLabel;
+        private Label lblAuto5;
 
-        private Button ClearCacheButton;
+        private Button cmdAutoFolder;
 
-        private TextBox LogPathTextBox;
+        private TextBox txtAutoFolder;
 
-        private Label MaxRetriesLabel;
+        private Label lblAuto4;
 
-        private CheckBox VerboseLogCheckBox;
+        private CheckBox chkAutoQueue;
 
-        private ComboBox LogLevelComboBox;
+        private ComboBox cmbDefProf;
 
-        private Label ProxyLabel;
+        private Label lblDefProf;
 
-        private Button TestConnectionButton;
+        private Button cmdSetSave;
 
-        private Label ConnectionStatusLabel;
+        private Label lblPSPDrive;
 
-        private Button ApplyButton;
+        private Button cmdSetFolder;
 
-        private TextBox ProxyTextBox;
+        private TextBox txtOutput;
 
-        private Label ProxyPortLabel;
+        private Label lblOutput;
 
-        private TabPage AboutTab;
+        private TabPage tabProfiles;
 
-        private Button CheckUpdatesButton;
+        private Button cmdSetProf;
 
-        private Button VisitWebsiteButton;
+        private Button cmdDelProf;
 
-        private Button ReportBugButton;
+        private Button cmdNewProf;
 
-        private Label VersionLabel;
+        private Label lblProfiles;
 
-        private ComboBox LicenseComboBox;
+        private ComboBox cmbProfiles;
 
-        private Label LicenseLabel;
+        private Label lblProfileName;
 
-        private TextBox CopyrightTextBox;
+        private TextBox txtProfile;
 
-        private GroupBox ContactGroup;
+        private GroupBox grpAudSet;
 
-        private Label EmailLabel;
+        private Label lblSample;
 
-        private ComboBox LanguagePackComboBox;
+        private ComboBox cmbSample;
 
-        private TrackBar VolumeTrackBar;
+        private TrackBar tbVolume;
 
-        private Label VolumeLabel;
+        private Label lblChannels;
 
-        private ComboBox SkinComboBox;
+        private ComboBox cmbASChan;
 
-        private TextBox NotesTextBox;
+        private TextBox txtASVolume;
 
-        private ComboBox ContainerComboBox;
+        private ComboBox cmbASBitrate;
 
-        private Label ContainerLabel;
+        private Label lblVolume;
 
-        private Label CodecLabel;
+        private Label lblAudioBR;
 
-        private GroupBox ExtraGroup;
+        private GroupBox grpVidSet;
 
-        private ComboBox AudioCodecComboBox;
+        private ComboBox cmbAspect;
 
-        private Label AudioCodecLabel;
+        private Label lblAspect;
 
-        private Label ChannelsLabel;
+        private Label lblKeyInt;
 
-        private TextBox SampleRateTextBox;
+        private TextBox txtKeyInt;
 
-        private Label SampleRateLabel;
+        private Label lblQMax;
 
-        private TextBox ChannelsTextBox;
+        private TextBox txtQMax;
 
-        private Label BitDepthLabel;
+        private Label lblQMin;
 
-        private TextBox BitDepthTextBox;
+        private TextBox txtQMin;
 
-        private Label CropLabel;
+        private Label lblVBitrate;
 
-        private ComboBox CropComboBox;
+        private ComboBox cmbVSMode;
 
-        private Label RotationLabel;
+        private Label lblMode;
 
-        private Label FlipLabel;
+        private Label lblAVS;
 
-        private Button PreviewButton;
+        private Button cmdAVS;
 
-        private TextBox PreviewPathTextBox;
+        private TextBox txtVSavs;
 
-        private GroupBox TimingGroup;
+        private GroupBox grpCrop;
 
-        private NumericUpDown HoursUpDown;
+        private NumericUpDown nudBottom;
 
-        private NumericUpDown MinutesUpDown;
+        private NumericUpDown nudRight;
 
-        private NumericUpDown SecondsUpDown;
+        private NumericUpDown nudTop;
 
-        private NumericUpDown MillisecondsUpDown;
+        private NumericUpDown nudLeft;
 
-        private CheckBox LoopCheckBox;
+        private CheckBox chkCrop;
 
-        private TextBox LoopCountTextBox;
+        private TextBox txtVSFlags;
 
-        private Label LoopCountLabel;
+        private Label lblFlags;
 
-        private Label DelayLabel;
+        private Label lblPasses;
 
-        private ComboBox DelayUnitComboBox;
+        private ComboBox cmbVSFrame;
 
-        private ComboBox FadeComboBox;
+        private ComboBox cmbVSRes;
 
-        private Label FadeLabel;
+        private Label lblFramerate;
 
-        private ComboBox TransitionComboBox;
+        private ComboBox cmbVSPass;
 
-        private Label TransitionLabel;
+        private Label lblRes;
 
-        private Label WatermarkLabel;
+        private Label lblMin;
 
-        private TextBox WatermarkTextBox;
+        private TextBox txtMin;
 
-        private Label WatermarkPositionLabel;
+        private Label lblMax;
 
-        private TextBox WatermarkPathTextBox;
+        private TextBox txtMax;
 
-        private ComboBox WatermarkPositionComboBox;
+        private ComboBox cmbVSBitrate;
 
-        private TabPage EffectsTab;
+        private TabPage tabPicker;
 
-        private GroupBox VideoEffectsGroup;
+        private GroupBox grpPPabout;
 
-        private GroupBox AudioEffectsGroup;
+        private GroupBox grpPPbit;
 
-        private Label BrightnessLabel;
+        private Label lblPP11;
 
-        private Label ContrastLabel;
+        private Label lblPP10;
 
-        private ComboBox FilterComboBox;
+        private ComboBox cmbPPab;
 
-        private ComboBox DeinterlaceComboBox;
+        private ComboBox cmbPPvb;
 
-        private Button PreviewEffectButton;
+        private Button cmdCalcPP;
 
-        private Label SaturationLabel;
+        private Label lblPPaud;
 
-        private Label HueLabel;
+        private Label lblPPvid;
 
-        private Label GammaLabel;
+        private Label lblPP4;
 
-        private Label SharpenLabel;
+        private Label lblPP3;
 
-        private Label BlurLabel;
+        private Label lblPP2;
 
-        private Label NoiseLabel;
+        private Label lblPPres;
 
-        private GroupBox VolumeGroup;
+        private GroupBox grpPPsize;
 
-        private Label BassLabel;
+        private Label lblPPl120;
 
-        private Label TrebleLabel;
+        private Label lblPPl60;
 
-        private Label PanLabel;
+        private Label lblPPl43;
 
-        private Label ReverbLabel;
+        private Label lblPPl30;
 
-        private Label EqualizerLabel;
+        private Label lblPPl23;
 
-        private Label NormalizeLabel;
+        private Label lblPPtotal;
 
-        private Label FadeInLabel;
+        private Label lblPP9;
 
-        private TextBox FadeInTextBox;
+        private TextBox txtVlSec;
 
-        private Label FadeOutLabel;
+        private Label lblPP8;
 
-        private TextBox FadeOutTextBox;
+        private TextBox txtVlMin;
 
-        private Label TrimLabel;
+        private Label lblPP7;
 
-        private TextBox TrimTextBox;
+        private TextBox txtVlHour;
 
-        private Label SpeedChangeLabel;
+        private Label lblPP6;
 
-        private Label ReverseLabel;
+        private Label lblPP5;
 
-        private Button ApplyEffectsButton;
+        private Button cmdSetPP;
 
-        private ComboBox ChannelMixComboBox;
+        private ComboBox cmbPPprof;
 
-        private Label ChannelMixLabel;
+        private Label lblPP1;
 
-        private TabPage LogTab;
+        private TabPage tabLog;
 
-        private Button OpenLogButton;
+        private Button cmdClear;
 
-        private CheckBox AutoScrollCheckBox;
+        private CheckBox chkLogging;
 
-        private RichTextBox LogTextBox;
+        private RichTextBox rtbLog;
 
-        private TabPage HelpTab;
+        private TabPage tabAbout;
 
-        private Panel HelpPanel;
+        private Panel pnlAbout;
 
-        private GroupBox ShortcutsGroup;
+        private GroupBox grpAbout;
 
-        private Label ShortcutLabel;
+        private Label lblAbout3;
 
-        private Label ShortcutKeyLabel;
+        private Label lblCopyright;
 
-        private Label ShortcutDescriptionLabel;
+        private Label lblAbout2;
 
-        private Label FaqLabel;
+        private Label lblVersion;
 
-        private Label ContactLabel;
+        private Label lblAbout1;
 
-        private GroupBox LinksGroup;
+        private GroupBox grpDonate;
 
-        private LinkLabel WebsiteLinkLabel;
+        private LinkLabel llDonate1;
 
-        private Label SupportLabel;
+        private Label lblDonate1;
 
-        private PictureBox AboutPictureBox;
+        private PictureBox picZalnetra;
 
-        private ColumnHeader NameColumn;
+        private ColumnHeader chQFile;
 
-        private ColumnHeader SizeColumn;
+        private ColumnHeader chQTitle;
 
-        private ColumnHeader DurationColumn;
+        private ColumnHeader chQProfile;
 
-        private ColumnHeader FormatColumn;
+        private ColumnHeader chQDevice;
 
-        private ColumnHeader StatusColumn;
+        private ColumnHeader chPSPFile;
 
-        private ColumnHeader ProgressColumn;
+        private ColumnHeader chPSPSize;
 
-        private ColumnHeader PathColumn;
+        private ColumnHeader chPSPTitle;
 
-        private ColumnHeader DateColumn;
+        private ColumnHeader chPSPDate;
 
-        private ColumnHeader TypeColumn;
+        private ColumnHeader chPCFile;
 
-        private ColumnHeader ErrorColumn;
+        private ColumnHeader chPCSize;
 
-        private ColumnHeader CodecColumn;
+        private ColumnHeader chPCTitle;
 
-        private ColumnHeader CountColumn;
+        private ColumnHeader chPCDate;
 
-        private ImageList IconImageList;
+        private ImageList ilMain;
 
-        private Label TreeLabel;
+        private Label lblMenuCover;
 
-        private TreeListView ProfileTreeView;
+        private TreeListView tlvMenu;
 
-        private CheckBox PreviewEnabledCheckBox;
+        private CheckBox chkQShutdown;
 
-        private TextBox SearchTextBox;
+        private TextBox txtPspDir;
 
         private ProcessRunner Statistics;
 
@@ -540,7 +540,7 @@ namespace PritaLix
 
         private TwoDList ResultGrid;
 
-        private CheckBox ShowHiddenCheckBox;
+        private CheckBox chkAutoMove;
 
         #region Dynamic Members
 

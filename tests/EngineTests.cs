@@ -88,15 +88,15 @@ public class EngineTests
 		engine.ReadOutputLine(1, "  Duration: 00:00:10.00, start: 0.000000, bitrate: 469 kb/s", form);
 		engine.ReadOutputLine(1, "frame=  150 fps=0.0 q=2.0 size=     512kB time=00:00:05.00 bitrate= 838.9kbits/s speed=10x    ", form);
 		Assert.Equal("clip", form.GetOutputFolder());
-		Assert.Equal("150", Harness.Get<TextBox>(form, "DurationTextBox").Text);
-		Assert.Equal("512kB", Harness.Get<TextBox>(form, "FrameRateTextBox").Text);
-		Assert.Equal("5", Harness.Get<TextBox>(form, "HeightTextBox").Text);
-		Assert.Equal("838.9kbits/s", Harness.Get<TextBox>(form, "WidthTextBox").Text);
-		Assert.Matches(@"^\d\d:\d\d:\d\d$", Harness.Get<TextBox>(form, "EndTimeTextBox").Text);
-		Assert.Matches(@"^\d\d:\d\d:\d\d$", Harness.Get<TextBox>(form, "StartTimeTextBox").Text);
-		Assert.Equal("50%", Harness.Get<Label>(form, "DurationLabel").Text);
+		Assert.Equal("150", Harness.Get<TextBox>(form, "txtCurFrame").Text);
+		Assert.Equal("512kB", Harness.Get<TextBox>(form, "txtCurSize").Text);
+		Assert.Equal("5", Harness.Get<TextBox>(form, "txtCurSec").Text);
+		Assert.Equal("838.9kbits/s", Harness.Get<TextBox>(form, "txtCurBitrate").Text);
+		Assert.Matches(@"^\d\d:\d\d:\d\d$", Harness.Get<TextBox>(form, "txtTimeDone").Text);
+		Assert.Matches(@"^\d\d:\d\d:\d\d$", Harness.Get<TextBox>(form, "txtTimeLeft").Text);
+		Assert.Equal("50%", Harness.Get<Label>(form, "lblProgress").Text);
 		Assert.Equal(50, form.GetNumericValue());
-		Assert.Equal("PritaLix - 50%", Harness.Get<NotifyIcon>(form, "TrayIcon").Text);
+		Assert.Equal("PritaLix - 50%", Harness.Get<NotifyIcon>(form, "trayIcon").Text);
 		form.Dispose();
 	}
 

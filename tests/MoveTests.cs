@@ -13,8 +13,8 @@ public class MoveTests
 
 	static void Select(MainForm form, string list)
 	{
-		Harness.Get<ListView>(form, "ErrorListView").SelectedItems.Clear();
-		Harness.Get<ListView>(form, "HistoryListView").SelectedItems.Clear();
+		Harness.Get<ListView>(form, "lvPCFiles").SelectedItems.Clear();
+		Harness.Get<ListView>(form, "lvPSPFiles").SelectedItems.Clear();
 		Harness.Get<ListView>(form, list).Items[0].Selected = true;
 	}
 
@@ -36,33 +36,33 @@ public class MoveTests
 		MainForm form = OpenWith("PC", "show.mpg");
 		string[] both = { "show.THM", "show.mpg" };
 
-		Select(form, "ErrorListView");
+		Select(form, "lvPCFiles");
 		Harness.Click(form, "OnCopyToPspClick");
 		Assert.Equal(both, Files("TiVo"));
 		Assert.Equal(both, Files("PC"));
 
 		using (Dialogs boxes = new Dialogs(DialogResult.Yes))
 		{
-			Select(form, "ErrorListView");
+			Select(form, "lvPCFiles");
 			Harness.Click(form, "OnDeleteClick");
 			Assert.Single(boxes.Texts);
 		}
 		Assert.Empty(Files("PC"));
 
-		Select(form, "HistoryListView");
+		Select(form, "lvPSPFiles");
 		Harness.Click(form, "OnMoveToPcClick");
 		Assert.Equal(both, Files("PC"));
 		Assert.Empty(Files("TiVo"));
 
-		Select(form, "ErrorListView");
+		Select(form, "lvPCFiles");
 		Harness.Click(form, "OnMoveToPspClick");
 		Assert.Equal(both, Files("TiVo"));
 		Assert.Empty(Files("PC"));
 
-		Select(form, "HistoryListView");
+		Select(form, "lvPSPFiles");
 		Harness.Click(form, "OnCopyToPcClick");
 		Assert.Equal(both, Files("PC"));
-		Assert.Equal("show.mpg", Harness.Get<ListView>(form, "ErrorListView").Items[0].Text);
+		Assert.Equal("show.mpg", Harness.Get<ListView>(form, "lvPCFiles").Items[0].Text);
 		form.Dispose();
 	}
 
@@ -70,8 +70,8 @@ public class MoveTests
 	public void ATitleChangeRenamesTheVideoAndItsThumbnail()
 	{
 		MainForm form = OpenWith("TiVo", "show.mp4");
-		Select(form, "HistoryListView");
-		Harness.Get<TextBox>(form, "StatsFilterTextBox").Text = "M4V10001.MP4";
+		Select(form, "lvPSPFiles");
+		Harness.Get<TextBox>(form, "txtPropFile").Text = "M4V10001.MP4";
 		using (new Dialogs(DialogResult.OK))
 			Harness.Click(form, "OnApplyCreationDate");
 		Assert.Equal(new[] { "M4V10001.MP4", "M4V10001.THM" }, Files("TiVo"));
@@ -82,8 +82,8 @@ public class MoveTests
 	public void AFailedCopyIsReported()
 	{
 		MainForm form = OpenWith("PC", "show.mpg");
-		Harness.Get<Label>(form, "TotalTimeLabel").Text = Path.Combine(Harness.Work, "gone");
-		Select(form, "ErrorListView");
+		Harness.Get<Label>(form, "lblDirPSP").Text = Path.Combine(Harness.Work, "gone");
+		Select(form, "lvPCFiles");
 		using (Dialogs boxes = new Dialogs(DialogResult.OK))
 		{
 			Harness.Click(form, "OnCopyToPspClick");
@@ -98,7 +98,7 @@ public class MoveTests
 		MainForm form = OpenWith("TiVo", "show.mpg");
 		using (Dialogs boxes = new Dialogs(DialogResult.No))
 		{
-			Select(form, "HistoryListView");
+			Select(form, "lvPSPFiles");
 			Harness.Click(form, "OnDeleteClick");
 			Assert.Equal(new[] { "Are you sure you want to delete 2 file(s)?" }, boxes.Texts);
 		}
@@ -114,14 +114,14 @@ public class MoveTests
 		File.WriteAllText(Path.Combine(Harness.Work, "TiVo", "c.mpg"), "video");
 		Harness.Click(form, "OnRefreshPcClick");
 		Harness.Click(form, "OnRefreshPspClick");
-		ListView pc = Harness.Get<ListView>(form, "ErrorListView");
-		ListView tivo = Harness.Get<ListView>(form, "HistoryListView");
+		ListView pc = Harness.Get<ListView>(form, "lvPCFiles");
+		ListView tivo = Harness.Get<ListView>(form, "lvPSPFiles");
 		pc.Items[0].Selected = true;
 		pc.Items[1].Selected = true;
 		tivo.Items[0].Selected = true;
 		Assert.Empty(pc.SelectedItems);
 		Assert.Single(tivo.SelectedItems);
-		Assert.Equal("c.mpg", Harness.Get<TextBox>(form, "StatsFilterTextBox").Text);
+		Assert.Equal("c.mpg", Harness.Get<TextBox>(form, "txtPropFile").Text);
 		form.Dispose();
 	}
 
@@ -133,7 +133,7 @@ public class MoveTests
 		MainForm form = Harness.Open(settings => settings.SetPspDir(Directory.CreateDirectory(tivo).FullName));
 		Harness.Call(form, "ShowTab", 1);
 		string total = Harness.Run("df", "-B1 --output=size " + tivo).Split('\n')[1].Trim();
-		Assert.Equal("Total Space: " + Harness.Call(form, "FormatFileSize", long.Parse(total)), Harness.Get<Label>(form, "ProfileTagsLabel").Text);
+		Assert.Equal("Total Space: " + Harness.Call(form, "FormatFileSize", long.Parse(total)), Harness.Get<Label>(form, "lblMSTotal").Text);
 		form.Dispose();
 		Directory.Delete(tivo, true);
 	}

@@ -9,14 +9,14 @@ public class ProfileTests
 	public void ANewProfileReachesTheListsAndTheFile()
 	{
 		MainForm form = Harness.Open();
-		ComboBox editor = Harness.Get<ComboBox>(form, "LicenseComboBox");
+		ComboBox editor = Harness.Get<ComboBox>(form, "cmbProfiles");
 		editor.SelectedItem = "TiVo - Fixed Quality (FQ-VBR)";
 		Harness.Click(form, "OnProfileCleared");
-		Harness.Get<TextBox>(form, "CopyrightTextBox").Text = "Mine";
+		Harness.Get<TextBox>(form, "txtProfile").Text = "Mine";
 		Harness.Click(form, "OnSaveProfileClick");
 		Assert.Contains("Mine", editor.Items.Cast());
-		Assert.Contains("Mine", Harness.Get<ComboBox>(form, "LogLevelComboBox").Items.Cast());
-		Assert.Equal("TiVo - Standard (CBR)", Harness.Get<ComboBox>(form, "LogLevelComboBox").Text);
+		Assert.Contains("Mine", Harness.Get<ComboBox>(form, "cmbDefProf").Items.Cast());
+		Assert.Equal("TiVo - Standard (CBR)", Harness.Get<ComboBox>(form, "cmbDefProf").Text);
 		form.Close();
 		Profile saved = ProfileList.Load(Harness.Dir, "TiVo_Profiles.xml").GetProfile("Mine");
 		Assert.Equal("MPEG-2 > FQ-VBR", saved.GetMode());
@@ -28,10 +28,10 @@ public class ProfileTests
 	public void TheSelectedProfileIsRenamedAndChangedInPlace()
 	{
 		MainForm form = Harness.Open();
-		ComboBox editor = Harness.Get<ComboBox>(form, "LicenseComboBox");
+		ComboBox editor = Harness.Get<ComboBox>(form, "cmbProfiles");
 		editor.SelectedItem = "TiVo - Standard (CBR)";
-		Harness.Get<TextBox>(form, "CopyrightTextBox").Text = "Renamed";
-		Harness.Get<ComboBox>(form, "WatermarkPositionComboBox").Text = "2048 kbps";
+		Harness.Get<TextBox>(form, "txtProfile").Text = "Renamed";
+		Harness.Get<ComboBox>(form, "cmbVSBitrate").Text = "2048 kbps";
 		Harness.Click(form, "OnSaveProfileClick");
 		Assert.Equal(4, editor.Items.Count);
 		Assert.DoesNotContain("TiVo - Standard (CBR)", editor.Items.Cast());
@@ -45,8 +45,8 @@ public class ProfileTests
 	public void AnAverageProfileRefusesAMinRateThatIsNoNumber()
 	{
 		MainForm form = Harness.Open();
-		Harness.Get<ComboBox>(form, "LicenseComboBox").SelectedItem = "TiVo - Average (A-VBR)";
-		Harness.Get<TextBox>(form, "WatermarkTextBox").Text = "low";
+		Harness.Get<ComboBox>(form, "cmbProfiles").SelectedItem = "TiVo - Average (A-VBR)";
+		Harness.Get<TextBox>(form, "txtMin").Text = "low";
 		using (Dialogs boxes = new Dialogs(DialogResult.OK))
 		{
 			Harness.Click(form, "OnSaveProfileClick");
@@ -60,9 +60,9 @@ public class ProfileTests
 	public void TheVolumeBarShowsWholePercentsThatApplyStores()
 	{
 		MainForm form = Harness.Open();
-		Harness.Get<ComboBox>(form, "LicenseComboBox").SelectedItem = "TiVo - Standard (CBR)";
-		TrackBar bar = Harness.Get<TrackBar>(form, "VolumeTrackBar");
-		TextBox percent = Harness.Get<TextBox>(form, "NotesTextBox");
+		Harness.Get<ComboBox>(form, "cmbProfiles").SelectedItem = "TiVo - Standard (CBR)";
+		TrackBar bar = Harness.Get<TrackBar>(form, "tbVolume");
+		TextBox percent = Harness.Get<TextBox>(form, "txtASVolume");
 		Assert.Equal(8, bar.Value);
 		Assert.Equal("100%", percent.Text);
 		bar.Value = 9;
@@ -80,7 +80,7 @@ public class ProfileTests
 	public void ProfilesAreDeletedButNeverTheLast()
 	{
 		MainForm form = Harness.Open();
-		ComboBox editor = Harness.Get<ComboBox>(form, "LicenseComboBox");
+		ComboBox editor = Harness.Get<ComboBox>(form, "cmbProfiles");
 		using (Dialogs boxes = new Dialogs(DialogResult.Yes))
 		{
 			while (editor.Items.Count > 1)
@@ -92,7 +92,7 @@ public class ProfileTests
 			Assert.Equal("There must be at least 1 profile at all times.", boxes.Texts[boxes.Texts.Count - 1]);
 		}
 		Assert.Single(Harness.Get<ProfileList>(form, "Profiles").GetProfiles());
-		Assert.Single(Harness.Get<ComboBox>(form, "ChannelMixComboBox").Items);
+		Assert.Single(Harness.Get<ComboBox>(form, "cmbPPprof").Items);
 		form.Dispose();
 	}
 

@@ -15,8 +15,8 @@ public class ScriptTests
 		Harness.Get<ProfileList>(form, "Profiles").GetProfile("TiVo - Standard (CBR)").avsfile = template;
 		using (new Dialogs(DialogResult.Cancel))
 			Harness.Click(form, "OnAddSingleFileClick");
-		Harness.Get<Label>(form, "FormatLabel").Text = source;
-		Harness.Get<TextBox>(form, "OutputPathTextBox").Text = "show";
+		Harness.Get<Label>(form, "lblQFilename").Text = source;
+		Harness.Get<TextBox>(form, "txtQTitle").Text = "show";
 		Harness.Click(form, "OnConvertButtonClick");
 		string script = Path.Combine(Harness.Dir, "temp", "show.avs");
 		Assert.Equal("DirectShowSource(\"" + source + "\")\r\nLanczosResize(720,480)\r\n", File.ReadAllText(script));

@@ -12,7 +12,7 @@ public class SettingsTests
 		{
 			MainForm form = Harness.Open(settings => settings.SetLang("English - Canada [en-CA]"));
 			Assert.Empty(boxes.Texts);
-			ListView menu = Harness.Get<ListView>(form, "ProfileTreeView");
+			ListView menu = Harness.Get<ListView>(form, "tlvMenu");
 			Assert.Equal("Move", menu.Items[1].Text);
 			Assert.Equal("Transcode Complete", form.GetString("transTitle7"));
 			Assert.Equal("Transcode Failed", form.GetString("transTitle8"));
@@ -30,10 +30,10 @@ public class SettingsTests
 			MainForm form = Harness.Open(settings => settings.SetLang("French - France [fr-FR]"));
 			Assert.Empty(boxes.Texts);
 			Assert.Equal("Transcode Complete", form.GetString("transTitle7"));
-			Assert.Equal(4, Harness.Get<ComboBox>(form, "LicenseComboBox").Items.Count);
-			Harness.Get<ListView>(form, "ProfileTreeView").Items[1].Selected = true;
+			Assert.Equal(4, Harness.Get<ComboBox>(form, "cmbProfiles").Items.Count);
+			Harness.Get<ListView>(form, "tlvMenu").Items[1].Selected = true;
 			Application.DoEvents();
-			Assert.Same(Harness.Get<TabPage>(form, "ProfilesTab"), Harness.Get<TabControl>(form, "MainTabs").SelectedTab);
+			Assert.Same(Harness.Get<TabPage>(form, "tabCopyPSP"), Harness.Get<TabControl>(form, "tabProgram").SelectedTab);
 			form.Dispose();
 		}
 	}
@@ -43,9 +43,9 @@ public class SettingsTests
 	{
 		MainForm form = Harness.Open();
 		string saved = File.ReadAllText(Path.Combine(Harness.Dir, "settings.xml"));
-		Harness.Get<CheckBox>(form, "VerboseLogCheckBox").Checked = true;
-		Harness.Get<TextBox>(form, "LogPathTextBox").Text = Harness.Work;
-		Harness.Get<TextBox>(form, "CacheSizeTextBox").Text = "0";
+		Harness.Get<CheckBox>(form, "chkAutoQueue").Checked = true;
+		Harness.Get<TextBox>(form, "txtAutoFolder").Text = Harness.Work;
+		Harness.Get<TextBox>(form, "txtAutoMinQ").Text = "0";
 		using (Dialogs boxes = new Dialogs(DialogResult.OK))
 		{
 			Harness.Click(form, "SaveSettings");
@@ -53,8 +53,8 @@ public class SettingsTests
 		}
 		Assert.Equal(saved, File.ReadAllText(Path.Combine(Harness.Dir, "settings.xml")));
 		// Checked again with no minutes, the option waits for them.
-		Harness.Get<CheckBox>(form, "VerboseLogCheckBox").Checked = true;
-		Assert.False(Harness.Get<Timer>(form, "UpdateTimer").Enabled);
+		Harness.Get<CheckBox>(form, "chkAutoQueue").Checked = true;
+		Assert.False(Harness.Get<Timer>(form, "tmrAutoQueue").Enabled);
 		form.Dispose();
 	}
 
@@ -63,7 +63,7 @@ public class SettingsTests
 	{
 		StartupRegistryChecker registry = new StartupRegistryChecker();
 		MainForm form = Harness.Open();
-		Harness.Get<CheckBox>(form, "RunAtStartupCheckBox").Checked = true;
+		Harness.Get<CheckBox>(form, "chkStartup").Checked = true;
 		Harness.Click(form, "SaveSettings");
 		Assert.Equal(Application.StartupPath + "\\PritaLix.exe -t", registry.GetValue("ZalnetraTiVoConverter"));
 		// The program may end without closing: the next start reads what Save wrote.
@@ -73,8 +73,8 @@ public class SettingsTests
 			form = Harness.Load();
 			Assert.Empty(boxes.Texts);
 		}
-		Assert.True(Harness.Get<CheckBox>(form, "RunAtStartupCheckBox").Checked);
-		Harness.Get<CheckBox>(form, "RunAtStartupCheckBox").Checked = false;
+		Assert.True(Harness.Get<CheckBox>(form, "chkStartup").Checked);
+		Harness.Get<CheckBox>(form, "chkStartup").Checked = false;
 		Harness.Click(form, "SaveSettings");
 		Assert.Null(registry.GetValue("ZalnetraTiVoConverter"));
 		Harness.Click(form, "SaveSettings");

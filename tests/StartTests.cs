@@ -12,12 +12,12 @@ public class StartTests
 		using (Dialogs boxes = new Dialogs(DialogResult.OK))
 		{
 			MainForm form = Harness.Open(null, true);
-			ComboBox defaultProfile = Harness.Get<ComboBox>(form, "LogLevelComboBox");
+			ComboBox defaultProfile = Harness.Get<ComboBox>(form, "cmbDefProf");
 			Assert.Equal(4, defaultProfile.Items.Count);
 			Assert.Equal("TiVo - Standard (CBR)", defaultProfile.Text);
-			Assert.Equal(4, Harness.Get<ComboBox>(form, "LicenseComboBox").Items.Count);
-			Assert.NotNull(Harness.Get<ComboBox>(form, "LicenseComboBox").SelectedItem);
-			Assert.Equal(Application.StartupPath + "\\Videos", Harness.Get<TextBox>(form, "ProxyTextBox").Text);
+			Assert.Equal(4, Harness.Get<ComboBox>(form, "cmbProfiles").Items.Count);
+			Assert.NotNull(Harness.Get<ComboBox>(form, "cmbProfiles").SelectedItem);
+			Assert.Equal(Application.StartupPath + "\\Videos", Harness.Get<TextBox>(form, "txtOutput").Text);
 			File.Delete(Path.Combine(Harness.Dir, "settings.xml"));
 			File.Delete(Path.Combine(Harness.Dir, "TiVo_Profiles.xml"));
 			form.Close();
@@ -32,18 +32,18 @@ public class StartTests
 	{
 		MainForm form = Harness.Open();
 		File.WriteAllText(Path.Combine(Harness.Work, "TiVo", "show.mpg"), "video");
-		ListView menu = Harness.Get<ListView>(form, "ProfileTreeView");
+		ListView menu = Harness.Get<ListView>(form, "tlvMenu");
 		menu.Items[1].Selected = true;
 		Application.DoEvents();
-		Assert.Same(Harness.Get<TabPage>(form, "ProfilesTab"), Harness.Get<TabControl>(form, "MainTabs").SelectedTab);
-		Assert.Equal("show.mpg", Harness.Get<ListView>(form, "HistoryListView").Items[0].Text);
-		decimal[] slices = Harness.Get<System.Drawing.PieChart.PieChartControl>(form, "SizePieChart").Values;
+		Assert.Same(Harness.Get<TabPage>(form, "tabCopyPSP"), Harness.Get<TabControl>(form, "tabProgram").SelectedTab);
+		Assert.Equal("show.mpg", Harness.Get<ListView>(form, "lvPSPFiles").Items[0].Text);
+		decimal[] slices = Harness.Get<System.Drawing.PieChart.PieChartControl>(form, "pieChart").Values;
 		Assert.Equal(100m, decimal.Round(slices.Sum(), 6));
 		Assert.True(slices[0] > 0);
 		menu.SelectedItems.Clear();
 		menu.Items[0].Selected = true;
 		Application.DoEvents();
-		Assert.Same(Harness.Get<TabPage>(form, "ConvertTab"), Harness.Get<TabControl>(form, "MainTabs").SelectedTab);
+		Assert.Same(Harness.Get<TabPage>(form, "tabConvert"), Harness.Get<TabControl>(form, "tabProgram").SelectedTab);
 		form.Dispose();
 	}
 }

@@ -41,8 +41,8 @@ public class TranscodeTests
 	{
 		using (new Dialogs(DialogResult.Cancel))
 			Harness.Click(form, "OnAddSingleFileClick");
-		Harness.Get<Label>(form, "FormatLabel").Text = source;
-		Harness.Get<TextBox>(form, "OutputPathTextBox").Text = title;
+		Harness.Get<Label>(form, "lblQFilename").Text = source;
+		Harness.Get<TextBox>(form, "txtQTitle").Text = title;
 		Harness.Click(form, "OnConvertButtonClick");
 	}
 
@@ -53,17 +53,17 @@ public class TranscodeTests
 		string first = Harness.Clip(Path.Combine(Harness.Work, "in", "first.avi"), 2);
 		string second = Harness.Clip(Path.Combine(Harness.Work, "in", "second.avi"), 1);
 		// Copy each result to the TiVo folder when it is done.
-		Harness.Get<CheckBox>(form, "ShowHiddenCheckBox").Checked = true;
+		Harness.Get<CheckBox>(form, "chkAutoMove").Checked = true;
 		Harness.Call(form, "StartTranscoding", first, "TiVo - Standard (CBR)", "TiVo");
 		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
 		Queue(form, second, "second");
-		Assert.Single(Harness.Get<ListView>(form, "FileListView").Items);
+		Assert.Single(Harness.Get<ListView>(form, "lvQJob").Items);
 		Harness.WaitFor(() => File.Exists(Pc("second.mpg")) && Idle(form));
 		Assert.Equal("mpeg2video mp2", Harness.Codecs(Pc("first.mpg")));
 		Assert.Equal("mpeg2video mp2", Harness.Codecs(Pc("second.mpg")));
 		Assert.Equal("Transcode Complete", form.GetOutputFolder());
-		Assert.Equal("PritaLix - No Jobs Queued", Harness.Get<NotifyIcon>(form, "TrayIcon").Text);
-		Assert.Equal(2, Harness.Get<ListView>(form, "ErrorListView").Items.Count);
+		Assert.Equal("PritaLix - No Jobs Queued", Harness.Get<NotifyIcon>(form, "trayIcon").Text);
+		Assert.Equal(2, Harness.Get<ListView>(form, "lvPCFiles").Items.Count);
 		Assert.True(File.Exists(Path.Combine(Harness.Work, "TiVo", "first.mpg")));
 		Assert.True(File.Exists(Path.Combine(Harness.Work, "TiVo", "second.mpg")));
 		form.Dispose();
@@ -73,21 +73,21 @@ public class TranscodeTests
 	public void ATwoPassJobRunsPassOneThenTwoAndAFailedPassEndsIt()
 	{
 		MainForm form = Harness.Open();
-		Harness.Get<CheckBox>(form, "AutoScrollCheckBox").Checked = true;
+		Harness.Get<CheckBox>(form, "chkLogging").Checked = true;
 		string clip = Harness.Clip(Path.Combine(Harness.Work, "in", "clip.avi"), 1);
 		Harness.Call(form, "StartTranscoding", clip, "TiVo - Average (A-VBR)", "TiVo");
 		Harness.WaitFor(() => Idle(form));
-		string log = Harness.Get<RichTextBox>(form, "LogTextBox").Text;
+		string log = Harness.Get<RichTextBox>(form, "rtbLog").Text;
 		Assert.True(log.IndexOf("-pass 1 ") < log.IndexOf("-pass 2 "));
 		Assert.Equal("Transcode Complete", form.GetOutputFolder());
 		Assert.True(File.Exists(Pc("clip.mpg")));
 		Assert.Empty(Directory.GetFiles(Path.Combine(Harness.Dir, "temp"), "clip-*"));
 
-		Harness.Get<RichTextBox>(form, "LogTextBox").Text = "";
+		Harness.Get<RichTextBox>(form, "rtbLog").Text = "";
 		Harness.Call(form, "StartTranscoding", Path.Combine(Harness.Work, "in", "gone.avi"), "TiVo - Average (A-VBR)", "TiVo");
 		Harness.WaitFor(() => Idle(form));
 		Assert.Equal("Transcode Failed", form.GetOutputFolder());
-		Assert.DoesNotContain("-pass 2 ", Harness.Get<RichTextBox>(form, "LogTextBox").Text);
+		Assert.DoesNotContain("-pass 2 ", Harness.Get<RichTextBox>(form, "rtbLog").Text);
 		form.Dispose();
 	}
 
@@ -98,8 +98,8 @@ public class TranscodeTests
 		Harness.Call(form, "StartTranscoding", Harness.Clip(Path.Combine(Harness.Work, "in", "clip.avi"), 1), "TiVo - Standard (CBR)", "TiVo");
 		Harness.WaitFor(() => Idle(form));
 		Assert.Equal("Transcode Complete", form.GetOutputFolder());
-		Assert.Equal("", Harness.Get<Label>(form, "DurationLabel").Text);
-		ComboBox priority = Harness.Get<ComboBox>(form, "BitrateComboBox");
+		Assert.Equal("", Harness.Get<Label>(form, "lblProgress").Text);
+		ComboBox priority = Harness.Get<ComboBox>(form, "cmbCurPriority");
 		Assert.False(priority.Enabled);
 		priority.SelectedItem = "BelowNormal";
 		form.Dispose();
@@ -109,7 +109,7 @@ public class TranscodeTests
 	public void AQueuedSourceThatGivesNoOutputFailsAndTheNextStillConverts()
 	{
 		MainForm form = OpenBusy("next.avi");
-		Label title = Harness.Get<Label>(form, "ElapsedLabel");
+		Label title = Harness.Get<Label>(form, "lblTrans");
 		List<string> titles = new List<string>();
 		title.TextChanged += delegate { titles.Add(title.Text); };
 		Queue(form, Directory.CreateDirectory(In("x.avi")).FullName, "x");
@@ -126,15 +126,15 @@ public class TranscodeTests
 	{
 		MainForm form = OpenBusy("queued.avi");
 		Queue(form, In("queued.avi"), "queued");
-		ListView queue = Harness.Get<ListView>(form, "FileListView");
+		ListView queue = Harness.Get<ListView>(form, "lvQJob");
 		queue.Items[0].Selected = true;
-		Harness.Get<TextBox>(form, "OutputPathTextBox").Text = "renamed";
+		Harness.Get<TextBox>(form, "txtQTitle").Text = "renamed";
 		Harness.Click(form, "OnConvertButtonClick");
 		Assert.Equal("renamed", queue.Items[0].SubItems[1].Text);
 		Assert.Equal("TiVo", queue.Items[0].SubItems[3].Text);
 		// With the entry deselected, there is nothing for Remove to remove.
 		queue.Items[0].Selected = false;
-		Assert.False(Harness.Get<Button>(form, "ClearButton").Enabled);
+		Assert.False(Harness.Get<Button>(form, "cmdQDel").Enabled);
 		Harness.WaitFor(() => File.Exists(Pc("renamed.mpg")) && Idle(form));
 		form.Dispose();
 	}
@@ -145,10 +145,10 @@ public class TranscodeTests
 		MainForm form = Harness.Open();
 		string clip = Harness.Clip(Path.Combine(Harness.Work, "in", "long.avi"), 120);
 		Harness.Call(form, "StartTranscoding", clip, "TiVo - Standard (CBR)", "TiVo");
-		Harness.WaitFor(() => Harness.Get<Label>(form, "DurationLabel").Text != "");
+		Harness.WaitFor(() => Harness.Get<Label>(form, "lblProgress").Text != "");
 		Assert.True(File.Exists(Pc("long.mpg")));
 		// The current-priority box reaches the running encoder.
-		Harness.Get<ComboBox>(form, "BitrateComboBox").SelectedItem = "BelowNormal";
+		Harness.Get<ComboBox>(form, "cmbCurPriority").SelectedItem = "BelowNormal";
 		ProcessRunner runner = Harness.Get<ProcessRunner>(form, "Statistics");
 		Assert.Equal(System.Diagnostics.ProcessPriorityClass.BelowNormal, Harness.Get<System.Diagnostics.Process>(runner, "process").PriorityClass);
 		using (new Dialogs(DialogResult.Yes))
@@ -166,24 +166,24 @@ public class TranscodeTests
 	{
 		MainForm form = Harness.Open(settings => settings.SetAutoQTime("1"));
 		string watch = Path.Combine(Harness.Work, "watch");
-		Harness.Get<TextBox>(form, "LogPathTextBox").Text = watch;
-		Harness.Get<TextBox>(form, "CacheSizeTextBox").Text = "1";
+		Harness.Get<TextBox>(form, "txtAutoFolder").Text = watch;
+		Harness.Get<TextBox>(form, "txtAutoMinQ").Text = "1";
 		Harness.Call(form, "StartTranscoding", Harness.Clip(Path.Combine(Harness.Work, "in", "busy.avi"), 1), "TiVo - Standard (CBR)", "TiVo");
 		Harness.Clip(Path.Combine(watch, "queued.avi"), 1);
 		Harness.Call(form, "OnAutoQueueTick", form, System.EventArgs.Empty);
-		Assert.Single(Harness.Get<ListView>(form, "FileListView").Items);
+		Assert.Single(Harness.Get<ListView>(form, "lvQJob").Items);
 		Harness.WaitFor(() => File.Exists(Pc("queued.mpg")) && Idle(form));
 
 		File.Delete(Path.Combine(watch, "queued.avi"));
 		Harness.Clip(Path.Combine(watch, "started.avi"), 1);
 		Harness.Call(form, "OnAutoQueueTick", form, System.EventArgs.Empty);
 		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
-		Assert.Empty(Harness.Get<ListView>(form, "FileListView").Items);
+		Assert.Empty(Harness.Get<ListView>(form, "lvQJob").Items);
 		Harness.WaitFor(() => File.Exists(Pc("started.mpg")) && Idle(form));
 		// A watch folder that is gone leaves the timer running, for when it is back.
 		Directory.Delete(watch, true);
 		Harness.Call(form, "OnAutoQueueTick", form, System.EventArgs.Empty);
-		Assert.True(Harness.Get<Timer>(form, "UpdateTimer").Enabled);
+		Assert.True(Harness.Get<Timer>(form, "tmrAutoQueue").Enabled);
 		form.Dispose();
 	}
 }
