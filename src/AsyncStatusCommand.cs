@@ -56,12 +56,12 @@ namespace PritaLix
 		/// <summary>
 		/// Event sent by the worker to signal a new line read on stdout.
 		/// </summary>
-		private ConverterEventHandler eventOut;
+		private LineReceivedEventHandler eventOut;
 
 		/// <summary>
 		/// Event sent by the worker to signal a new line read on stderr.
 		/// </summary>
-		private ConverterEventHandler eventErr;
+		private LineReceivedEventHandler eventErr;
 
 		private Process process;
 
@@ -70,7 +70,7 @@ namespace PritaLix
 		///<summary>
 		/// public event to report stdout data readed
 		///</summary>
-		public event ConverterEventHandler OutputReceived
+		public event LineReceivedEventHandler OutputReceived
 		{
 			add { eventOut += value; }
 			remove { eventOut -= value; }
@@ -79,7 +79,7 @@ namespace PritaLix
 		///<summary>
 		/// public event to report stderr data readed
 		///</summary>
-		public event ConverterEventHandler ErrorReceived
+		public event LineReceivedEventHandler ErrorReceived
 		{
 			add { eventErr += value; }
 			remove { eventErr -= value; }

@@ -163,7 +163,7 @@ namespace PritaLix
 				string suffix = "";
 				if (GetLastPass() == 2)
 					suffix = form.GetString(pass == 1 ? "transTitle3" : "transTitle4");
-				form.SetOutputFolder(this.title + suffix);
+				form.SetTranscodeTitle(this.title + suffix);
 				form.SetStatusText(1, match.Groups[1].Value);
 				form.SetStatusText(2, match.Groups[2].Value);
 				form.SetStatusText(3, ((int)processed).ToString());
@@ -171,7 +171,7 @@ namespace PritaLix
 				form.SetStatusText(5, Clock(elapsed.TotalSeconds));
 				form.SetStatusText(6, Clock(Math.Max(0, remaining)));
 				form.SetStatusText(7, percent + "%");
-				form.SetNumericValue(percent);
+				form.SetProgress(percent);
 				form.SetTrayText("PritaLix - " + percent + "%" + suffix);
 			}
 			for (int i = 0; i < ErrorLines.GetLength(0) && !this.failed; i++)
@@ -182,7 +182,7 @@ namespace PritaLix
 					// ffmpeg reads no AviSynth script where AviSynth is missing.
 					if (key == "transError2" && this.source.ToLower().EndsWith(".avs"))
 						key = "transError6";
-					form.SetOutputFolder(form.GetString(key));
+					form.SetTranscodeTitle(form.GetString(key));
 					this.failed = true;
 				}
 			}
@@ -215,10 +215,10 @@ namespace PritaLix
 		{
 			if (!this.failed && !File.Exists(SystemPath(OutputPath())))
 			{
-				form.SetOutputFolder(form.GetString("transTitle8"));
+				form.SetTranscodeTitle(form.GetString("transTitle8"));
 				this.failed = true;
 			}
-			form.ShowTitleAndClearFields(this.failed ? form.GetOutputFolder() : form.GetString("transTitle7"));
+			form.ShowTitleAndClearFields(this.failed ? form.GetTranscodeTitle() : form.GetString("transTitle7"));
 			form.SetTrayText("PritaLix - " + form.GetString("transTitle1"));
 			DeletePassLogs();
 			form.RefreshDeviceFiles(0, "PC");

@@ -641,7 +641,7 @@ namespace PritaLix
 			this.cmbCurPriority.Name = "cmbCurPriority";
 			this.cmbCurPriority.Size = new System.Drawing.Size(64, 21);
 			this.cmbCurPriority.TabIndex = 42;
-			this.cmbCurPriority.SelectedIndexChanged += new System.EventHandler(this.OnSubmitInputClick);
+			this.cmbCurPriority.SelectedIndexChanged += new System.EventHandler(this.OnCurrentPriorityChanged);
 			// 
 			// txtCurBitrate
 			// 
@@ -852,7 +852,7 @@ namespace PritaLix
 			this.cmdPlayVid.Size = new System.Drawing.Size(112, 32);
 			this.cmdPlayVid.TabIndex = 12;
 			this.cmdPlayVid.Text = "Play Video on PC";
-			this.cmdPlayVid.Click += new System.EventHandler(this.OnOpenFileClick);
+			this.cmdPlayVid.Click += new System.EventHandler(this.OnPlayVideoClick);
 			// 
 			// cmdCopyPSP
 			// 
@@ -1169,10 +1169,10 @@ namespace PritaLix
 			this.lvPSPFiles.Size = new System.Drawing.Size(408, 464);
 			this.lvPSPFiles.TabIndex = 0;
 			this.lvPSPFiles.View = System.Windows.Forms.View.Details;
-			this.lvPSPFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPcListMouseDown);
-			this.lvPSPFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPcListDragDrop);
-			this.lvPSPFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPcListDragEnter);
-			this.lvPSPFiles.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPcListMouseMove);
+			this.lvPSPFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPspListMouseDown);
+			this.lvPSPFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPspListDragDrop);
+			this.lvPSPFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPspListDragEnter);
+			this.lvPSPFiles.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPspListMouseMove);
 			this.lvPSPFiles.SelectedIndexChanged += new System.EventHandler(this.OnPspListSelectionChanged);
 			// 
 			// chPSPFile
@@ -1225,10 +1225,10 @@ namespace PritaLix
 			this.lvPCFiles.Size = new System.Drawing.Size(408, 464);
 			this.lvPCFiles.TabIndex = 1;
 			this.lvPCFiles.View = System.Windows.Forms.View.Details;
-			this.lvPCFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPspListMouseDown);
-			this.lvPCFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPspListDragDrop);
-			this.lvPCFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPspListDragEnter);
-			this.lvPCFiles.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPspListMouseMove);
+			this.lvPCFiles.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPcListMouseDown);
+			this.lvPCFiles.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnPcListDragDrop);
+			this.lvPCFiles.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnPcListDragEnter);
+			this.lvPCFiles.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnPcListMouseMove);
 			this.lvPCFiles.SelectedIndexChanged += new System.EventHandler(this.OnPcListSelectionChanged);
 			// 
 			// chPCFile
@@ -1478,7 +1478,7 @@ namespace PritaLix
 			this.cmdPspDrive.Size = new System.Drawing.Size(72, 24);
 			this.cmdPspDrive.TabIndex = 23;
 			this.cmdPspDrive.Text = "Browse";
-			this.cmdPspDrive.Click += new System.EventHandler(this.BrowseSourceFolder);
+			this.cmdPspDrive.Click += new System.EventHandler(this.BrowsePspFolder);
 			// 
 			// grpPSPCast
 			// 
@@ -1533,7 +1533,7 @@ namespace PritaLix
 			this.cmdZalnetraF.Size = new System.Drawing.Size(72, 24);
 			this.cmdZalnetraF.TabIndex = 22;
 			this.cmdZalnetraF.Text = "Browse";
-			this.cmdZalnetraF.Click += new System.EventHandler(this.OnBrowseFolderClick);
+			this.cmdZalnetraF.Click += new System.EventHandler(this.OnBrowseZalnetraFolderClick);
 			// 
 			// txtZalnetra
 			// 
@@ -1594,7 +1594,7 @@ namespace PritaLix
 			this.cmdAutoFolder.Size = new System.Drawing.Size(72, 24);
 			this.cmdAutoFolder.TabIndex = 4;
 			this.cmdAutoFolder.Text = "Browse";
-			this.cmdAutoFolder.Click += new System.EventHandler(this.OnBrowseAutoSaveFolderClick);
+			this.cmdAutoFolder.Click += new System.EventHandler(this.OnBrowseAutoQueueFolderClick);
 			// 
 			// txtAutoFolder
 			// 
@@ -1621,7 +1621,7 @@ namespace PritaLix
 			this.chkAutoQueue.Size = new System.Drawing.Size(264, 24);
 			this.chkAutoQueue.TabIndex = 0;
 			this.chkAutoQueue.Text = "Automatically Queue Files to Transcode";
-			this.chkAutoQueue.CheckedChanged += new System.EventHandler(this.OnAutoSaveCheckedChanged);
+			this.chkAutoQueue.CheckedChanged += new System.EventHandler(this.OnAutoQueueCheckedChanged);
 			// 
 			// cmbDefProf
 			// 
@@ -1666,7 +1666,7 @@ namespace PritaLix
 			this.cmdSetFolder.Size = new System.Drawing.Size(72, 24);
 			this.cmdSetFolder.TabIndex = 2;
 			this.cmdSetFolder.Text = "Browse";
-			this.cmdSetFolder.Click += new System.EventHandler(this.BrowseDownloadFolder);
+			this.cmdSetFolder.Click += new System.EventHandler(this.BrowseOutputFolder);
 			// 
 			// txtOutput
 			// 
@@ -1732,7 +1732,7 @@ namespace PritaLix
 			this.cmdNewProf.Size = new System.Drawing.Size(96, 32);
 			this.cmdNewProf.TabIndex = 13;
 			this.cmdNewProf.Text = "New Profile";
-			this.cmdNewProf.Click += new System.EventHandler(this.OnProfileCleared);
+			this.cmdNewProf.Click += new System.EventHandler(this.OnNewProfileClick);
 			// 
 			// lblProfiles
 			// 
@@ -1816,7 +1816,7 @@ namespace PritaLix
 			this.tbVolume.TabIndex = 14;
 			this.tbVolume.TickFrequency = 2;
 			this.tbVolume.Value = 8;
-			this.tbVolume.Scroll += new System.EventHandler(this.OnQualityScrolled);
+			this.tbVolume.Scroll += new System.EventHandler(this.OnVolumeScrolled);
 			// 
 			// lblChannels
 			// 
@@ -2001,7 +2001,7 @@ namespace PritaLix
 			this.cmbVSMode.Name = "cmbVSMode";
 			this.cmbVSMode.Size = new System.Drawing.Size(136, 21);
 			this.cmbVSMode.TabIndex = 29;
-			this.cmbVSMode.SelectedIndexChanged += new System.EventHandler(this.OnVideoFormatChanged);
+			this.cmbVSMode.SelectedIndexChanged += new System.EventHandler(this.OnVideoModeChanged);
 			// 
 			// lblMode
 			// 
@@ -2133,7 +2133,7 @@ namespace PritaLix
 			this.chkCrop.TabIndex = 21;
 			this.chkCrop.Text = "Crop Input Video (By pixel)";
 			this.chkCrop.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.chkCrop.CheckedChanged += new System.EventHandler(this.OnEnableBitrateChanged);
+			this.chkCrop.CheckedChanged += new System.EventHandler(this.OnCropCheckedChanged);
 			// 
 			// txtVSFlags
 			// 
@@ -2371,7 +2371,7 @@ namespace PritaLix
 			this.cmdCalcPP.Size = new System.Drawing.Size(112, 24);
 			this.cmdCalcPP.TabIndex = 0;
 			this.cmdCalcPP.Text = "Calculate";
-			this.cmdCalcPP.Click += new System.EventHandler(this.OnBitrateChanged);
+			this.cmdCalcPP.Click += new System.EventHandler(this.OnCalculateClick);
 			// 
 			// lblPPaud
 			// 
@@ -2581,7 +2581,7 @@ namespace PritaLix
 			this.cmdSetPP.Size = new System.Drawing.Size(80, 24);
 			this.cmdSetPP.TabIndex = 11;
 			this.cmdSetPP.Text = "Save";
-			this.cmdSetPP.Click += new System.EventHandler(this.ApplyProfileDefaults);
+			this.cmdSetPP.Click += new System.EventHandler(this.OnSetDefaultProfileClick);
 			// 
 			// cmbPPprof
 			// 
@@ -2625,7 +2625,7 @@ namespace PritaLix
 			this.cmdClear.Size = new System.Drawing.Size(96, 32);
 			this.cmdClear.TabIndex = 2;
 			this.cmdClear.Text = "Clear Console";
-			this.cmdClear.Click += new System.EventHandler(this.ClearOutputName);
+			this.cmdClear.Click += new System.EventHandler(this.ClearLog);
 			// 
 			// chkLogging
 			// 

@@ -30,7 +30,7 @@ namespace PritaLix {
 					AppSettings.SetLang("English - United States [en-US]");
 				}
 				cmbLang.Text = AppSettings.GetLang();
-				ConversionMap = new Hashtable();
+				Strings = new Hashtable();
 				// English uses the built-in strings, and any other language goes through
 				// ApplyLanguage.
 				if (cmbLang.Text !="English - United States [en-US]") {
@@ -54,10 +54,10 @@ namespace PritaLix {
 				}
 
 				// Load scripts
-				ResultGrid = TwoDList.Load(Application.StartupPath,
+				Scripts = TwoDList.Load(Application.StartupPath,
 				                               "scripts.xml");
-				if (ResultGrid==null) {
-					ResultGrid = new TwoDList(Application.StartupPath);                         
+				if (Scripts==null) {
+					Scripts = new TwoDList(Application.StartupPath);                         
 				}                 
 
 				// First launch: set default folders
@@ -98,7 +98,7 @@ namespace PritaLix {
 				if (chkAutoQueue.Checked) {
 					tmrAutoQueue.Start();
 				}
-                txtZalnetra.Text = AppSettings.GetZalneTraDir();
+                txtZalnetra.Text = AppSettings.GetZalnetraDir();
 				UpdateAutoQueueState();
 				
 				StartupRegistryChecker startupChecker = new StartupRegistryChecker();
@@ -188,10 +188,10 @@ namespace PritaLix {
 		}
 
 		private void OnFormClosing(object sender, CancelEventArgs e) {
-			// A nonzero errorCount is treated as a conversion in progress, as in the add handlers
+			// A nonzero currentPass is treated as a conversion in progress, as in the add handlers
 			// where it makes new files queue instead of starting. Quitting then, or with items
 			// still listed, needs confirmation.
-			if (errorCount!=0 || hasQueuedItems) {
+			if (currentPass!=0 || hasQueuedItems) {
 				DialogResult result = MessageBox.Show(GetString("mainMsgBoxText2"), "Quit PritaLix", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				if (result ==DialogResult.No) {
 					e.Cancel = true;
@@ -311,13 +311,13 @@ namespace PritaLix {
 		}
 
 		private void ShowTab(int tab) {   
-			// conversionCount holds the index of the current tab, so asking for the tab already
+			// currentTab holds the index of the current tab, so asking for the tab already
 			// shown does nothing.
-			if (conversionCount==tab) {
+			if (currentTab==tab) {
 				return;
 			}     
-				conversionCount = tab;
-			switch (conversionCount) {
+				currentTab = tab;
+			switch (currentTab) {
 				case 0:
 					tabProgram.SelectedTab = tabConvert;
 				break;
@@ -381,24 +381,24 @@ namespace PritaLix {
 			}
 		}
 
-		public int GetNumericValue() {
+		public int GetProgress() {
 			return pbTrans.Value;
 		}
 
 		/// <summary>
 		/// The value must lie within the progress bar's Minimum..Maximum or the setter throws.
 		/// </summary>
-		public void SetNumericValue(int value) {
+		public void SetProgress(int value) {
 			pbTrans.Value = value;
 		}
 
-		public string GetOutputFolder() {
-			// The output folder is stored only as this label's text.
+		public string GetTranscodeTitle() {
+			// The title is kept only as this label's text.
 			return lblTrans.Text;
 		}
 
-		public void SetOutputFolder(string folder) {
-			lblTrans.Text = folder;
+		public void SetTranscodeTitle(string title) {
+			lblTrans.Text = title;
 		}
 
                 #endregion
@@ -431,27 +431,27 @@ namespace PritaLix {
 			if (files.Length == 1) {
 				string script;
 				string profileScript = Profiles.GetProfile(cmbDefProf.Text).GetAvsFile();
-				OutputPathBuilder scriptBuilder;
-				OutputPathBuilder profileBuilder;
+				AvsScriptBuilder scriptBuilder;
+				AvsScriptBuilder profileBuilder;
 
 				// A script registered for the file's extension lives in the avs folder, but a
 				// non-empty profile script takes precedence. The file name is then replaced by the
 				// builder's output path.
-				if (ResultGrid.Find(GetFileExtension(dialog.FileName)) != null) {
-					script = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(dialog.FileName)).GetScriptFile();
+				if (Scripts.Find(GetFileExtension(dialog.FileName)) != null) {
+					script = Application.StartupPath + "\\avs\\" + Scripts.Find(GetFileExtension(dialog.FileName)).GetScriptFile();
 
 					if (profileScript != "" && profileScript != null) {
 						script = profileScript;
 					}
 
-					scriptBuilder = new OutputPathBuilder(dialog.FileName, script);
+					scriptBuilder = new AvsScriptBuilder(dialog.FileName, script);
 					dialog.FileName = scriptBuilder.GetOutputPath();
 				} else if (profileScript != "" && profileScript != null) {
-					profileBuilder = new OutputPathBuilder(dialog.FileName, profileScript);
+					profileBuilder = new AvsScriptBuilder(dialog.FileName, profileScript);
 					dialog.FileName = profileBuilder.GetOutputPath(); 
 				}
                 
-				if (errorCount!=0) {
+				if (currentPass!=0) {
 					// Write Status Entry
 					if (chkLogging.Checked) 
 						rtbLog.Text += "*** Queueing: " + dialog.FileName + Environment.NewLine;
@@ -484,21 +484,21 @@ namespace PritaLix {
 			// When nothing is running, the first file starts at once and the loop queues the rest
 			// from index 1. Otherwise every file is queued.
 			int firstQueued=0;
-			if (errorCount == 0) {
+			if (currentPass == 0) {
 				string firstScript;
-				OutputPathBuilder firstBuilder, firstProfileBuilder;
+				AvsScriptBuilder firstBuilder, firstProfileBuilder;
 				// Add Shows to Transcoding
 				firstScript = Profiles.GetProfile(cmbDefProf.Text).GetAvsFile();
-				if (ResultGrid.Find(GetFileExtension(files[0])) != null) {
-					string scriptPath = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(files[0])).GetScriptFile();
+				if (Scripts.Find(GetFileExtension(files[0])) != null) {
+					string scriptPath = Application.StartupPath + "\\avs\\" + Scripts.Find(GetFileExtension(files[0])).GetScriptFile();
 
 					if (firstScript != "" && firstScript != null) {
 						scriptPath = firstScript;
 					}
-					firstBuilder = new OutputPathBuilder(files[0], scriptPath);
+					firstBuilder = new AvsScriptBuilder(files[0], scriptPath);
 					files[0] = firstBuilder.GetOutputPath();
 				} else if (firstScript != "" && firstScript != null) {
-					firstProfileBuilder = new OutputPathBuilder(files[0], firstScript);
+					firstProfileBuilder = new AvsScriptBuilder(files[0], firstScript);
 					files[0] = firstProfileBuilder.GetOutputPath();
 				}
 
@@ -512,17 +512,17 @@ namespace PritaLix {
 			for (int index=firstQueued; index < files.Length; index++) {
 				string profileScript = Profiles.GetProfile(cmbDefProf.Text).GetAvsFile();
 				
-				if (ResultGrid.Find(GetFileExtension(files[index])) != null) {
+				if (Scripts.Find(GetFileExtension(files[index])) != null) {
 
-					string scriptPath = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(files[index])).GetScriptFile();
+					string scriptPath = Application.StartupPath + "\\avs\\" + Scripts.Find(GetFileExtension(files[index])).GetScriptFile();
 				
 					if (profileScript != "" && profileScript != null) {
 						scriptPath = profileScript;
 					}
-					OutputPathBuilder scriptBuilder = new OutputPathBuilder(files[index], scriptPath);
+					AvsScriptBuilder scriptBuilder = new AvsScriptBuilder(files[index], scriptPath);
 					files[index] = scriptBuilder.GetOutputPath();
 				} else if (profileScript != "" && profileScript != null) {
-					OutputPathBuilder profileBuilder = new OutputPathBuilder(files[index], profileScript);
+					AvsScriptBuilder profileBuilder = new AvsScriptBuilder(files[index], profileScript);
 					files[index] = profileBuilder.GetOutputPath();
 				}
 				
@@ -593,21 +593,21 @@ namespace PritaLix {
 			if (cmdQEdit.Text == GetString("convertButton6")) {
 				string profileScript = Profiles.GetProfile(cmbQEdit.Text).GetAvsFile();
 				
-				if (ResultGrid.Find(GetFileExtension(lblQFilename.Text)) != null) {
-					string scriptPath = Application.StartupPath + "\\avs\\" + ResultGrid.Find(GetFileExtension(lblQFilename.Text)).GetScriptFile();
+				if (Scripts.Find(GetFileExtension(lblQFilename.Text)) != null) {
+					string scriptPath = Application.StartupPath + "\\avs\\" + Scripts.Find(GetFileExtension(lblQFilename.Text)).GetScriptFile();
 					
 					if (profileScript != "" && profileScript != null) {
 						scriptPath = profileScript;
 					}
-					OutputPathBuilder scriptBuilder = new OutputPathBuilder(lblQFilename.Text, scriptPath);
+					AvsScriptBuilder scriptBuilder = new AvsScriptBuilder(lblQFilename.Text, scriptPath);
 					lblQFilename.Text = scriptBuilder.GetOutputPath();
 				} else if (profileScript != "" && profileScript != null) {
-					OutputPathBuilder profileBuilder = new OutputPathBuilder(lblQFilename.Text, profileScript);
+					AvsScriptBuilder profileBuilder = new AvsScriptBuilder(lblQFilename.Text, profileScript);
 					lblQFilename.Text = profileBuilder.GetOutputPath();
 				}
 
 
-				if (errorCount!=0) {
+				if (currentPass!=0) {
 					// Write Status Entry
 					if (chkLogging.Checked) {
 						rtbLog.Text += "*** Queueing: " + lblQFilename.Text + Environment.NewLine;
@@ -633,7 +633,7 @@ namespace PritaLix {
 					}
 					// The title comes from the text box here, unlike StartTranscoding, which
 					// derives it from the file name.
-					QueueJob(lblQFilename.Text, txtQTitle.Text, cmbQEdit.Text, cmbQDevice.Text);
+					StartJob(lblQFilename.Text, txtQTitle.Text, cmbQEdit.Text, cmbQDevice.Text);
 				}
                 // Resets the group to edit mode and disables it until a queue entry is selected
                 // again.
@@ -649,7 +649,7 @@ namespace PritaLix {
         /// </summary>
         private void StartTranscoding(string fileName, string profile, string device) {
             string title = GetFileName(fileName).Substring(0, GetFileName(fileName).Length - 4);
-            QueueJob(fileName, title, profile, device);
+            StartJob(fileName, title, profile, device);
         }
         #endregion
 	}

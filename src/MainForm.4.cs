@@ -8,11 +8,11 @@ using Shell32;
 namespace PritaLix {
 	public partial class MainForm : System.Windows.Forms.Form {
 
-		private void QueueJob(string source, string destination, string profileName, string option) {
-			// errorCount holds the current pass number here. Starting at 1 makes StartCurrentJob
-			// apply the profile, and OnJobCompleted then chains further passes until Engine.GetNextPass
+		private void StartJob(string source, string destination, string profileName, string option) {
+			// currentPass holds the current pass number here. Starting at 1 makes StartCurrentPass
+			// apply the profile, and OnPassCompleted then chains further passes until Engine.GetNextPass
 			// returns 0.
-			errorCount = 1;
+			currentPass = 1;
 			Engine = new ConversionEngine(
 				source,
 				destination,
@@ -22,7 +22,7 @@ namespace PritaLix {
 				option
 			);
 
-			StartCurrentJob();
+			StartCurrentPass();
 		}
 
 		/// <summary>
@@ -30,7 +30,7 @@ namespace PritaLix {
 		/// while hasQueuedItems is true.
 		/// </summary>
 		private void ProcessNextQueueItem() {
-			QueueJob(
+			StartJob(
 				lvQJob.Items[0].Text,
 				lvQJob.Items[0].SubItems[1].Text,
 				lvQJob.Items[0].SubItems[2].Text,
@@ -74,55 +74,55 @@ namespace PritaLix {
 		private void ConfirmCancel(object sender, System.EventArgs e) {
 			DialogResult result = MessageBox.Show(GetString("convertMsgBoxText1"), GetString("convertMsgBoxTitle1"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 
-			// Statistics is null until the first job starts.
-			if (result == DialogResult.Yes && Statistics != null) {
-				Statistics.Cancel();
+			// Encoder is null until the first job starts.
+			if (result == DialogResult.Yes && Encoder != null) {
+				Encoder.Cancel();
 			}
 		}
 
-		private void StartCurrentJob() {
+		private void StartCurrentPass() {
 			string executable = "";
 			string arguments = "";
-			// Engine setup only runs while errorCount is between 1 and Engine.GetLastPass().
-			// Outside that range errorCount is set to 0, and the runner below still starts with an
+			// Engine setup only runs while currentPass is between 1 and Engine.GetLastPass().
+			// Outside that range currentPass is set to 0, and the runner below still starts with an
 			// empty executable and empty arguments.
-			if (errorCount > 0 && errorCount <= Engine.GetLastPass()) {
+			if (currentPass > 0 && currentPass <= Engine.GetLastPass()) {
 				// The profile is handed to Engine only on the first pass. Later passes reuse that
 				// setup.
-				if (errorCount == 1) {
+				if (currentPass == 1) {
 					Engine.SetProfile(
 						Profiles.GetProfile(Engine.GetProfileName())
 					);
 				}
 
 				Engine.StartPass(
-					errorCount,
+					currentPass,
 					this
 				);
 
-				executable = Engine.GetExecutable(errorCount, Application.StartupPath);
+				executable = Engine.GetExecutable(currentPass, Application.StartupPath);
 
-				arguments = Engine.GetArguments(errorCount);
+				arguments = Engine.GetArguments(currentPass);
 			}
 			else {
-				errorCount = 0;
+				currentPass = 0;
 			}
 
 			// The full command line is logged before the process starts.
 			AppendLog("### " + executable + " " + arguments + System.Environment.NewLine);
 			cmbCurPriority.Enabled = true;
 			cmbCurPriority.Text = cmbPriority.Text;
-			// Each pass gets a new ProcessRunner with its own handlers. OnJobCompleted therefore
-			// re-enters StartCurrentJob once per pass, not once per file.
-			Statistics = new ProcessRunner(this);
-			Statistics.FileName = executable;
-			Statistics.Arguments = arguments;
-			Statistics.Priority = cmbPriority.Text;
-			Statistics.ErrorReceived += new ConverterEventHandler(OnJobOutput);
-			Statistics.OutputReceived += new ConverterEventHandler(OnJobOutput);
-			Statistics.Finished += new System.EventHandler(OnJobCompleted);
-			Statistics.Stopped += new System.EventHandler(OnJobAborted);
-			Statistics.Start();
+			// Each pass gets a new ProcessRunner with its own handlers. OnPassCompleted therefore
+			// re-enters StartCurrentPass once per pass, not once per file.
+			Encoder = new ProcessRunner(this);
+			Encoder.FileName = executable;
+			Encoder.Arguments = arguments;
+			Encoder.Priority = cmbPriority.Text;
+			Encoder.ErrorReceived += new LineReceivedEventHandler(OnJobOutput);
+			Encoder.OutputReceived += new LineReceivedEventHandler(OnJobOutput);
+			Encoder.Finished += new System.EventHandler(OnPassCompleted);
+			Encoder.Stopped += new System.EventHandler(OnJobAborted);
+			Encoder.Start();
 		}
 
 		private void OnJobOutput(object sender, LineReceivedEventArgs e) {
@@ -132,21 +132,21 @@ namespace PritaLix {
 				rtbLog.Text = rtbLog.Text + e.Text + System.Environment.NewLine;
 			}
 
-			Engine.ReadOutputLine(errorCount, e.Text, this);
+			Engine.ReadOutputLine(currentPass, e.Text, this);
 		}
 
-		private void OnJobCompleted(object sender, System.EventArgs e) {
-			errorCount = Engine.GetNextPass(errorCount);
-			if (errorCount == 0) {
+		private void OnPassCompleted(object sender, System.EventArgs e) {
+			currentPass = Engine.GetNextPass(currentPass);
+			if (currentPass == 0) {
 				FinishQueue();
 			}
 			else {
-				StartCurrentJob();
+				StartCurrentPass();
 			}
 		}
 
 		private void OnJobAborted(object sender, System.EventArgs e) {
-			errorCount = 0;
+			currentPass = 0;
 			// A title that already starts with the transTitle8 text is kept instead of being
 			// replaced with the error text.
 			if (!lblTrans.Text.StartsWith(GetString("transTitle8"))) {
@@ -162,14 +162,14 @@ namespace PritaLix {
 		}
 
 		private void FinishQueue() {
-			errorCount = 0;
+			currentPass = 0;
 			Engine.FinishJob(
 				this
 			);
 
 			pbTrans.Value = 0;
 			if (chkAutoMove.Checked) {
-				ConvertFile(Engine.GetCurrentFileName());
+				CopyToPspFolder(Engine.GetCurrentFileName());
 			}
 
 			if (hasQueuedItems) {
@@ -187,11 +187,11 @@ namespace PritaLix {
 
 		}
 
-		private void OnSubmitInputClick(object sender, System.EventArgs e) {
+		private void OnCurrentPriorityChanged(object sender, System.EventArgs e) {
 			// lblProgress is emptied by ShowTitleAndClearFields. The priority is sent only while
 			// it holds text.
 			if (lblProgress.Text != "") {
-				Statistics.SetPriority(cmbCurPriority.Text);
+				Encoder.SetPriority(cmbCurPriority.Text);
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace PritaLix {
 			}
 			else {
 				lblVBitrate.Text = GetString("proGroup3");
-				// The " kbps" suffix is required by ValidateInputs for every mode except FQ-VBR.
+				// The " kbps" suffix is required by ValidateProfile for every mode except FQ-VBR.
 				// FQ-VBR stores a bare q-scale number instead.
 				cmbVSBitrate.Text = profile.GetVBitrate().ToString() + " kbps";
 			}
@@ -221,11 +221,11 @@ namespace PritaLix {
 			txtQMax.Text = profile.GetQMax().ToString();
 			cmbVSRes.Text = profile.GetResolution();
 			// en-US formatting writes frame rates with a '.' decimal, such as "29.97 fps".
-			// ValidateInputs parses them back with the invariant culture.
+			// ValidateProfile parses them back with the invariant culture.
 			System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("en-US");
 			System.Globalization.NumberFormatInfo numberFormat = culture.NumberFormat;
 			string frameRate = profile.GetFramerate().ToString(numberFormat);
-			// A frame rate of 0 is shown as "Input", and ValidateInputs accepts that without
+			// A frame rate of 0 is shown as "Input", and ValidateProfile accepts that without
 			// parsing.
 			if (profile.GetFramerate() != 0) {
 				cmbVSFrame.Text = frameRate + " fps";
@@ -252,7 +252,7 @@ namespace PritaLix {
 			}
 
 			// A volume of 256 means 100%, so 512 shows "200%". The track bar counts 12.5% a step,
-			// as OnQualityScrolled reads it, so 100% gives 8 and 800 gives 312% and a value of 24.
+			// as OnVolumeScrolled reads it, so 100% gives 8 and 800 gives 312% and a value of 24.
 			// Any volume above 1280, which is 500%, stays at the bar's end, 40.
 			int volumePercent = (int) (profile.GetVolume() / 256.0 * 100.0);
 			txtASVolume.Text = volumePercent.ToString() + "%";
@@ -283,7 +283,7 @@ namespace PritaLix {
 			Profiles.SetEditState(2);
 		}
 
-		private void OnProfileCleared(object sender, System.EventArgs e) {
+		private void OnNewProfileClick(object sender, System.EventArgs e) {
 			Profiles.SetEditState(1);
 			cmdDelProf.Enabled = false;
 			txtProfile.Text = "";
@@ -308,7 +308,7 @@ namespace PritaLix {
 		}
 
 		private void OnSaveProfileClick(object sender, System.EventArgs e) {
-			if (!ValidateInputs()) {
+			if (!ValidateProfile()) {
 				return;
 			}
 
@@ -361,13 +361,13 @@ namespace PritaLix {
 			cmbPPprof.Text = AppSettings.GetDefaultProfile();
 		}
 
-		private void OnQualityScrolled(object sender, System.EventArgs e) {
+		private void OnVolumeScrolled(object sender, System.EventArgs e) {
 			// Each track bar step is 12.5%, shown as a whole percent: 8 gives "100%", 9 gives
 			// "112%" and 40 gives "500%".
 			txtASVolume.Text = (tbVolume.Value * 25 / 2) + "%";
 		}
 
-		private void OnEnableBitrateChanged(object sender, System.EventArgs e) {
+		private void OnCropCheckedChanged(object sender, System.EventArgs e) {
 			grpCrop.Enabled = chkCrop.Checked;
 		}
 
@@ -380,7 +380,7 @@ namespace PritaLix {
 			} 
 		}
 
-		private void OnVideoFormatChanged(object sender, System.EventArgs e) {
+		private void OnVideoModeChanged(object sender, System.EventArgs e) {
 			// Only MPEG-2 formats repopulate the option lists. Other formats leave the current
 			// lists in place.
 			if (cmbVSMode.Text.StartsWith("MPEG-2 >")) {
@@ -487,7 +487,7 @@ namespace PritaLix {
 			}
 		}
 
-		private bool ValidateInputs() {
+		private bool ValidateProfile() {
 			if (txtProfile.Text == "") {
 				MessageBox.Show(GetString("proMsgBoxText3"), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return false;

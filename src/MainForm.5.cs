@@ -16,7 +16,7 @@ namespace PritaLix
         {
             // Validation may create folders or reset the auto-queue minutes. Nothing is saved unless
             // it passes.
-            if (!this.ValidateInputs2())
+            if (!this.ValidateSettings())
             {
                 return;
             }
@@ -79,7 +79,7 @@ namespace PritaLix
             }
         }
 
-        private void BrowseDownloadFolder(object sender, EventArgs e)
+        private void BrowseOutputFolder(object sender, EventArgs e)
         {
             ShellClass class2 = new ShellClass();
             // BrowseForFolder returns null when the dialog is cancelled, and in that case the
@@ -91,7 +91,7 @@ namespace PritaLix
             }
         }
 
-        private void BrowseSourceFolder(object sender, EventArgs e)
+        private void BrowsePspFolder(object sender, EventArgs e)
         {
             ShellClass class2 = new ShellClass();
             Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
@@ -101,7 +101,7 @@ namespace PritaLix
             }
         }
 
-        private void ClearOutputName(object sender, EventArgs e)
+        private void ClearLog(object sender, EventArgs e)
         {
             this.rtbLog.Text = "";
         }
@@ -122,7 +122,7 @@ namespace PritaLix
         /// missing. When the auto-queue box is checked, the minutes must parse as an integer
         /// and the auto-queue folder must exist or be creatable.
         /// </summary>
-        private bool ValidateInputs2()
+        private bool ValidateSettings()
         {
             if (!Directory.Exists(this.txtOutput.Text))
             {
@@ -238,8 +238,8 @@ namespace PritaLix
                         strArray[0] = this.GetFileName(str);
                         strArray[1] = this.FormatFileSize(num);
                         // Marks the row whose name matches the file the engine is currently
-                        // converting, but only while work is queued or errors are pending.
-                        if ((this.hasQueuedItems || (this.errorCount != 0)) && ((this.Engine != null) && (strArray[0] == this.Engine.GetCurrentFileName())))
+                        // converting, but only while work is queued or a pass is running.
+                        if ((this.hasQueuedItems || (this.currentPass != 0)) && ((this.Engine != null) && (strArray[0] == this.Engine.GetCurrentFileName())))
                         {
                             strArray[2] = "TRANSCODING";
                         }
@@ -396,7 +396,7 @@ namespace PritaLix
         {
             if ((mode >= 0) && (mode <= 2))
             {
-                ConversionJob2 job = new ConversionJob2();
+                FileOperation job = new FileOperation();
                 System.Collections.ArrayList list = new System.Collections.ArrayList();
                 System.Collections.ArrayList list2 = new System.Collections.ArrayList();
                 int index = 0;
@@ -427,15 +427,15 @@ namespace PritaLix
                 list2.CopyTo(strArray, 0);
                 if (mode == 0)
                 {
-                    job.Operation = ConversionJob2.ConversionMode.Copy;
+                    job.Operation = FileOperation.OperationType.Copy;
                 }
                 if (mode == 1)
                 {
-                    job.Operation = ConversionJob2.ConversionMode.Move;
+                    job.Operation = FileOperation.OperationType.Move;
                 }
                 if (mode == 2)
                 {
-                    job.Operation = ConversionJob2.ConversionMode.Delete;
+                    job.Operation = FileOperation.OperationType.Delete;
                 }
                 // The handle makes the window the owner of any dialogs the job shows.
                 job.OwnerHandle = base.Handle;
@@ -469,9 +469,9 @@ namespace PritaLix
         /// Renames a video and its thumbnail inside one folder. The folder is joined directly to
         /// the names, so it must already end with a path separator.
         /// </summary>
-        private void CopySingleFile(string folder, string sourceName, string targetName)
+        private void RenameFile(string folder, string sourceName, string targetName)
         {
-            ConversionJob2 job = new ConversionJob2();
+            FileOperation job = new FileOperation();
             string[] sourceFiles;
             string[] targetFiles;
             if (File.Exists(folder + sourceName.Substring(0, sourceName.Length - 4) + ".THM"))
@@ -491,7 +491,7 @@ namespace PritaLix
                 sourceFiles[1] = folder + sourceName.Substring(0, sourceName.Length - 4) + ".THM";
                 targetFiles[1] = folder + targetName.Substring(0, targetName.Length - 4) + ".THM";
             }
-            job.Operation = ConversionJob2.ConversionMode.Move;
+            job.Operation = FileOperation.OperationType.Move;
             job.OwnerHandle = base.Handle;
             job.SourceFiles = sourceFiles;
             job.TargetFiles = targetFiles;
@@ -573,7 +573,7 @@ namespace PritaLix
             this.UpdateDiskUsage();
         }
 
-        private void OnOpenFileClick(object sender, EventArgs e)
+        private void OnPlayVideoClick(object sender, EventArgs e)
         {
             // Opens only a single selection, using the associated program with the computer folder
             // as the working directory. Failures to start are ignored.
@@ -659,20 +659,20 @@ namespace PritaLix
             this.cmdMovePC.Enabled = enabled;
         }
 
-        private void OnPcListMouseDown(object sender, MouseEventArgs e)
+        private void OnPspListMouseDown(object sender, MouseEventArgs e)
         {
-            this.isConverting = true;
+            this.isPspListMouseDown = true;
         }
 
-        private void OnPcListMouseMove(object sender, MouseEventArgs e)
+        private void OnPspListMouseMove(object sender, MouseEventArgs e)
         {
-            if (this.isConverting && (e.Button == MouseButtons.Left))
+            if (this.isPspListMouseDown && (e.Button == MouseButtons.Left))
             {
                 this.lvPSPFiles.DoDragDrop("PSP", DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 
-        private void OnPcListDragDrop(object sender, DragEventArgs e)
+        private void OnPspListDragDrop(object sender, DragEventArgs e)
         {
             if (e.Data.GetData(DataFormats.Text).ToString() == "PC")
             {
@@ -682,15 +682,15 @@ namespace PritaLix
             }
             // Both drag flags are cleared on any drop, so a later mouse move needs a fresh
             // mouse-down before it starts a drag.
-            this.isConverting = false;
-            this.isClosing = false;
+            this.isPspListMouseDown = false;
+            this.isPcListMouseDown = false;
         }
 
         /// <summary>
         /// Any text payload is accepted, and only as a copy, even though the drag offers move as
         /// well.
         /// </summary>
-        private void OnPcListDragEnter(object sender, DragEventArgs e)
+        private void OnPspListDragEnter(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.Text))
             {
@@ -702,31 +702,31 @@ namespace PritaLix
             }
         }
 
-        private void OnPspListMouseDown(object sender, MouseEventArgs e)
+        private void OnPcListMouseDown(object sender, MouseEventArgs e)
         {
-            this.isClosing = true;
+            this.isPcListMouseDown = true;
         }
 
-        private void OnPspListMouseMove(object sender, MouseEventArgs e)
+        private void OnPcListMouseMove(object sender, MouseEventArgs e)
         {
-            if (this.isClosing && (e.Button == MouseButtons.Left))
+            if (this.isPcListMouseDown && (e.Button == MouseButtons.Left))
             {
                 this.lvPSPFiles.DoDragDrop("PC", DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
 
-        private void OnPspListDragDrop(object sender, DragEventArgs e)
+        private void OnPcListDragDrop(object sender, DragEventArgs e)
         {
             if (e.Data.GetData(DataFormats.Text).ToString() == "PSP")
             {
                 this.CopyOrMoveSelected(0, this.lvPSPFiles, this.lblDirPSP.Text, this.lblDirPC.Text);
                 this.PopulateFileList(0, this.lblDirPC.Text);
             }
-            this.isConverting = false;
-            this.isClosing = false;
+            this.isPspListMouseDown = false;
+            this.isPcListMouseDown = false;
         }
 
-        private void OnPspListDragEnter(object sender, DragEventArgs e)
+        private void OnPcListDragEnter(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.Text))
             {
@@ -792,7 +792,7 @@ namespace PritaLix
             Process.Start("http://www.vendor.example/en-us/Converter/donate.html");
         }
 
-        private void OnAutoSaveCheckedChanged(object sender, EventArgs e)
+        private void OnAutoQueueCheckedChanged(object sender, EventArgs e)
         {
             this.txtAutoFolder.Enabled = this.chkAutoQueue.Checked;
             this.cmdAutoFolder.Enabled = this.chkAutoQueue.Checked;
@@ -822,7 +822,7 @@ namespace PritaLix
             }
         }
 
-        private void OnBrowseAutoSaveFolderClick(object sender, EventArgs e)
+        private void OnBrowseAutoQueueFolderClick(object sender, EventArgs e)
         {
             ShellClass class2 = new ShellClass();
             Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);

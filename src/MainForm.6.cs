@@ -12,9 +12,9 @@ namespace PritaLix
 {
 	public partial class MainForm : System.Windows.Forms.Form
 	{
-		private void ConvertFile(string fileName)
+		private void CopyToPspFolder(string fileName)
 		{
-			ConversionJob2 job = new ConversionJob2();
+			FileOperation job = new FileOperation();
 			ArrayList sourceList = new ArrayList();
 			ArrayList destinationList = new ArrayList();
 
@@ -39,7 +39,7 @@ namespace PritaLix
 			sourceList.CopyTo(sourcePaths, 0);
 			destinationList.CopyTo(destinationPaths, 0);
 
-			job.Operation = ConversionJob2.ConversionMode.Copy;
+			job.Operation = FileOperation.OperationType.Copy;
 			job.OwnerHandle = this.Handle;
 			job.SourceFiles = sourcePaths;
 			job.TargetFiles = destinationPaths;
@@ -133,7 +133,7 @@ namespace PritaLix
 						{
 							// Nonzero adds the file to the list; zero starts transcoding at once,
 							// which the log calls an empty queue.
-							if ( errorCount!=0 )
+							if ( currentPass!=0 )
 							{
 								if ( chkLogging.Checked==true )
 								{
@@ -185,7 +185,7 @@ namespace PritaLix
 			tmrAutoQueue.Start();
 		}
 
-		private void OnBrowseFolderClick(object sender, System.EventArgs e)
+		private void OnBrowseZalnetraFolderClick(object sender, System.EventArgs e)
 		{
 			Shell32.ShellClass shell = new Shell32.ShellClass();
 			Shell32.Folder2 folder = (Shell32.Folder2)shell.BrowseForFolder( 0, "Select a directory.", 0,  System.Reflection.Missing.Value);
@@ -294,7 +294,7 @@ namespace PritaLix
 				this.UpdateSizeEstimates();
 		}
 
-		private void ApplyProfileDefaults(object sender, System.EventArgs e)
+		private void OnSetDefaultProfileClick(object sender, System.EventArgs e)
 		{
 			AppSettings.SetDefaultProfile( this.cmbPPprof.Text );
 			// Read back from settings so all three boxes show the stored value.
@@ -303,7 +303,7 @@ namespace PritaLix
 			this.cmbPPprof.Text = AppSettings.GetDefaultProfile();
 		}
 
-		private void OnBitrateChanged(object sender, System.EventArgs e)
+		private void OnCalculateClick(object sender, System.EventArgs e)
 		{
 			this.UpdateSizeEstimates();
 		}
@@ -409,7 +409,7 @@ namespace PritaLix
 						if ( txtPropFile.Text.EndsWith( ".MP4" ) )
 						{
 							if ( File.Exists( folder + txtPropFile.Text )==false )
-								CopySingleFile( folder, selectedName, txtPropFile.Text );
+								RenameFile( folder, selectedName, txtPropFile.Text );
 							else
 							{
 								MessageBox.Show( GetString( "fileInfoMsgBox3" ), "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Warning );

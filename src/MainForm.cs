@@ -26,17 +26,17 @@ namespace PritaLix
 
         private bool startMinimized = false;
 
-        private bool isConverting = false;
+        private bool isPspListMouseDown = false;
 
-        private bool isClosing = false;
+        private bool isPcListMouseDown = false;
 
         private bool isClearingSelection = false;
 
         private bool isRestoring = false;
 
-        private int conversionCount = 0;
+        private int currentTab = 0;
 
-        private int errorCount = 0;
+        private int currentPass = 0;
 
         /// <summary>
         /// Container filled by the designer. Everything added to it is disposed together with the
@@ -530,7 +530,7 @@ namespace PritaLix
 
         private TextBox txtPspDir;
 
-        private ProcessRunner Statistics;
+        private ProcessRunner Encoder;
 
         private ConversionEngine Engine;
 
@@ -538,7 +538,7 @@ namespace PritaLix
 
         private Settings AppSettings;
 
-        private TwoDList ResultGrid;
+        private TwoDList Scripts;
 
         private CheckBox chkAutoMove;
 
@@ -548,7 +548,7 @@ namespace PritaLix
         /// Non-generic table: keys and values are typed as object, so reads need casts. Looking up
         /// a missing key returns null instead of throwing, so callers must handle null.
         /// </summary>
-        private Hashtable ConversionMap;
+        private Hashtable Strings;
 
         #endregion
 

@@ -105,7 +105,7 @@ namespace PritaLix
 			return this.autoqdir;
 		}
 
-		public string GetZalneTraDir()
+		public string GetZalnetraDir()
 		{
 			return this.zalnetradir;
 		}

@@ -11,7 +11,7 @@ public class EngineTests
 	}
 
 	/// <summary>
-	/// Runs every pass of the job with ffmpeg, as StartCurrentJob and OnJobCompleted chain them,
+	/// Runs every pass of the job with ffmpeg, as StartCurrentPass and OnPassCompleted chain them,
 	/// and returns the arguments of each pass.
 	/// </summary>
 	static string[] Encode(Profile profile)
@@ -84,10 +84,10 @@ public class EngineTests
 		ConversionEngine engine = new ConversionEngine("in.avi", "clip", "TiVo - Standard (CBR)", Harness.Work, Harness.Work, "TiVo");
 		engine.SetProfile(Shipped("TiVo - Standard (CBR)"));
 		engine.StartPass(1, form);
-		Assert.Equal("Starting Job...Please Wait", form.GetOutputFolder());
+		Assert.Equal("Starting Job...Please Wait", form.GetTranscodeTitle());
 		engine.ReadOutputLine(1, "  Duration: 00:00:10.00, start: 0.000000, bitrate: 469 kb/s", form);
 		engine.ReadOutputLine(1, "frame=  150 fps=0.0 q=2.0 size=     512kB time=00:00:05.00 bitrate= 838.9kbits/s speed=10x    ", form);
-		Assert.Equal("clip", form.GetOutputFolder());
+		Assert.Equal("clip", form.GetTranscodeTitle());
 		Assert.Equal("150", Harness.Get<TextBox>(form, "txtCurFrame").Text);
 		Assert.Equal("512kB", Harness.Get<TextBox>(form, "txtCurSize").Text);
 		Assert.Equal("5", Harness.Get<TextBox>(form, "txtCurSec").Text);
@@ -95,7 +95,7 @@ public class EngineTests
 		Assert.Matches(@"^\d\d:\d\d:\d\d$", Harness.Get<TextBox>(form, "txtTimeDone").Text);
 		Assert.Matches(@"^\d\d:\d\d:\d\d$", Harness.Get<TextBox>(form, "txtTimeLeft").Text);
 		Assert.Equal("50%", Harness.Get<Label>(form, "lblProgress").Text);
-		Assert.Equal(50, form.GetNumericValue());
+		Assert.Equal(50, form.GetProgress());
 		Assert.Equal("PritaLix - 50%", Harness.Get<NotifyIcon>(form, "trayIcon").Text);
 		form.Dispose();
 	}
@@ -118,8 +118,8 @@ public class EngineTests
 		Assert.Equal(2, engine.GetNextPass(1));
 		engine.ReadOutputLine(1, line, form);
 		engine.ReadOutputLine(1, "Conversion failed!", form);
-		Assert.Equal(form.GetString(text), form.GetOutputFolder());
-		Assert.StartsWith(form.GetString("transTitle8"), form.GetOutputFolder());
+		Assert.Equal(form.GetString(text), form.GetTranscodeTitle());
+		Assert.StartsWith(form.GetString("transTitle8"), form.GetTranscodeTitle());
 		Assert.Equal(0, engine.GetNextPass(1));
 		form.Dispose();
 	}

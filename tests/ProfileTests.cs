@@ -11,7 +11,7 @@ public class ProfileTests
 		MainForm form = Harness.Open();
 		ComboBox editor = Harness.Get<ComboBox>(form, "cmbProfiles");
 		editor.SelectedItem = "TiVo - Fixed Quality (FQ-VBR)";
-		Harness.Click(form, "OnProfileCleared");
+		Harness.Click(form, "OnNewProfileClick");
 		Harness.Get<TextBox>(form, "txtProfile").Text = "Mine";
 		Harness.Click(form, "OnSaveProfileClick");
 		Assert.Contains("Mine", editor.Items.Cast());
@@ -66,10 +66,10 @@ public class ProfileTests
 		Assert.Equal(8, bar.Value);
 		Assert.Equal("100%", percent.Text);
 		bar.Value = 9;
-		Harness.Click(form, "OnQualityScrolled");
+		Harness.Click(form, "OnVolumeScrolled");
 		Assert.Equal("112%", percent.Text);
 		bar.Value += bar.SmallChange;
-		Harness.Click(form, "OnQualityScrolled");
+		Harness.Click(form, "OnVolumeScrolled");
 		Assert.Equal("137%", percent.Text);
 		Harness.Click(form, "OnSaveProfileClick");
 		Assert.Equal(350, Harness.Get<ProfileList>(form, "Profiles").GetProfile("TiVo - Standard (CBR)").GetVolume());

@@ -22,7 +22,7 @@ public class ScriptTests
 		Assert.Equal("DirectShowSource(\"" + source + "\")\r\nLanczosResize(720,480)\r\n", File.ReadAllText(script));
 		Harness.WaitFor(() => TranscodeTests.Idle(form));
 		// This machine's ffmpeg reads no AviSynth script.
-		Assert.Equal(form.GetString("transError6"), form.GetOutputFolder());
+		Assert.Equal(form.GetString("transError6"), form.GetTranscodeTitle());
 		form.Dispose();
 	}
 }

@@ -13,7 +13,7 @@ public class TranscodeTests
 
 	internal static bool Idle(MainForm form)
 	{
-		return Harness.Get<int>(form, "errorCount") == 0 && !Harness.Get<bool>(form, "hasQueuedItems");
+		return Harness.Get<int>(form, "currentPass") == 0 && !Harness.Get<bool>(form, "hasQueuedItems");
 	}
 
 	static string In(string name)
@@ -55,13 +55,13 @@ public class TranscodeTests
 		// Copy each result to the TiVo folder when it is done.
 		Harness.Get<CheckBox>(form, "chkAutoMove").Checked = true;
 		Harness.Call(form, "StartTranscoding", first, "TiVo - Standard (CBR)", "TiVo");
-		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
+		Assert.Equal(1, Harness.Get<int>(form, "currentPass"));
 		Queue(form, second, "second");
 		Assert.Single(Harness.Get<ListView>(form, "lvQJob").Items);
 		Harness.WaitFor(() => File.Exists(Pc("second.mpg")) && Idle(form));
 		Assert.Equal("mpeg2video mp2", Harness.Codecs(Pc("first.mpg")));
 		Assert.Equal("mpeg2video mp2", Harness.Codecs(Pc("second.mpg")));
-		Assert.Equal("Transcode Complete", form.GetOutputFolder());
+		Assert.Equal("Transcode Complete", form.GetTranscodeTitle());
 		Assert.Equal("PritaLix - No Jobs Queued", Harness.Get<NotifyIcon>(form, "trayIcon").Text);
 		Assert.Equal(2, Harness.Get<ListView>(form, "lvPCFiles").Items.Count);
 		Assert.True(File.Exists(Path.Combine(Harness.Work, "TiVo", "first.mpg")));
@@ -79,14 +79,14 @@ public class TranscodeTests
 		Harness.WaitFor(() => Idle(form));
 		string log = Harness.Get<RichTextBox>(form, "rtbLog").Text;
 		Assert.True(log.IndexOf("-pass 1 ") < log.IndexOf("-pass 2 "));
-		Assert.Equal("Transcode Complete", form.GetOutputFolder());
+		Assert.Equal("Transcode Complete", form.GetTranscodeTitle());
 		Assert.True(File.Exists(Pc("clip.mpg")));
 		Assert.Empty(Directory.GetFiles(Path.Combine(Harness.Dir, "temp"), "clip-*"));
 
 		Harness.Get<RichTextBox>(form, "rtbLog").Text = "";
 		Harness.Call(form, "StartTranscoding", Path.Combine(Harness.Work, "in", "gone.avi"), "TiVo - Average (A-VBR)", "TiVo");
 		Harness.WaitFor(() => Idle(form));
-		Assert.Equal("Transcode Failed", form.GetOutputFolder());
+		Assert.Equal("Transcode Failed", form.GetTranscodeTitle());
 		Assert.DoesNotContain("-pass 2 ", Harness.Get<RichTextBox>(form, "rtbLog").Text);
 		form.Dispose();
 	}
@@ -97,7 +97,7 @@ public class TranscodeTests
 		MainForm form = Harness.Open();
 		Harness.Call(form, "StartTranscoding", Harness.Clip(Path.Combine(Harness.Work, "in", "clip.avi"), 1), "TiVo - Standard (CBR)", "TiVo");
 		Harness.WaitFor(() => Idle(form));
-		Assert.Equal("Transcode Complete", form.GetOutputFolder());
+		Assert.Equal("Transcode Complete", form.GetTranscodeTitle());
 		Assert.Equal("", Harness.Get<Label>(form, "lblProgress").Text);
 		ComboBox priority = Harness.Get<ComboBox>(form, "cmbCurPriority");
 		Assert.False(priority.Enabled);
@@ -117,7 +117,7 @@ public class TranscodeTests
 		Harness.WaitFor(() => File.Exists(Pc("next.mpg")) && Idle(form));
 		Assert.Contains("Transcode Failed", titles);
 		Assert.False(File.Exists(Pc("x.mpg")));
-		Assert.Equal("Transcode Complete", form.GetOutputFolder());
+		Assert.Equal("Transcode Complete", form.GetTranscodeTitle());
 		form.Dispose();
 	}
 
@@ -149,14 +149,14 @@ public class TranscodeTests
 		Assert.True(File.Exists(Pc("long.mpg")));
 		// The current-priority box reaches the running encoder.
 		Harness.Get<ComboBox>(form, "cmbCurPriority").SelectedItem = "BelowNormal";
-		ProcessRunner runner = Harness.Get<ProcessRunner>(form, "Statistics");
+		ProcessRunner runner = Harness.Get<ProcessRunner>(form, "Encoder");
 		Assert.Equal(System.Diagnostics.ProcessPriorityClass.BelowNormal, Harness.Get<System.Diagnostics.Process>(runner, "process").PriorityClass);
 		using (new Dialogs(DialogResult.Yes))
 		{
 			Harness.Click(form, "ConfirmCancel");
 			Harness.WaitFor(() => Idle(form));
 		}
-		Assert.Equal("Transcode Canceled", form.GetOutputFolder());
+		Assert.Equal("Transcode Canceled", form.GetTranscodeTitle());
 		Assert.False(File.Exists(Pc("long.mpg")));
 		form.Dispose();
 	}
@@ -177,7 +177,7 @@ public class TranscodeTests
 		File.Delete(Path.Combine(watch, "queued.avi"));
 		Harness.Clip(Path.Combine(watch, "started.avi"), 1);
 		Harness.Call(form, "OnAutoQueueTick", form, System.EventArgs.Empty);
-		Assert.Equal(1, Harness.Get<int>(form, "errorCount"));
+		Assert.Equal(1, Harness.Get<int>(form, "currentPass"));
 		Assert.Empty(Harness.Get<ListView>(form, "lvQJob").Items);
 		Harness.WaitFor(() => File.Exists(Pc("started.mpg")) && Idle(form));
 		// A watch folder that is gone leaves the timer running, for when it is back.

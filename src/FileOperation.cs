@@ -5,19 +5,19 @@ using System.Windows.Forms;
 namespace PritaLix
 {
 	///<summary>
-	/// ConversionJob2 class: copies, moves or deletes files, such as videos and their thumbnails
+	/// FileOperation class: copies, moves or deletes files, such as videos and their thumbnails
 	/// between the PC folder and the TiVo folder.
 	///</summary>
-	public class ConversionJob2
+	public class FileOperation
 	{
-		public enum ConversionMode
+		public enum OperationType
 		{
 			Copy,
 			Move,
 			Delete
 		}
 
-		public ConversionMode Operation;
+		public OperationType Operation;
 		/// <summary>
 		/// The window that owns the operation.
 		/// </summary>
@@ -35,22 +35,22 @@ namespace PritaLix
 		/// </summary>
 		public bool Execute()
 		{
-			if (Operation == ConversionMode.Delete && MessageBox.Show(Control.FromHandle(OwnerHandle), "Are you sure you want to delete " + SourceFiles.Length + " file(s)?", "Confirm File Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+			if (Operation == OperationType.Delete && MessageBox.Show(Control.FromHandle(OwnerHandle), "Are you sure you want to delete " + SourceFiles.Length + " file(s)?", "Confirm File Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 				return true;
 			bool succeeded = true;
 			for (int index = 0; index < SourceFiles.Length; index++)
 			{
 				try
 				{
-					if (Operation == ConversionMode.Copy)
+					if (Operation == OperationType.Copy)
 						File.Copy(SourceFiles[index], TargetFiles[index], true);
-					if (Operation == ConversionMode.Move)
+					if (Operation == OperationType.Move)
 					{
 						if (File.Exists(TargetFiles[index]) && File.Exists(SourceFiles[index]))
 							File.Delete(TargetFiles[index]);
 						File.Move(SourceFiles[index], TargetFiles[index]);
 					}
-					if (Operation == ConversionMode.Delete)
+					if (Operation == OperationType.Delete)
 						File.Delete(SourceFiles[index]);
 				}
 				catch (Exception)

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 namespace PritaLix
 {
 	///<summary>
-	/// OutputPathBuilder class: the AviSynth script through which a video is converted.
+	/// AvsScriptBuilder class: the AviSynth script through which a video is converted.
 	///</summary>
-	public class OutputPathBuilder
+	public class AvsScriptBuilder
 	{
 		/// <summary>
 		/// Where a template script names its source video.
@@ -16,7 +16,7 @@ namespace PritaLix
 		private string source;
 		private string script;
 
-		public OutputPathBuilder(string source, string script)
+		public AvsScriptBuilder(string source, string script)
 		{
 			this.source = source;
 			this.script = script;
