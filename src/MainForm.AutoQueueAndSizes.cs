@@ -33,8 +33,8 @@ namespace PritaLix
 				destinationList.Add(this.lblDirPSP.Text + @"\" + thumbnailName);
 			}
 
-			string[] sourcePaths = new string[(int)sourceList.Count];
-			string[] destinationPaths = new string[(int)destinationList.Count];
+			string[] sourcePaths = new string[sourceList.Count];
+			string[] destinationPaths = new string[destinationList.Count];
 
 			sourceList.CopyTo(sourcePaths, 0);
 			destinationList.CopyTo(destinationPaths, 0);
@@ -88,7 +88,7 @@ namespace PritaLix
 
 				// Filled in order: watch-folder files from offset 0, then each subfolder at the
 				// running offset.
-				string[] allFiles = new string[(int)fileCount];
+				string[] allFiles = new string[fileCount];
 				Directory.GetFiles( watchFolder ).CopyTo( allFiles, 0 );
 
 				fileCount = Directory.GetFiles( watchFolder ).Length;
@@ -112,7 +112,6 @@ namespace PritaLix
 					{
 						FileInfo info = new FileInfo( filePath );
 
-						int fileLength = (int)info.Length;
 						DateTime created = info.CreationTime;
 						DateTime modified = info.LastWriteTime;
 
@@ -387,7 +386,6 @@ namespace PritaLix
 				{
 					folder = this.lblDirPSP.Text + @"\";
 					selectedName = lvPSPFiles.SelectedItems[0].Text;
-					string details = lvPSPFiles.SelectedItems[0].SubItems[2].Text;
 					fromFirstList = false;
 				}
 
@@ -395,7 +393,6 @@ namespace PritaLix
 				{
 					folder = this.lblDirPC.Text + @"\";
 					selectedName = lvPCFiles.SelectedItems[0].Text;
-					string details = lvPCFiles.SelectedItems[0].SubItems[2].Text;
 					fromFirstList = true;
 				}
 

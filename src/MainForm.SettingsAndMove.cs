@@ -36,11 +36,11 @@ namespace PritaLix
                 }
                 // The window layout is saved as "Top,Left,Width,Height", for example
                 // "100,200,800,600".
-                string str = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
+                string windowState = this.Top + "," + this.Left + "," + this.Width + "," + this.Height;
                 // Twelve column widths and the menu width, comma separated, in the order that
                 // OnFormLoad reads back and OnFormClosing writes.
-                string str2 = this.chQFile.Width + "," + this.chQTitle.Width + "," + this.chQProfile.Width + "," + this.chPCFile.Width + "," + this.chPCSize.Width + "," + this.chPCTitle.Width + "," + this.chPCDate.Width + "," + this.chPSPFile.Width + "," + this.chPSPSize.Width + "," + this.chPSPTitle.Width + "," + this.chPSPDate.Width + "," + this.chQDevice.Width + "," + this.pnlMenu.Width;
-                this.AppSettings.Update(this.txtOutput.Text, this.cmbDefProf.Text, this.txtPspDir.Text, this.chkAutoMove.Checked, this.chkAutoQueue.Checked, this.txtAutoMinQ.Text, this.txtAutoFolder.Text, this.txtZalnetra.Text, str, str2, this.cmbLang.Text, this.cmbPriority.Text);
+                string columnWidths = this.chQFile.Width + "," + this.chQTitle.Width + "," + this.chQProfile.Width + "," + this.chPCFile.Width + "," + this.chPCSize.Width + "," + this.chPCTitle.Width + "," + this.chPCDate.Width + "," + this.chPSPFile.Width + "," + this.chPSPSize.Width + "," + this.chPSPTitle.Width + "," + this.chPSPDate.Width + "," + this.chQDevice.Width + "," + this.pnlMenu.Width;
+                this.AppSettings.Update(this.txtOutput.Text, this.cmbDefProf.Text, this.txtPspDir.Text, this.chkAutoMove.Checked, this.chkAutoQueue.Checked, this.txtAutoMinQ.Text, this.txtAutoFolder.Text, this.txtZalnetra.Text, windowState, columnWidths, this.cmbLang.Text, this.cmbPriority.Text);
                 Settings.Save(Application.StartupPath, this.AppSettings);
                 this.lblDirPC.Text = this.txtOutput.Text;
                 this.lblDirPSP.Text = this.txtPspDir.Text;
@@ -50,7 +50,7 @@ namespace PritaLix
                 {
                     // Converts minutes to milliseconds, so 5 becomes 300000. A non-numeric saved
                     // value throws here and is reported by the catch below.
-                    this.tmrAutoQueue.Interval = (int.Parse(this.AppSettings.GetAutoQTime()) * 60) * 0x3e8;
+                    this.tmrAutoQueue.Interval = int.Parse(this.AppSettings.GetAutoQTime()) * 60 * 1000;
                 }
                 if (enabled)
                 {
@@ -65,26 +65,22 @@ namespace PritaLix
             // this point.
             if (this.chkStartup.Checked)
             {
-                StartupRegistryChecker class2 = new StartupRegistryChecker();
-                string str3 = "";
-                str3 = "TiVo";
-                class2.Register("Zalnetra" + str3 + "Converter", Application.StartupPath + @"\PritaLix.exe -t");
+                StartupRegistryChecker startupChecker = new StartupRegistryChecker();
+                startupChecker.Register("ZalnetraTiVoConverter", Application.StartupPath + @"\PritaLix.exe -t");
             }
             else
             {
-                StartupRegistryChecker class3 = new StartupRegistryChecker();
-                string str4 = "";
-                str4 = "TiVo";
-                class3.Unregister("Zalnetra" + str4 + "Converter");
+                StartupRegistryChecker startupChecker = new StartupRegistryChecker();
+                startupChecker.Unregister("ZalnetraTiVoConverter");
             }
         }
 
         private void BrowseOutputFolder(object sender, EventArgs e)
         {
-            ShellClass class2 = new ShellClass();
+            ShellClass shell = new ShellClass();
             // BrowseForFolder returns null when the dialog is cancelled, and in that case the
             // field keeps its old value.
-            Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
+            Folder2 folder = (Folder2) shell.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
             if (folder != null)
             {
                 this.txtOutput.Text = folder.Self.Path;
@@ -93,8 +89,8 @@ namespace PritaLix
 
         private void BrowsePspFolder(object sender, EventArgs e)
         {
-            ShellClass class2 = new ShellClass();
-            Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
+            ShellClass shell = new ShellClass();
+            Folder2 folder = (Folder2) shell.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
             if (folder != null)
             {
                 this.txtPspDir.Text = folder.Self.Path;
@@ -194,7 +190,7 @@ namespace PritaLix
         /// </summary>
         private void PopulateFileList(int listIndex, string folder)
         {
-            string[] strArray = new string[4];
+            string[] columns = new string[4];
             if (listIndex == 0)
             {
                 this.lvPCFiles.Items.Clear();
@@ -223,41 +219,37 @@ namespace PritaLix
             try
             {
                 string[] files = Directory.GetFiles(folder);
-                string str = "";
-                long num = 0L;
-                foreach (string str2 in files)
+                foreach (string file in files)
                 {
-                    str = str2;
                     // The match is on the last three letters after lowercasing, so upper-case
                     // extensions are listed too.
-                    if (str.ToLower().EndsWith("mp4") || str.ToLower().EndsWith("mpg") || str.ToLower().EndsWith("m4v"))
+                    if (file.ToLower().EndsWith("mp4") || file.ToLower().EndsWith("mpg") || file.ToLower().EndsWith("m4v"))
                     {
-                        FileInfo info = new FileInfo(str);
-                        num = info.Length;
+                        FileInfo info = new FileInfo(file);
                         DateTime creationTime = info.CreationTime;
-                        strArray[0] = this.GetFileName(str);
-                        strArray[1] = this.FormatFileSize(num);
+                        columns[0] = this.GetFileName(file);
+                        columns[1] = this.FormatFileSize(info.Length);
                         // Marks the row whose name matches the file the engine is currently
                         // converting, but only while work is queued or a pass is running.
-                        if ((this.hasQueuedItems || (this.currentPass != 0)) && ((this.Engine != null) && (strArray[0] == this.Engine.GetCurrentFileName())))
+                        if ((this.hasQueuedItems || (this.currentPass != 0)) && ((this.Engine != null) && (columns[0] == this.Engine.GetCurrentFileName())))
                         {
-                            strArray[2] = "TRANSCODING";
+                            columns[2] = "TRANSCODING";
                         }
                         else
                         {
-                            strArray[2] = "";
+                            columns[2] = "";
                         }
                         // Outside daylight saving time one hour is added, so a file created at
                         // 10:00 in winter is shown as 11:00.
                         if (!TimeZone.CurrentTimeZone.IsDaylightSavingTime(creationTime))
                         {
-                            strArray[3] = this.FormatDateTime(creationTime.AddHours(1.0));
+                            columns[3] = this.FormatDateTime(creationTime.AddHours(1.0));
                         }
                         else
                         {
-                            strArray[3] = this.FormatDateTime(creationTime);
+                            columns[3] = this.FormatDateTime(creationTime);
                         }
-                        ListViewItem item = new ListViewItem(strArray, 0);
+                        ListViewItem item = new ListViewItem(columns, 0);
                         if (listIndex == 0)
                         {
                             this.lvPCFiles.Items.Add(item);
@@ -287,26 +279,21 @@ namespace PritaLix
         {
             // Returns the text after the last backslash or slash. A path with neither is returned
             // whole.
-            string[] strArray = path.Split(new char[] { '\\', '/' });
-            int index = strArray.Length - 1;
-            return strArray[index];
+            string[] parts = path.Split(new char[] { '\\', '/' });
+            return parts[parts.Length - 1];
         }
 
         private string FormatDateTime(DateTime value)
         {
-            string str = "";
-            return (str + value.ToShortDateString().ToString() + " " + value.ToShortTimeString().ToString());
+            return value.ToShortDateString() + " " + value.ToShortTimeString();
         }
 
         private string FormatFileSize(long size)
         {
-            string str = "";
             NumberFormatInfo formatter = new NumberFormatInfo();
-            long num = 0L;
-            long num2 = 0L;
             // Sizes below 1 MB show "0 MB" when zero and "1 MB" otherwise, so a small file never
             // shows as empty.
-            if (size < 0x100000L)
+            if (size < 1024L * 1024L)
             {
                 if (size == 0L)
                 {
@@ -314,17 +301,13 @@ namespace PritaLix
                 }
                 return "1 MB";
             }
-            num = size / 0x400L;
-            str = num.ToString("n", formatter);
-            str = str.Replace(".00", "");
+            long kilobytes = size / 1024L;
             // Integer division by 1024 twice truncates. 5,242,880 bytes gives 5 MB, while
             // 2,097,151 bytes gives 2047 KB and then "1 MB".
-            num2 = num / 0x400L;
+            long megabytes = kilobytes / 1024L;
             // A fresh NumberFormatInfo uses "." for decimals and "," for groups, so 2048 formats
             // as "2,048.00" and then becomes "2,048".
-            str = num2.ToString("n", formatter);
-            str = str.Replace(".00", "");
-            return (str + " MB");
+            return megabytes.ToString("n", formatter).Replace(".00", "") + " MB";
         }
 
         private void UpdateDiskUsage()
@@ -334,27 +317,26 @@ namespace PritaLix
                 // GetDiskFreeSpaceEx takes any folder on the disk, so the device folder itself is
                 // passed. It fills in the free bytes available to the caller, the total bytes and
                 // the total free bytes, in that order.
-                string rootPathName = this.lblDirPSP.Text;
-                ulong num = 0L;
-                ulong num2 = 0L;
-                ulong num3 = 0L;
-                GetDiskFreeSpaceEx(rootPathName, out num, out num2, out num3);
-                this.lblMSFree.Text = GetString("msTitle3") + ": " + this.FormatFileSize((long) num);
-                this.lblMSTotal.Text = GetString("msTitle4") + ": " + this.FormatFileSize((long) num2);
+                ulong freeBytes;
+                ulong totalBytes;
+                ulong totalFreeBytes;
+                GetDiskFreeSpaceEx(this.lblDirPSP.Text, out freeBytes, out totalBytes, out totalFreeBytes);
+                this.lblMSFree.Text = GetString("msTitle3") + ": " + this.FormatFileSize((long) freeBytes);
+                this.lblMSTotal.Text = GetString("msTitle4") + ": " + this.FormatFileSize((long) totalBytes);
                 long size = this.GetDirectorySize(this.lblDirPSP.Text);
                 this.lblMSMovies.Text = GetString("msTitle1") + ": " + this.FormatFileSize(size);
                 // Space on the drive not taken by free space or by this folder: total minus free
                 // minus folder size. For a 1000-byte drive with 400 free and a 250-byte folder
                 // this is 350.
-                long num5 = ((long) (num2 - num)) - size;
-                this.lblMSOther.Text = GetString("msTitle2") + ": " + this.FormatFileSize(num5);
+                long otherSize = (long) (totalBytes - freeBytes) - size;
+                this.lblMSOther.Text = GetString("msTitle2") + ": " + this.FormatFileSize(otherSize);
                 // The three percentages are free, folder and other, and they sum to 100. With the
                 // numbers above they are 40, 25 and 35. Values, Colors and ToolTips are matched by
                 // index, so all three arrays must keep this same order.
-                decimal num6 = ((((decimal) num2) - ((decimal) size)) - ((decimal) num5)) / ((decimal) num2) * new decimal(100);
-                decimal num7 = (((decimal) size) / ((decimal) num2)) * new decimal(100);
-                decimal num8 = (((decimal) num5) / ((decimal) num2)) * new decimal(100);
-                this.pieChart.Values = new decimal[] { num6, num7, num8 };
+                decimal freePercent = ((decimal) totalBytes - size - otherSize) / totalBytes * 100;
+                decimal folderPercent = (decimal) size / totalBytes * 100;
+                decimal otherPercent = (decimal) otherSize / totalBytes * 100;
+                this.pieChart.Values = new decimal[] { freePercent, folderPercent, otherPercent };
                 this.pieChart.Colors = new Color[] { Color.DodgerBlue, Color.IndianRed, Color.DeepSkyBlue };
                 this.pieChart.SliceRelativeDisplacements = new float[] { 0.05f, 0.2f, 0.05f };
                 this.pieChart.ToolTips = new string[] { GetString("msTitle3"), GetString("msTitle1"), GetString("msTitle2") };
@@ -375,17 +357,17 @@ namespace PritaLix
         /// </summary>
         private long GetDirectorySize(string path)
         {
-            long num = 0L;
-            DirectoryInfo info = new DirectoryInfo(path);
-            foreach (FileInfo info2 in info.GetFiles())
+            long size = 0L;
+            DirectoryInfo directory = new DirectoryInfo(path);
+            foreach (FileInfo file in directory.GetFiles())
             {
-                num += info2.Length;
+                size += file.Length;
             }
-            foreach (DirectoryInfo info3 in info.GetDirectories())
+            foreach (DirectoryInfo subdirectory in directory.GetDirectories())
             {
-                num += this.GetDirectorySize(info3.FullName);
+                size += this.GetDirectorySize(subdirectory.FullName);
             }
-            return num;
+            return size;
         }
 
         /// <summary>
@@ -397,34 +379,34 @@ namespace PritaLix
             if ((mode >= 0) && (mode <= 2))
             {
                 FileOperation job = new FileOperation();
-                System.Collections.ArrayList list = new System.Collections.ArrayList();
-                System.Collections.ArrayList list2 = new System.Collections.ArrayList();
+                System.Collections.ArrayList sourceList = new System.Collections.ArrayList();
+                System.Collections.ArrayList targetList = new System.Collections.ArrayList();
                 int index = 0;
                 while (index < listView.SelectedItems.Count)
                 {
-                    list.Add(sourceDir + @"\" + listView.SelectedItems[index].Text);
+                    sourceList.Add(sourceDir + @"\" + listView.SelectedItems[index].Text);
                     if (mode <= 1)
                     {
-                        list2.Add(targetDir + @"\" + listView.SelectedItems[index].Text);
+                        targetList.Add(targetDir + @"\" + listView.SelectedItems[index].Text);
                     }
                     // The companion thumbnail is found by replacing the last four characters, so
                     // "clip.mp4" gives "clip.THM". It is copied, moved or deleted together with
                     // the video.
-                    string str = listView.SelectedItems[index].Text.Substring(0, listView.SelectedItems[index].Text.Length - 4) + ".THM";
-                    if (File.Exists(sourceDir + @"\" + str))
+                    string thumbnail = listView.SelectedItems[index].Text.Substring(0, listView.SelectedItems[index].Text.Length - 4) + ".THM";
+                    if (File.Exists(sourceDir + @"\" + thumbnail))
                     {
-                        list.Add(sourceDir + @"\" + str);
+                        sourceList.Add(sourceDir + @"\" + thumbnail);
                         if (mode <= 1)
                         {
-                            list2.Add(targetDir + @"\" + str);
+                            targetList.Add(targetDir + @"\" + thumbnail);
                         }
                     }
                     index++;
                 }
-                string[] array = new string[list.Count];
-                string[] strArray = new string[list2.Count];
-                list.CopyTo(array, 0);
-                list2.CopyTo(strArray, 0);
+                string[] sourceFiles = new string[sourceList.Count];
+                string[] targetFiles = new string[targetList.Count];
+                sourceList.CopyTo(sourceFiles, 0);
+                targetList.CopyTo(targetFiles, 0);
                 if (mode == 0)
                 {
                     job.Operation = FileOperation.OperationType.Copy;
@@ -439,12 +421,12 @@ namespace PritaLix
                 }
                 // The handle makes the window the owner of any dialogs the job shows.
                 job.OwnerHandle = base.Handle;
-                job.SourceFiles = array;
+                job.SourceFiles = sourceFiles;
                 if (mode <= 1)
                 {
-                    job.TargetFiles = strArray;
+                    job.TargetFiles = targetFiles;
                 }
-                bool flag = job.Execute();
+                bool succeeded = job.Execute();
                 string text = "";
                 if (mode == 0)
                 {
@@ -458,7 +440,7 @@ namespace PritaLix
                 {
                     text = this.GetString("copyMsgText5");
                 }
-                if (!flag)
+                if (!succeeded)
                 {
                     MessageBox.Show(text, "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -495,9 +477,9 @@ namespace PritaLix
             job.OwnerHandle = base.Handle;
             job.SourceFiles = sourceFiles;
             job.TargetFiles = targetFiles;
-            bool flag = job.Execute();
+            bool succeeded = job.Execute();
             string text = this.GetString("copyMsgText4");
-            if (!flag)
+            if (!succeeded)
             {
                 MessageBox.Show(text, "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -811,7 +793,7 @@ namespace PritaLix
                         {
                             return;
                         }
-                        this.tmrAutoQueue.Interval = (minutes * 60) * 0x3e8;
+                        this.tmrAutoQueue.Interval = minutes * 60 * 1000;
                     }
                     this.tmrAutoQueue.Start();
                 }
@@ -824,8 +806,8 @@ namespace PritaLix
 
         private void OnBrowseAutoQueueFolderClick(object sender, EventArgs e)
         {
-            ShellClass class2 = new ShellClass();
-            Folder2 folder = (Folder2) class2.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
+            ShellClass shell = new ShellClass();
+            Folder2 folder = (Folder2) shell.BrowseForFolder(0, "Select a directory.", 0, Missing.Value);
             if (folder != null)
             {
                 this.txtAutoFolder.Text = folder.Self.Path;

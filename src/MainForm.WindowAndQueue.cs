@@ -102,11 +102,9 @@ namespace PritaLix {
 				UpdateAutoQueueState();
 				
 				StartupRegistryChecker startupChecker = new StartupRegistryChecker();
-				string device = "";
-				device = "TiVo";
 				// Run-at-startup is read from whether the value named "ZalnetraTiVoConverter",
 				// which SaveSettings writes, exists, not from its contents.
-				if (startupChecker.GetValue("Zalnetra" + device + "Converter") ==null) {
+				if (startupChecker.GetValue("ZalnetraTiVoConverter") ==null) {
 					chkStartup.Checked = false;
 				} else {
 					chkStartup.Checked = true;
@@ -219,9 +217,7 @@ namespace PritaLix {
 				// Settings are saved before profiles, so a failure in Profiles.Save leaves the
 				// settings file written.
 				Settings.Save(Application.StartupPath, AppSettings);
-				string profileFile = "";
-				profileFile = "TiVo_Profiles.xml";
-				Profiles.Save(profileFile);
+				Profiles.Save("TiVo_Profiles.xml");
 			} catch (Exception ex) {
 				MessageBox.Show(GetString("mainMsgBoxText3") + "\n" + ex, "PritaLix", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
