@@ -48,7 +48,7 @@ namespace PritaLix
 			this.tempDir = tempDir;
 		}
 
-		#region Funzioni
+		#region Methods
 
 		/// <summary>
 		/// The name of the job's profile.
@@ -267,6 +267,6 @@ namespace PritaLix
 		{
 			return TimeSpan.FromSeconds((int)seconds).ToString();
 		}
-		#endregion Funzioni
+		#endregion Methods
 	}
 }

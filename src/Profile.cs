@@ -105,7 +105,7 @@ namespace PritaLix
 			return this.name;
 		}
 
-		#region Funzioni
+		#region Methods
 
 		public string GetMode()
 		{
@@ -292,7 +292,7 @@ namespace PritaLix
 			this.gopsize = p.gopsize;
 		}
 
-		// Converte da viste a variabili
+		// Converts the profile editor's texts into the fields.
 		public void UpdateFromStrings(string name, string mode, string vbitrate, string minrate, string maxrate, string qmin, string qmax, string resolution, string framerate, string passes, string aspect, string abitrate, string achannels, string vol, string samplerate, bool crop, string croptop, string cropbottom, string cropleft, string cropright, string custflags, string avsfile, string gopsize)
 		{
 			// Each parse below throws on bad text, and fields assigned before the failure keep
@@ -355,7 +355,7 @@ namespace PritaLix
 			this.avsfile = avsfile;
 			this.gopsize = int.Parse(gopsize);
 		}
-		#endregion Funzioni
+		#endregion Methods
 
 	}
 }

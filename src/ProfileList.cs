@@ -23,7 +23,7 @@ namespace PritaLix
 			this.dir = dir;
 		}
 
-		#region Funzioni
+		#region Methods
 
 		private static XmlSerializer Serializer()
 		{
@@ -111,6 +111,6 @@ namespace PritaLix
 		{
 			this.changed = changed;
 		}
-		#endregion Funzioni
+		#endregion Methods
 	}
 }

@@ -64,7 +64,7 @@ namespace PritaLix
 			this.priority = priority;
 		}
 
-		#region Funzioni
+		#region Methods
 		public bool GetFirstTime()
 		{
 			return this.firsttime;
@@ -207,12 +207,12 @@ namespace PritaLix
 		/// Writes settings.xml inside the directory path, replacing any existing file; the
 		/// directory must already exist.
 		/// </summary>
-		public static void Save(string path, Settings ConverterSettings)
+		public static void Save(string path, Settings settings)
 		{
 			XmlSerializer serializer = new XmlSerializer(typeof(Settings));
-			TextWriter TextWriter = new StreamWriter(path+"\\settings.xml");
-			serializer.Serialize(TextWriter, ConverterSettings);
-			TextWriter.Close();
+			TextWriter textWriter = new StreamWriter(path+"\\settings.xml");
+			serializer.Serialize(textWriter, settings);
+			textWriter.Close();
 		}
 
 		/// <summary>
@@ -230,6 +230,6 @@ namespace PritaLix
 
 			return settings;
 		}
-		#endregion Funzioni
+		#endregion Methods
 	}
 }

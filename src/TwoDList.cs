@@ -44,7 +44,7 @@ namespace PritaLix
 		{
 		}
 
-		#region Funzioni
+		#region Methods
 		/// <summary>
 		/// Returns null when dir\file is missing or does not hold rows.
 		/// </summary>
@@ -74,6 +74,6 @@ namespace PritaLix
 		{
 			return (Row)rows[key];
 		}
-		#endregion Funzioni
+		#endregion Methods
 	}
 }

@@ -61,9 +61,9 @@ namespace PritaLix
 
 
 		///<summary>
-		/// Metodo per lo spegnimento.
+		/// Powers the computer off.
 		///</summary>
-		///<returns>Ritorna false se non è possibile spegnere il computer.</returns>
+		///<returns>False when the computer cannot be powered off.</returns>
 		public static bool ShutdownNow()
 		{
 			TokenPrivileges tp;
