@@ -8,18 +8,18 @@ using Shell32;
 namespace PritaLix {
 	public partial class MainForm : System.Windows.Forms.Form {
 
-		private void StartJob(string source, string destination, string profileName, string option) {
-			// currentPass holds the current pass number here. Starting at 1 makes StartCurrentPass
-			// apply the profile, and OnPassCompleted then chains further passes until Engine.GetNextPass
-			// returns 0.
+		private void StartJob(string source, string title, string profileName, string device) {
+			// currentPass holds the current pass number here. Starting at 1 makes
+			// StartCurrentPass apply the profile, and OnPassCompleted then chains further passes
+			// until Engine.GetNextPass returns 0.
 			currentPass = 1;
 			Engine = new ConversionEngine(
 				source,
-				destination,
+				title,
 				profileName,
 				txtOutput.Text,
 				Application.StartupPath + "\\temp",
-				option
+				device
 			);
 
 			StartCurrentPass();
@@ -312,8 +312,8 @@ namespace PritaLix {
 				return;
 			}
 
-			// Save branches on Profiles.GetEditState(). A value of 1 builds a new Profile and 2 updates the
-			// selected one. Any other value saves nothing.
+			// Save branches on Profiles.GetEditState(). A value of 1 builds a new Profile and 2
+			// updates the selected one. Any other value saves nothing.
 			if (Profiles.GetEditState() == 1) {
 				Profile newProfile = new Profile();
 				newProfile.UpdateFromStrings(txtProfile.Text, cmbVSMode.Text, cmbVSBitrate.Text, txtMin.Text, txtMax.Text, txtQMin.Text, txtQMax.Text, cmbVSRes.Text, cmbVSFrame.Text, cmbVSPass.Text, cmbAspect.Text, cmbASBitrate.Text, cmbASChan.Text, txtASVolume.Text, cmbSample.Text, chkCrop.Checked, nudTop.Text, nudBottom.Text, nudLeft.Text, nudRight.Text, txtVSFlags.Text, txtVSavs.Text, txtKeyInt.Text);

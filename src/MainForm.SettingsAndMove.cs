@@ -14,8 +14,8 @@ namespace PritaLix
     {
         private void SaveSettings(object sender, EventArgs e)
         {
-            // Validation may create folders or reset the auto-queue minutes. Nothing is saved unless
-            // it passes.
+            // Validation may create folders or reset the auto-queue minutes. Nothing is saved
+            // unless it passes.
             if (!this.ValidateSettings())
             {
                 return;
