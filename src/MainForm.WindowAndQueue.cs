@@ -159,7 +159,7 @@ namespace PritaLix {
 					tmrMinimize.Start();
 				}
 				// This needs the strings loaded above, since it calls GetString.
-				ApplyLocalizedText();
+				ApplyDeviceTexts();
 			} catch (Exception ex) {
 				// Any failure stops the remaining load steps, and controls set after that point
 				// keep their designer values.
@@ -167,7 +167,7 @@ namespace PritaLix {
 			}
 		}
 
-		private void ApplyLocalizedText() {
+		private void ApplyDeviceTexts() {
 			Text = "Videora TiVo Converter";
 			tlvMenu.Nodes[1].ImageIndex = 5;
 			cmbDevice.Text = "TiVo";
