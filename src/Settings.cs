@@ -187,7 +187,7 @@ namespace PritaLix
 		/// <summary>
 		/// firsttime is left unchanged here; only SetFirstTime changes it.
 		/// </summary>
-		public void Update(string defaultprofile, string outputdir, string pspdir, bool autom, bool autoq, string autoqtime, string autoqdir, string zalnetradir, string windowstate, string colwidth, string lang, string priority)
+		public void Update(string outputdir, string defaultprofile, string pspdir, bool autom, bool autoq, string autoqtime, string autoqdir, string zalnetradir, string windowstate, string colwidth, string lang, string priority)
 		{
 			this.outputdir = outputdir;
 			this.defaultprofile = defaultprofile;

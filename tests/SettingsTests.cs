@@ -59,6 +59,26 @@ public class SettingsTests
 	}
 
 	[Fact]
+	public void SaveKeepsThePcFolderAndTheDefaultProfileForTheNextStart()
+	{
+		MainForm form = Harness.Open();
+		string folder = Path.Combine(Harness.Work, "Saved");
+		Directory.CreateDirectory(folder);
+		Harness.Get<TextBox>(form, "txtOutput").Text = folder;
+		Harness.Get<ComboBox>(form, "cmbDefProf").Text = "TiVo - Average (A-VBR)";
+		Harness.Click(form, "SaveSettings");
+		form.Dispose();
+		using (Dialogs boxes = new Dialogs(DialogResult.OK))
+		{
+			form = Harness.Load();
+			Assert.Empty(boxes.Texts);
+		}
+		Assert.Equal(folder, Harness.Get<TextBox>(form, "txtOutput").Text);
+		Assert.Equal("TiVo - Average (A-VBR)", Harness.Get<ComboBox>(form, "cmbDefProf").Text);
+		form.Dispose();
+	}
+
+	[Fact]
 	public void RunAtStartupIsRegisteredAndShownAtTheNextStart()
 	{
 		StartupRegistryChecker registry = new StartupRegistryChecker();
