@@ -63,7 +63,6 @@ public class SettingsTests
 	{
 		MainForm form = Harness.Open();
 		string folder = Path.Combine(Harness.Work, "Saved");
-		Directory.CreateDirectory(folder);
 		Harness.Get<TextBox>(form, "txtOutput").Text = folder;
 		Harness.Get<ComboBox>(form, "cmbDefProf").Text = "TiVo - Average (A-VBR)";
 		Harness.Click(form, "SaveSettings");
